@@ -1,0 +1,7 @@
+namespace BraroLor.Controls
+{
+    /// <summary>
+    /// Signature for the notice that the virtual keyboard has closed.
+    /// </summary>
+    public delegate void VirtualKeyboardClosed();
+}

@@ -1,0 +1,7 @@
+namespace BraroLor.Controls
+{
+    /// <summary>
+    /// Signature for the notice that entry on the numeric pad was cancelled.
+    /// </summary>
+    public delegate void VirtualNumpadCanceled();
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+
+namespace SqlQueryGenerator
+{
+    public class SqlQueryGenerator
+    {
+        static string BuildQueryCommand(SqlCommand comm, string req, List<SqlQueryFilter> filters, Dictionary<string, bool> orders, int offset, int count)
+        {
+            //where
+            string whereFilters = "";
+            string orderFilters = "";
+            string limitFilters = "";
+            if (filters != null)
+                foreach (SqlQueryFilter filter in filters)
+                {
+                    if (whereFilters != "")
+                        whereFilters += " AND ";
+
+                    if (filter.Operator == "=" || filter.Operator == "!=" || filter.Operator == ">" || filter.Operator == "<" || filter.Operator == ">=" || filter.Operator == "<=" || filter.Operator == "LIKE")
+                    {
+                        whereFilters += filter.FieldName + " " + filter.Operator + " @" + filter.FieldName;
+                        comm.Parameters.AddWithValue("@" + filter.FieldName, filter.Value);
+                    }
+                    else if (filter.Operator == "BETWEEN")
+                    {
+                        whereFilters += filter.FieldName + " BETWEEN @" + filter.FieldName + "_1 AND @" + filter.FieldName + "_2";
+                        Tuple<object, object> c = (Tuple<object, object>)filter.Value;
+                        comm.Parameters.AddWithValue("@" + filter.FieldName + "_1", c.Item1);
+                        comm.Parameters.AddWithValue("@" + filter.FieldName + "_2", c.Item2);
+                    }
+                }
+            //order
+            if (orders != null)
+                foreach(KeyValuePair<string, bool> order in orders)
+                {
+                    if (orderFilters != "")
+                        orderFilters += ", ";
+                    orderFilters += order.Key + (order.Value ? " ASC" : " DESC");
+                }
+            //pagination
+            if (offset >= 0 && count > 0)
+            {
+                limitFilters = " OFFSET " + offset + " ROWS FETCH NEXT " + count + " ROWS ONLY";
+            }
+            if (whereFilters != "")
+                whereFilters = " WHERE " + whereFilters;
+            if (orderFilters != "")
+                orderFilters = " ORDER BY " + orderFilters;
+            return req.Replace("@WHERE", whereFilters).Replace("@ORDERBY", orderFilters).Replace("@LIMIT", limitFilters);
+        }
+
+        public static SqlCommand BuildSqlQuery(string tableName, List<SqlQueryFilter> filters = null, Dictionary<string, bool> orders = null, int offset = -1, int count = -1)
+        {
+            SqlCommand comm = new SqlCommand();
+            string req = "SELECT * FROM @tableName @WHERE @ORDERBY @LIMIT";
+            req = req.Replace("@tableName", tableName);
+            comm.CommandText = BuildQueryCommand(comm, req, filters, orders, offset, count);
+            return comm;
+        }
+
+        public static SqlCommand BuildSqlQuery(List<SqlQueryStructure> fields, List<SqlQueryJoins> joins, List<SqlQueryFilter> filters = null, Dictionary<string, bool> orders = null, int offset = -1, int count = -1)
+        {
+            string requestSelect = "";
+            string requestFrom = "";
+            foreach (SqlQueryStructure table in fields)
+            {
+                foreach (KeyValuePair<string, string> field in table.SelectedFields)
+                {
+                    if (requestSelect != "")
+                        requestSelect += ", ";
+                    requestSelect += ("[" + (string.IsNullOrEmpty(table.TableAlias) ? table.TableName : table.TableAlias) + "].[" + field.Key + "]" + (field.Value != null ? " AS " + field.Value : ""));
+                }
+            }
+            foreach (SqlQueryJoins join in joins)
+            {
+                if (requestFrom != "")
+                    requestFrom += "\r\n";
+                string joinType = "INNER JOIN";
+                switch(join.JoinType)
+                {
+                    case SqlQueryJoins.JoinTypes.LeftJoin:
+                        joinType = "LEFT JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.LeftInnerJoin:
+                        joinType = "LEFT INNER JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.LeftOuterJoin:
+                        joinType = "LEFT OUTER JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.RightJoin:
+                        joinType = "RIGHT JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.RightInnerJoin:
+                        joinType = "RIGHT INNER JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.RightOuterJoin:
+                        joinType = "RIGHT OUTER JOIN";
+                        break;
+                    case SqlQueryJoins.JoinTypes.FullJoin:
+                        joinType = "FULL JOIN";
+                        break;
+                }
+                string request = "[{LeftTableName}] " + (string.IsNullOrEmpty(join.LeftTableAlias) ? "" : "[{LeftTableAlias}]") + " {join} [{RightTableName}] ON {JoinCondition}";
+                request = request.Replace("{LeftTableName}", join.LeftTableName).Replace("{LeftTableAlias}", join.LeftTableAlias)
+                                 .Replace("{join}", joinType)
+                                 .Replace("{RightTableName}", join.RightTableName)
+                                 .Replace("{JoinCondition}", join.JoinCondition);
+                requestFrom += request;
+            }
+
+            string sql = "@SELECT @FROM @WHERE @ORDERBY @LIMIT";
+            sql = sql.Replace("@SELECT", requestSelect).Replace("@FROM", requestFrom);
+            SqlCommand comm = new SqlCommand();
+            comm.CommandText = BuildQueryCommand(comm, sql, filters, orders, offset, count);
+
+            return comm;
+        }
+    }
+}
