@@ -20,7 +20,7 @@ namespace Fennorio.Tests
             };
             var orders = new Dictionary<string, bool> { { "date_ticket", false } };
 
-            SqlCommand cmd = SqlQueryGenerator.SqlQueryGenerator.BuildSqlQuery("V_ticket_entete", filters, orders, 20, 10);
+            var cmd = SqlQueryGenerator.SqlQueryGenerator.BuildSqlQuery("V_ticket_entete", filters, orders, 20, 10);
 
             Assert.Equal("SELECT * FROM V_ticket_entete  WHERE date_ticket BETWEEN @date_ticket_1 AND @date_ticket_2 AND no_ticket = @no_ticket  ORDER BY date_ticket DESC  OFFSET 20 ROWS FETCH NEXT 10 ROWS ONLY", cmd.CommandText);
             Assert.Equal(debut, cmd.Parameters["@date_ticket_1"].Value);

@@ -219,8 +219,7 @@ namespace BraroLor.Code
         private void PrintPage(object sender, PrintPageEventArgs e)
         {
             // PrintPage runs once per page, and m_currentPageIndex picks the stream for that page.
-            Metafile pageImage = new
-               Metafile(m_streams[m_currentPageIndex]);
+            Image pageImage = Image.FromStream(m_streams[m_currentPageIndex]);
 
             // Adjust rendering area for the print margin.
             Rectangle adjustedRect = new Rectangle(

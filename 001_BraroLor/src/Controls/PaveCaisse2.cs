@@ -140,14 +140,14 @@ namespace BraroLor.Controls
 
         /// <summary>
         /// Hides buttons the licence tier does not include. Image and Text are cleared so that the
-        /// disabled button shows as a blank grey tile. CENTRAL and SPORT keep every button, and an
+        /// disabled button shows as a blank grey tile. The restaurant and leisure packs keep every button, and an
         /// unrecognised tier changes nothing.
         /// </summary>
         private void SetupPack()
         {
             switch (VelvaTor.Code.Common.Licence.CommercialVersion)
             {
-                case (int) VelvaTor.Code.Common.LicenceType.ESSENTIEL:
+                case (int) VelvaTor.Code.Common.CommercialPackVersion.PackCommercePro:
                     this.btnChangerTable.Enabled = false;
                     this.btnChangerTable.Image = null;
                     // ReSharper disable once LocalizableElement
@@ -159,7 +159,7 @@ namespace BraroLor.Controls
                     this.btnHotel.Text = "";
                     break;
 
-                case (int)VelvaTor.Code.Common.LicenceType.STANDARD:
+                case (int)VelvaTor.Code.Common.CommercialPackVersion.PackFashionPro:
                     this.btnChangerTable.Enabled = false;
                     this.btnChangerTable.Image = null;
                     // ReSharper disable once LocalizableElement
@@ -171,11 +171,11 @@ namespace BraroLor.Controls
                     this.btnHotel.Text = "";
                     break;
 
-                case (int)VelvaTor.Code.Common.LicenceType.CENTRAL:
-                case (int) VelvaTor.Code.Common.LicenceType.SPORT:
+                case (int)VelvaTor.Code.Common.CommercialPackVersion.PackRestaurationPro:
+                case (int) VelvaTor.Code.Common.CommercialPackVersion.PackLoisirPro:
                     break;
 
-                case (int)VelvaTor.Code.Common.LicenceType.CENTRALHOTEL:
+                case (int)VelvaTor.Code.Common.CommercialPackVersion.PackCommerceFree:
                     this.btnRgltMultiple.Enabled = false;
                     this.btnRgltMultiple.Image = null;
                     // ReSharper disable once LocalizableElement
@@ -197,7 +197,7 @@ namespace BraroLor.Controls
                     this.btnDepot.Text = "";
                     break;
 
-                case (int)VelvaTor.Code.Common.LicenceType.HOTEL:
+                case (int)VelvaTor.Code.Common.CommercialPackVersion.PackRestaurationFree:
                     this.btnRgltMultiple.Enabled = false;
                     this.btnRgltMultiple.Image = null;
                     // ReSharper disable once LocalizableElement

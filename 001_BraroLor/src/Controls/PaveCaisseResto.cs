@@ -1,5 +1,5 @@
 using VelvaTor.Code;
-using VelvaTor.Code.Common;
+using static VelvaTor.Code.Common;
 using System;
 using System.Windows.Forms;
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VelvaTor.Code;
 using BraroLor.Forms;
-using BraroLor.Properties;
 using Syncfusion.Windows.Forms.Tools;
 using Syncfusion.WinForms.Controls;
 

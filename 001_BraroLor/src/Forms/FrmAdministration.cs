@@ -1,6 +1,6 @@
 using System;
-using VelvaTor.Code.Common;
-using VelvaTor.Code.Utilisateur;
+using static VelvaTor.Code.Common;
+using static VelvaTor.Code.Utilisateur;
 using BraroLor.Views;
 
 namespace BraroLor.Forms

@@ -1,8 +1,8 @@
 using VelvaTor;
 using Syncfusion.Windows.Forms;
 using System;
-using VelvaTor.Code.Utilisateur;
-using VelvaTor.Code.Common;
+using static VelvaTor.Code.Utilisateur;
+using static VelvaTor.Code.Common;
 using BraroLor.Views;
 
 namespace BraroLor.Forms

@@ -446,17 +446,5 @@ namespace BraroLor.Forms
                 }
             }
         }
-
-        /// <summary>
-        /// Releases designer components before the base class disposes the form itself.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Syncfusion.Windows.Forms.Tools;
 using VelvaTor.Code;
 using BraroLor.CustomControls;
-using VelvaTor.Code.Common;
+using static VelvaTor.Code.Common;
 using Syncfusion.WinForms;
 
 namespace BraroLor.Forms
@@ -322,7 +322,26 @@ namespace BraroLor.Forms
 
         private void btnSuppEtage_Click(object sender, EventArgs e)
         {
+            try
+            {
+                if (!MainForm.Instance.AsYesNoQuestion("Confirmation requise",
+                    "Vous êtes sur le point de supprimer un étage...\r\nSouhaitez-vous poursuivre ?", true))
+                    return;
 
+                Etage etage = (Etage)etagesBS.Current;
+                if (etage == null)
+                    return;
+
+                // A floor that still has sections is refused by Etage.Delete.
+                Etage.Delete(etage.Id);
+                RefreshEtages();
+                if (etagesBS.Count > 0)
+                    comboEtage.SelectedIndex = 0;
+            }
+            catch (Exception ex)
+            {
+                MainForm.Instance.HandleException("Erreur de contrôle", ex);
+            }
         }
 
         private void btnAjoutSection_Click(object sender, EventArgs e)
@@ -379,7 +398,20 @@ namespace BraroLor.Forms
 
         private void btnSuppSection_Click(object sender, EventArgs e)
         {
+            try
+            {
+                Section section = (Section)sectionsBS.Current;
+                if (section == null)
+                    return;
 
+                // A section that still holds tables or walls is refused by Section.Delete.
+                Section.Delete(section.Id);
+                sectionsBS.RemoveCurrent();
+            }
+            catch (Exception ex)
+            {
+                MainForm.Instance.HandleException("Erreur de contrôle", ex);
+            }
         }
 
         /// <summary>
@@ -572,7 +604,7 @@ namespace BraroLor.Forms
                         BraroLor.CustomControls.Table table = new BraroLor.CustomControls.Table();
                         // A row with a ticket is shown as occupied, and one without a ticket as
                         // free.
-                        table.EtateTable = tble.IdTicket.HasValue ? BraroLor.CustomControls.Table.Etat.Occupee : BraroLor.CustomControls.Table.Etat.Libre;
+                        table.EtateTable = tble.IdTicket.HasValue ? BraroLor.CustomControls.Table.Etat.Occupee : BraroLor.CustomControls.Table.Etat.PropreLibre;
                         // Structure type 2 keeps its stored pixel size. Other types are scaled
                         // from cells to pixels, for example 3 cells become 192 pixels.
                         if (tble.TypeStructure != 2)

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using VelvaTor.Code.Common;
-using VelvaTor.Code.Utilisateur;
+using static VelvaTor.Code.Common;
+using static VelvaTor.Code.Utilisateur;
 using BraroLor.Views;
 
 namespace BraroLor.Forms
@@ -91,17 +91,17 @@ namespace BraroLor.Forms
 			// The edition check runs after the privilege check, so it can only switch buttons off:
 			// a hidden report stays disabled even when the user holds its privilege. Editions not
 			// listed keep the privilege result unchanged.
-			switch ((CommercialVersion)Licence.CommercialVersion)
+			switch ((CommercialPackVersion)Licence.CommercialVersion)
 			{
-			case CommercialVersion.Essential:
-			case CommercialVersion.Mobile:
-			case CommercialVersion.Standard:
-			case CommercialVersion.Premium:
+			case CommercialPackVersion.PackCommercePro:
+			case CommercialPackVersion.PackFashionPro:
+			case CommercialPackVersion.PackRestaurationPro:
+			case CommercialPackVersion.PackLoisirPro:
 				break;
-			// Both Autoconcierge editions hide the same six reports; only revenue, top sales,
+			// Both free packs hide the same six reports; only revenue, top sales,
 			// returns and margins stay reachable. Keep the two lists in step when a report is
 			// added.
-			case CommercialVersion.AutoconciergeFonctionnalite:
+			case CommercialPackVersion.PackCommerceFree:
 				btnOfferts.Enabled = false;
 				// Clearing text and image as well as disabling leaves a blank grey tile, so the
 				// grid keeps its two-column shape instead of closing the gap.
@@ -123,7 +123,7 @@ namespace BraroLor.Forms
 				btnRotationsProduits.Text = "";
 				btnRotationsProduits.Image = null;
 				break;
-			case CommercialVersion.AutoconciergePersonnalise:
+			case CommercialPackVersion.PackRestaurationFree:
 				btnOfferts.Enabled = false;
 				btnOfferts.Text = "";
 				btnOfferts.Image = null;

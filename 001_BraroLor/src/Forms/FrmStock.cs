@@ -1,4 +1,3 @@
-using VelvaTor.Code.Me;
 using BraroLor.Views;
 using System;
 using System.Data.SqlClient;
@@ -119,6 +118,9 @@ namespace BraroLor.Forms
                         break;
                     }
             }
+            // Modifier units belong to the modifiers, so their tile follows that one.
+            btnUnitesModifcateurs.Enabled = btnModificateurs.Enabled;
+            btnUnitesModifcateurs.Text = btnModificateurs.Enabled ? "UNITES DE MODIFICATEURS" : "";
         }
         //##################################################################################################################################//
         private void SetupPrivileges()
@@ -128,8 +130,8 @@ namespace BraroLor.Forms
             // designer state. SetupPack then still runs.
             try
             {
-                // btnUnitesModifcateurs has no right code here and SetupPack does not touch it. It
-                // stays as the designer left it: disabled and without text.
+                // btnUnitesModifcateurs has no right code here: SetupPack makes it follow
+                // btnModificateurs.
                 btnProduits.Enabled = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("CONS_PROD");
                 btnGestionPrix.Enabled = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("ACC_GEST_PRIX");
                 btnDepots.Enabled = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("CONS_DEPOT");

@@ -39,7 +39,7 @@ namespace BraroLor.Selecteurs
         public SelecteurDepot()
         {
             InitializeComponent();
-            Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
             // Depots are queried when the form loads, not when it is constructed.
             Load += SelecteurDepot_Load;
         }

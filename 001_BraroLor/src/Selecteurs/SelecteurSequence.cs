@@ -35,7 +35,7 @@ namespace BraroLor.Selecteurs
         public SelecteurSequence()
         {
             InitializeComponent();
-            Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
             Load += SelecteurSequence_Load;
         }
 

@@ -21,7 +21,7 @@ namespace BraroLor.Views {
 
         public ViewBarcodeTool() {
             InitializeComponent();
-            Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
             Load += ViewBarcodeTool_Load;
         }
 

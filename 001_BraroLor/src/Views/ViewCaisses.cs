@@ -15,7 +15,7 @@ namespace BraroLor.Views
         {
             InitializeComponent();
             // Double buffering limits flicker when the grid scrolls by touch.
-            Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
             Load += ViewCaisses_Load;
         }
 

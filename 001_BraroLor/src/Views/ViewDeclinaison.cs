@@ -23,8 +23,8 @@ namespace BraroLor.Views
             InitializeComponent();
 
             // Double buffering reduces flicker when the touch buttons scroll the grids.
-            Common.SetDataGridViewDoubleBuffered(dgvDeclinaisons, true);
-            Common.SetDataGridViewDoubleBuffered(dgvValeurs, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDeclinaisons, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvValeurs, true);
             
             m_typeDeclinaison = typeDeclinaisons;
 

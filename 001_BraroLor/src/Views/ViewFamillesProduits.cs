@@ -18,7 +18,7 @@ namespace BraroLor.Views
         {
             InitializeComponent();
             // Double buffering cuts flicker when the grid repaints during scrolling.
-            dgvFamilles.SetDataGridViewDoubleBuffered(true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvFamilles, true);
             Load += ViewFamillesProduits_Load;
         }
 

@@ -37,7 +37,7 @@ namespace BraroLor.Views
             dtpDebut.ValueChanged += dtpDebut_ValueChanged;
             dtpFin.ValueChanged += dtpFin_ValueChanged;
 
-            Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
 
             this.Load += ViewHistoriqueAchats_Load;
         }

@@ -25,7 +25,7 @@ namespace BraroLor.Views
         {
             InitializeComponent();
 
-            Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
 
             this.Load += ViewModesReglements_Load;
         }

@@ -23,8 +23,8 @@ namespace BraroLor.Views
             InitializeComponent();
 
             // Both grids are double buffered to limit flicker when they redraw.
-            Common.SetDataGridViewDoubleBuffered(dgvProds, true);
-            Common.SetDataGridViewDoubleBuffered(dgvLignes, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvProds, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvLignes, true);
 
             this.Load += ViewModificateurs_Load;
         }

@@ -1,6 +1,4 @@
-using VelvaTor.Code.Common;
-using VelvaTor.Code.Exceptions;
-using BraroLor.DispositionsReports;
+using static VelvaTor.Code.Common;
 using BraroLor.Forms;
 using VelvaTor.Code;
 using BraroLor.Resources;
@@ -14,10 +12,11 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using Code = VelvaTor.Code;
-
 namespace BraroLor.Views
 {
+    // Inside the namespace, so that it is not hidden by the BraroLor.Code namespace.
+    using Code = VelvaTor.Code;
+
     /// <summary>
     /// Produits
     /// </summary>

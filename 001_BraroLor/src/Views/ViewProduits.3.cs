@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using VelvaTor.Code;
-using VelvaTor.Code.Database;
 using BraroLor.Forms;
 using BraroLor.Resources;
 using BraroLor.Selecteurs;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BraroLor.Forms;
-using BraroLor.Classes;
 using Syncfusion.Windows.Forms;
 
 namespace BraroLor.Views

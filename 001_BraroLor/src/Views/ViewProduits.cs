@@ -5,7 +5,6 @@ using VelvaTor;
 using VelvaTor.Code;
 using BraroLor.Code;
 using BraroLor.Forms;
-using BraroLor.Members;
 
 namespace BraroLor.Views
 {
@@ -381,9 +380,9 @@ namespace BraroLor.Views
             
             // Double buffering cuts flicker when these grids repaint, for example while scrolling
             // with the touch scroll buttons. The tariff and extras grids are left as they are.
-            Common.SetDataGridViewDoubleBuffered(dgvDeclinaisons, true);
-            Common.SetDataGridViewDoubleBuffered(dgvProds, true);
-            Common.SetDataGridViewDoubleBuffered(dgvCompositions, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDeclinaisons, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvProds, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvCompositions, true);
             // Quantity boxes show as many decimals as the company's quantity setting, so a setting
             // of 3 lets a stock of 1.250 kg be typed and shown exactly. Price boxes keep their
             // designer settings.

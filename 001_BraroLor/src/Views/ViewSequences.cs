@@ -19,7 +19,7 @@ namespace BraroLor.Views
         {
             InitializeComponent();
             // Double buffering cuts flicker when the grid redraws during scrolling.
-            Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dataGridView1, true);
             Load += ViewSequences_Load;
         }
 

@@ -5,12 +5,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using VelvaTor;
-using VelvaTor.Code.Actions;
-using VelvaTor.Code.Properties;
 using VelvaTor.Code;
 using BraroLor.Code;
 using BraroLor.Forms;
-using BraroLor.Forms.Properties;
 using Syncfusion.Windows.Forms.Tools;
 using DataGridView = System.Windows.Forms.DataGridView;
 using Syncfusion.Windows.Forms.Grid;
@@ -18,7 +15,6 @@ using Syncfusion.Windows.Forms.Grid.Grouping;
 using Syncfusion.Windows.Forms;
 using BraroLor.Selecteurs;
 using DataGridViewComboBoxColumn = System.Windows.Forms.DataGridViewComboBoxColumn;
-using BraroLor.DataForms.Views.Compta;
 
 namespace BraroLor.Views
 {

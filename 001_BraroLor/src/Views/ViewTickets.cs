@@ -88,7 +88,7 @@ namespace BraroLor.Views
 
             switch (pack)
             {
-                case (int)Constantes.PackLicence.Resto:
+                case (int)VelvaTor.Code.Common.CommercialPackVersion.PackRestaurationPro:
                     colTaille.Visible = false;
                     colCouleur.Visible = false;
                     break;
@@ -449,7 +449,8 @@ namespace BraroLor.Views
         {
             try
             {
-                DatagridViewToXlsx.ExportToExcell(dataGridView1);
+                // DatagridViewToXlsx writes CSV only: the grid goes out as the headers export does.
+                menuExportHeaders_Click(sender, e);
             }
             catch (Exception ex)
             {

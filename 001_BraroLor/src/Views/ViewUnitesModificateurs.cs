@@ -16,7 +16,7 @@ namespace BraroLor.Views
         public ViewUnitesModificateurs()
         {
             InitializeComponent();
-            Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
             Load += ViewUnitesModificateurs_Load;
         }
 

@@ -27,7 +27,7 @@ namespace BraroLor.Views
             try
             {
                 // Replaces the whole list; any unsaved row is lost.
-                UnitesStockages[] unitesStockages = UnitesStockages.GetAll();
+                System.Collections.Generic.List<UnitesStockages> unitesStockages = UnitesStockages.GetAll();
                 unitesStockagesBindingSource.DataSource = unitesStockages;
             }
             catch (Exception ex)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using VelvaTor.Code;
-using VelvaTor.Code.Common;
+using static VelvaTor.Code.Common;
 using BraroLor.Code;
 using BraroLor.Code.Reports;
 using BraroLor.Forms;
@@ -26,7 +26,7 @@ namespace BraroLor.Views
             InitializeComponent();
 
             // Double buffering reduces flicker when the grid repaints.
-            Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
+            Code.Common.SetDataGridViewDoubleBuffered(dgvDepots, true);
 
             Load += ViewUtilisateurs_Load;
         }

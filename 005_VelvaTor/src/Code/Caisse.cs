@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using VelvaTor.Exceptions;
-using VelvaTor.Data;
 using System.Data;
 
 namespace VelvaTor.Code {

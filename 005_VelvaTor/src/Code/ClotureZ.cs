@@ -1,5 +1,5 @@
 using VelvaTor.Exceptions;
-using VelvaTor.Framework.Configuration;
+using static VelvaTor.Framework.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

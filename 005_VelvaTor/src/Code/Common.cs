@@ -26,6 +26,14 @@ namespace VelvaTor.Code
             PackRestaurationFree = 5
         }
 
+        /// <summary>
+        /// Id des informations de la société (la table info_societe n'a qu'une ligne, d'id 1)
+        /// </summary>
+        public enum InfoSocieteEnum
+        {
+            LeRestaurant = 1
+        }
+
 
         public static string DbServer { get; set; }
         public static string DbUser { get; set; }

@@ -18,7 +18,9 @@ namespace VelvaTor.Code
         public enum TypeDeclinaison
         {
             Taille = 0,
-            Couleur = 1
+            Couleur = 1,
+            TAILLE = Taille,
+            COULEUR = Couleur
         }
 
         public List<DeclinaisonValeur> Valeurs { get; set; } = new List<DeclinaisonValeur>();

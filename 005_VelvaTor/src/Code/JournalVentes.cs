@@ -117,7 +117,7 @@ namespace VelvaTor.Code
                 }
                 if (idCaisse.HasValue)
                 {
-                    _where += " AND id_caisse = @id_caisse";
+                    _where += " AND ticket_entete.id_caisse = @id_caisse";
                     cmd.Parameters.AddWithValue("@id_caisse", idCaisse);
                 }
 

@@ -1,5 +1,5 @@
 using VelvaTor.Exceptions;
-using VelvaTor.Framework.Configuration;
+using static VelvaTor.Framework.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -1034,6 +1034,27 @@ namespace VelvaTor.Code
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Met à jour le libellé, le motif et les dates de péremption d'un mouvement. Les quantités
+        /// ne changent pas: le stock se corrige par un nouveau mouvement.
+        /// </summary>
+        internal static void Put(MvtStock row, SqlConnection conn, SqlTransaction trans)
+        {
+            var cmd = new SqlCommand
+            {
+                Connection = conn,
+                Transaction = trans,
+                CommandText = @"UPDATE mvt_stock SET libelle = @libelle, motif = @motif, date_peremption = @date_peremption,
+                                        proche_peremption = @proche_peremption WHERE id = @id"
+            };
+            cmd.Parameters.AddWithValue("@libelle", row.Libelle == null ? DBNull.Value : (object)row.Libelle);
+            cmd.Parameters.AddWithValue("@motif", row.Motif == null ? DBNull.Value : (object)row.Motif);
+            cmd.Parameters.AddWithValue("@date_peremption", row.DatePeremption.HasValue ? (object)row.DatePeremption.Value : DBNull.Value);
+            cmd.Parameters.AddWithValue("@proche_peremption", row.ProchePeremption.HasValue ? (object)row.ProchePeremption.Value : DBNull.Value);
+            cmd.Parameters.AddWithValue("@id", row.Id);
+            cmd.ExecuteNonQuery();
         }
 
 

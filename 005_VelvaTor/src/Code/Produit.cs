@@ -37,7 +37,12 @@ namespace VelvaTor.Code
             ArrondiVersSup,
             ArrondiVersInf,
             ArrondiUnitaireA1,
-            ArrondiUnitaireA5
+            ArrondiUnitaireA5,
+            // Noms utilisés par les écrans de changement de prix
+            Classique = ArrondiComptable, Superieur = ArrondiVersSup, Inferieur = ArrondiVersInf,
+            ArrondiUnitaire = ArrondiUnitaireA1, ArrondiParCinq = ArrondiUnitaireA5,
+            mArrondiComptable = ArrondiComptable, mArrondiSuperieur = ArrondiVersSup, mArrondiInferieur = ArrondiVersInf,
+            mUnitaire = ArrondiUnitaireA1, mUnitaire5 = ArrondiUnitaireA5
         }
 
         public enum ArrondiMontant
@@ -46,7 +51,10 @@ namespace VelvaTor.Code
             _0_05,
             _0_10,
             _0_50,
-            _1
+            _1,
+            // Noms utilisés par les écrans de changement de prix
+            Zero_petit_Zero = _0_01, Zero_petit_Cinq = _0_05, Zero_petit_Dix = _0_10, Cinquante_centimes = _0_50, Entier = _1,
+            mCinq = _0_01, mDecime = _0_05, mPlusProche = _0_10, mUnEnPlus = _0_50, mUnEntier = _1
         }
 
         #endregion
@@ -2124,7 +2132,7 @@ namespace VelvaTor.Code
             command.Parameters.Clear();
 
             // Unité stockages
-            command.CommandText = "DELETE FROM produit_tarifs_unite_stockage WHERE id = @id";            
+            command.CommandText = "DELETE FROM produit_tarifs_unite_stock WHERE id = @id";            
             foreach (ProduitTarifsUnitesStock t in pts)
             {
                 if (row.TarifsUnitesStocks.Where(o => o.Id == t.Id).Count() == 0)

@@ -49,10 +49,8 @@ namespace VelvaTor.Code
                        
                         //if free version, should not post more than 1 section
                         int commercialVersion = Common.Licence.CommercialVersion;
-                        // The enum hash codes are compared with the stored licence value. For
-                        // enums backed by int, GetHashCode returns the underlying value.
-                        if (commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.Standard.GetHashCode() || 
-                            commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.BackOffice.GetHashCode())
+                        if (commercialVersion == (int)Common.CommercialPackVersion.PackCommerceFree || 
+                            commercialVersion == (int)Common.CommercialPackVersion.PackRestaurationFree)
                         {
                             cmd.CommandText = "SELECT COUNT(*) FROM section";
                             if ((int)cmd.ExecuteScalar() >= 1) 
@@ -189,8 +187,8 @@ namespace VelvaTor.Code
                 cmd.Connection = conn;
 
                 int commercialVersion = Common.Licence.CommercialVersion;
-                if (commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.Standard.GetHashCode() ||
-                    commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.BackOffice.GetHashCode())
+                if (commercialVersion == (int)Common.CommercialPackVersion.PackCommerceFree ||
+                    commercialVersion == (int)Common.CommercialPackVersion.PackRestaurationFree)
                 {
                     cmd.CommandText = "SELECT TOP 1 * FROM section WHERE id_etage = @id_etage ORDER BY id";
                 }
@@ -229,8 +227,8 @@ namespace VelvaTor.Code
                 int commercialVersion = Common.Licence.CommercialVersion;
                 // Same restriction across all floors: at most one section, the one with the lowest
                 // id.
-                if (commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.Standard.GetHashCode() ||
-                    commercialVersion == Business.LicenceManager.DataStructures.CommercialVersion.BackOffice.GetHashCode())
+                if (commercialVersion == (int)Common.CommercialPackVersion.PackCommerceFree ||
+                    commercialVersion == (int)Common.CommercialPackVersion.PackRestaurationFree)
                 {
                     cmd.CommandText = "SELECT TOP 1 * FROM section ORDER BY id";
                 }

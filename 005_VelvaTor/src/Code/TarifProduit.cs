@@ -1,7 +1,5 @@
 using System;
-using System.Activities.Statements;
 using System.Linq.Expressions;
-using System.ServiceProcess;
 
 using System.Data.SqlClient;
 using VelvaTor.Exceptions;

@@ -134,9 +134,9 @@ namespace VelvaTor.Code
                 li.IdTva = prod.IdTvaVente;
                 li.PcntTva = prod.TauxTvaVente != null ? prod.TauxTvaVente.Value : 0;
                 // The modifier tariff is entered with tax included. It is converted to HT with the
-                // linked product's sale rate, which is stored per mille. Example: tariff 11.90 at
-                // rate 190 gives 11.90 / 1.19 = 10.00.
-                li.PrixUHT = selectedModif.Tarif / (1 + (prod.TauxTvaVente != null ? prod.TauxTvaVente.Value : 0) / 1000);
+                // linked product's sale rate, a percentage. Example: tariff 11.90 at
+                // rate 19 gives 11.90 / 1.19 = 10.00.
+                li.PrixUHT = selectedModif.Tarif / (1 + (prod.TauxTvaVente != null ? prod.TauxTvaVente.Value : 0) / 100);
 
             }
             else
@@ -361,8 +361,8 @@ namespace VelvaTor.Code
                         decimal.MinValue,
                         decimal.MaxValue).Value;
                     // A price typed by the user is taken as TTC and converted to HT with the
-                    // per-mille rate. Without a rate, HT and TTC are equal.
-                    row.PrixUApplique = prod.TauxTvaVente.HasValue ? pu / (1 + prod.TauxTvaVente.Value / 1000) : pu;
+                    // percentage rate. Without a rate, HT and TTC are equal.
+                    row.PrixUApplique = prod.TauxTvaVente.HasValue ? pu / (1 + prod.TauxTvaVente.Value / 100) : pu;
                     row.PrixUAppliqueTTC = pu;
                 }
                 else if (prod.GererDeclinaisons)
@@ -372,7 +372,7 @@ namespace VelvaTor.Code
                     DeclinaisonsTarifs dt = DeclinaisonsTarifs.GetByTailleCouleur(prod.Id, taille.Id, couleur.Id);
                     if (dt != null)
                     {
-                        row.PrixUApplique = prod.TauxTvaVente.HasValue ? dt.PrixVenteTTC / (1 + prod.TauxTvaVente.Value / 1000) : dt.PrixVenteTTC;
+                        row.PrixUApplique = prod.TauxTvaVente.HasValue ? dt.PrixVenteTTC / (1 + prod.TauxTvaVente.Value / 100) : dt.PrixVenteTTC;
                         row.PrixUAppliqueTTC = dt.PrixVenteTTC;
                     }
                     else
@@ -391,7 +391,7 @@ namespace VelvaTor.Code
                         ProduitTarifsUnitesStock tarif = ProduitTarifsUnitesStock.GetById(idTarifUniteStock.Value);
                         row.IdUniteStockage = tarif.IdUniteStock;
                         row.UniteStockage = tarif.UniteStock;
-                        row.PrixUApplique = prod.TauxTvaVente.HasValue ? tarif.PrixVenteUTTC / (1 + prod.TauxTvaVente.Value / 1000) : tarif.PrixVenteUTTC;
+                        row.PrixUApplique = prod.TauxTvaVente.HasValue ? tarif.PrixVenteUTTC / (1 + prod.TauxTvaVente.Value / 100) : tarif.PrixVenteUTTC;
                         row.PrixUAppliqueTTC = tarif.PrixVenteUTTC;
                     }
                     else
@@ -418,13 +418,13 @@ namespace VelvaTor.Code
                             {
                                 row.IdUniteStockage = tarif.IdUniteStock;
                                 row.UniteStockage = tarif.UniteStock;
-                                row.PrixUApplique = prod.TauxTvaVente.HasValue ? tarif.PrixVenteUTTC / (1 + prod.TauxTvaVente.Value / 1000) : tarif.PrixVenteUTTC;
+                                row.PrixUApplique = prod.TauxTvaVente.HasValue ? tarif.PrixVenteUTTC / (1 + prod.TauxTvaVente.Value / 100) : tarif.PrixVenteUTTC;
                                 row.PrixUAppliqueTTC = tarif.PrixVenteUTTC;
                             }
                         }
                         else
                         {
-                            row.PrixUApplique = prod.TauxTvaVente.HasValue ? prod.PrixVenteTtcArrondi / (1 + prod.TauxTvaVente.Value / 1000) : prod.PrixVenteTtcArrondi;
+                            row.PrixUApplique = prod.TauxTvaVente.HasValue ? prod.PrixVenteTtcArrondi / (1 + prod.TauxTvaVente.Value / 100) : prod.PrixVenteTtcArrondi;
                             row.PrixUAppliqueTTC = prod.PrixVenteTtcArrondi;
                         }
                     }
@@ -611,7 +611,7 @@ namespace VelvaTor.Code
                     row.Produit = prod.Designation;
                 }
             }
-            // typeRemise -1 means no discount is forced. 0 sets a per-mille percentage and 1 a
+            // typeRemise -1 means no discount is forced. 0 sets a percentage and 1 a
             // fixed amount. Lines offered by a promotion come in with 0 and the offered reduction.
             if (typeRemise >= 0)
             {
@@ -697,7 +697,7 @@ namespace VelvaTor.Code
                     switch (typepromo)
                     {
                         case 0:
-                            // Type 0 is a per-mille discount and type 1 a fixed amount. Both apply
+                            // Type 0 is a percentage discount and type 1 a fixed amount. Both apply
                             // only when the line quantity reaches the purchase threshold.
                             if (ligne.Qte >= promo.QteAchetee)
                             {
@@ -777,10 +777,10 @@ namespace VelvaTor.Code
                 tlNew.Offert = true;
                 tlNew.Qte = qte;
                 tlNew.Offert = !offert.Offert;
-                // The clone's amounts are recomputed from the applied HT price and the per-mille
-                // VAT rate, because the copied values belong to the original quantity.
+                // The clone's amounts are recomputed from the applied HT price and the VAT
+                // percentage, because the copied values belong to the original quantity.
                 tlNew.NetHT = tlNew.PrixUApplique * (tlNew.Qte ?? 0);
-                tlNew.TotalTTC = tlNew.NetHT * (1 + tlNew.PcntTva / 1000);                
+                tlNew.TotalTTC = tlNew.NetHT * (1 + tlNew.PcntTva / 100);                
                 m_lignes.Add(tlNew);
             }
             else

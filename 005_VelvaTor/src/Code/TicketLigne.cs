@@ -5,7 +5,7 @@ using VelvaTor.Code;
 using VelvaTor.Exceptions;
 using System.Linq;
 using System.ComponentModel;
-using VelvaTor.Framework.Configuration;
+using static VelvaTor.Framework.Configuration;
 
 namespace VelvaTor.Code
 {
@@ -1414,7 +1414,7 @@ namespace VelvaTor.Code
                 }
                 if (idCaisse.HasValue)
                 {
-                    where += " AND id_caisse = @id_caisse";
+                    where += " AND ticket_entete.id_caisse = @id_caisse";
                     cmd.Parameters.AddWithValue("@id_caisse", idCaisse);
                 }
                 cmd.CommandText = cmd.CommandText.Replace("@WHERE@", where);

@@ -87,6 +87,11 @@ namespace VelvaTor.Code
             cmd.ExecuteNonQuery();
         }
 
+        static public void Update(string dataBaseName)
+        {
+            Update(dataBaseName, null);
+        }
+
         static public void Update(string dataBaseName, Dossier.ProgressMadeDelegate progressDelegate)
         {
             DbVersionInfo versionInfo = DbVersionInfo.Get();

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Activities.Statements;
 using System.Linq.Expressions;
-using System.ServiceProcess;
 
 using System.Data.SqlClient;
 using VelvaTor.Exceptions;

@@ -8,6 +8,11 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class CaisseException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions de caisse
+        /// </summary>
+        public static class Outcome { public const int DejaOuverte = 0; public const int AucunUtilisateurAssocie = 1; public const int CaisseSuspendue = 2; public const int Invalide = 3; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par caisse exception

@@ -10,6 +10,11 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class ClientException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions client
+        /// </summary>
+        public static class ClientErrors { public const int InvalidBalance = 0; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par client exception

@@ -7,6 +7,11 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class DepotException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions de dépôt
+        /// </summary>
+        public static class DepotErrors { public const int CannotDeletePrincipal = 0; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par depot exception

@@ -8,6 +8,16 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class ProduitException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions produit (déclinaisons)
+        /// </summary>
+        public static class CodeErreur { public const int DECLINAISON_TAILLE_ABSENTE = 8; public const int DECLINAISON_COULEUR_ABSENTE = 9; }
+
+        /// <summary>
+        /// Numéros des exceptions produit (vente)
+        /// </summary>
+        public static class ProduitExceptionReason { public const int ProduitSuspendu = 11; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par produit exception
@@ -35,7 +45,7 @@ namespace VelvaTor.Exceptions
         /// Constructeur de ProduitException
         /// </summary>
         /// <param name="number">le nuémro d'exception</param>
-        public ProduitException(int number, string[] parameters)
+        public ProduitException(int number, params string[] parameters)
             : base(GetMessage(number, parameters))
         {
             Number = number;

@@ -7,6 +7,11 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class PromotionException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions de promotion
+        /// </summary>
+        public static class PromotionExceptionEnum { public const int Conflict = 0; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par promotion exception

@@ -8,6 +8,11 @@ namespace VelvaTor.Exceptions
     public class SequenceException : Exception
     {
         /// <summary>
+        /// Numéros des exceptions de séquence
+        /// </summary>
+        public static class Exception { public const int DesignationNull = 0; public const int NumeroSequenceInvalide = 1; public const int IdNull = 2; public const int SequenceUtilise = 4; public const int UneSequenceParDefaut = 5; }
+
+        /// <summary>
         /// Constructeur de <see cref="SequenceException"/>
         /// </summary>
         /// <param name="number">Le numéro de l'Exception</param>

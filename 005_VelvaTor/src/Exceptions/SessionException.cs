@@ -7,6 +7,11 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class SessionException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions de session
+        /// </summary>
+        public static class SessionExceptionReason { public const int UserNotLogged = 0; }
+
         #region Numéro ou type de l'exception
         /// <summary>
         /// détermine le type d'exception levé par session exception

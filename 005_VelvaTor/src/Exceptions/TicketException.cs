@@ -7,6 +7,32 @@ namespace VelvaTor.Exceptions
     /// </summary>
     public class TicketException : Exception
     {
+        /// <summary>
+        /// Numéros des exceptions de ticket
+        /// </summary>
+        public static class TicketExceptionReason
+        {
+            public const int NoCaisse = 0;
+            public const int CannotAddModificateurToTicket = 3;
+            public const int ReglerLeMontantRecuNePeutPas = 4;
+            public const int NoDefaultModeReglement = 5;
+            public const int ReglerLesEspecesDoiventEtreRenseignees = 6;
+            public const int ReglerLaSommeDesReglementsNePeutPas = 8;
+            public const int MontantRenduErrone = 9;
+            public const int FideliteSansClient = 10;
+            public const int SoldeFideliteInsufisant = 11;
+            public const int CantReglerWithPointsFidelite = 12;
+            public const int NoClient = 13;
+            public const int SoldeClientDepasseMaisNonConfirme = 14;
+            public const int ForcerNoReservationHotel = 15;
+            public const int TableAlreadyUsed = 16;
+            public const int ReglerTicketAnnule = 17;
+            public const int TicketFerme = 18;
+            public const int ReglerTicketFerme = 19;
+            public const int ReglerTicketVide = 20;
+            public const int ReglerTicketDejaRegle = 22;
+        }
+
         #region constructeur
         public TicketException(int number) : base(GetMessage(number))
         {

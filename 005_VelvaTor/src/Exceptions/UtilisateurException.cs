@@ -2,6 +2,11 @@ using System;
 
 namespace VelvaTor.Exceptions
 {
+    /// <summary>
+    /// Numéros de UtilisateurException
+    /// </summary>
+    public static class UtilisateurErrorCode { public const int UserNotActive = 0; }
+
     #region classe spécialisée dans les erreurs d'utilisateurs
     /// <summary>
     /// détermine le type d'exception relative aux utilisateurs

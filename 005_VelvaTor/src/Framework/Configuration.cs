@@ -1,4 +1,3 @@
-using VelvaTor.Services.ViewModels;
 
 
 namespace VelvaTor.Framework

@@ -252,6 +252,88 @@ namespace BraroLor.Code.Framework
         }
 
         /// <summary>
+        /// Lists the given products, or all of them when the collection is null. Cancel gives null.
+        /// </summary>
+        public Produit SelectSingleProduit(List<Produit> collection, string caption, string message)
+        {
+            using (Selecteurs.SelecteurProduit frm = new Selecteurs.SelecteurProduit(collection, false, null, true))
+            {
+                if (frm.ShowDialog(Forms.MainForm.Instance) != DialogResult.OK)
+                    return null;
+                else
+                    return frm.SelectedProduit;
+            }
+        }
+
+        /// <summary>
+        /// The selector yields one product, so OK gives a one-item list. Cancel gives null.
+        /// </summary>
+        public List<Produit> SelectProduitCollection(List<Produit> collection, string caption, string message)
+        {
+            Produit produit = SelectSingleProduit(collection, caption, message);
+            return produit == null ? null : new List<Produit>() { produit };
+        }
+
+        /// <summary>
+        /// Lists the given suppliers, or all of them when the collection is null. Cancel gives null.
+        /// </summary>
+        public Fournisseur SelectSingleFournisseur(List<Fournisseur> collection, string caption, string message)
+        {
+            using (Selecteurs.SelecteurFournisseur frm = new Selecteurs.SelecteurFournisseur(collection))
+            {
+                if (frm.ShowDialog(Forms.MainForm.Instance) != DialogResult.OK)
+                    return null;
+                else
+                    return frm.SelectedFournisseur;
+            }
+        }
+
+        /// <summary>
+        /// The selector yields one supplier, so OK gives a one-item list. Cancel gives null.
+        /// </summary>
+        public List<Fournisseur> SelectFournisseurCollection(List<Fournisseur> collection, string caption, string message)
+        {
+            Fournisseur fournisseur = SelectSingleFournisseur(collection, caption, message);
+            return fournisseur == null ? null : new List<Fournisseur>() { fournisseur };
+        }
+
+        /// <summary>
+        /// Lists the given variants. Cancel gives null.
+        /// </summary>
+        public Declinaison SelectSingleDeclinaison(List<Declinaison> collection, string caption, string message)
+        {
+            using (Selecteurs.SelecteurDeclinaisons frm = new Selecteurs.SelecteurDeclinaisons(collection))
+            {
+                if (frm.ShowDialog(Forms.MainForm.Instance) != DialogResult.OK)
+                    return null;
+                else
+                    return frm.SelectedDeclinaison;
+            }
+        }
+
+        /// <summary>
+        /// The selector yields one variant, so OK gives a one-item list. Cancel gives null.
+        /// </summary>
+        public List<Declinaison> SelectDeclinaisonCollection(List<Declinaison> collection, string caption, string message)
+        {
+            Declinaison declinaison = SelectSingleDeclinaison(collection, caption, message);
+            return declinaison == null ? null : new List<Declinaison>() { declinaison };
+        }
+
+        /// <summary>
+        /// No selector lists customer payments, and nothing asks for one.
+        /// </summary>
+        public ReglementsClients SelectSingleReglementsClients(List<ReglementsClients> collection, string caption, string message)
+        {
+            throw new System.NotSupportedException("Aucun sélecteur de règlements clients.");
+        }
+
+        public List<ReglementsClients> SelectReglementsClientsCollection(List<ReglementsClients> collection, string caption, string message)
+        {
+            throw new System.NotSupportedException("Aucun sélecteur de règlements clients.");
+        }
+
+        /// <summary>
         /// Collects the payments entered for the ticket in the multiple-payment dialog.
         /// </summary>
         public List<ReglementsClients> SelectPlusieursReglementsClients(TicketEntete ticket, string caption, string message)

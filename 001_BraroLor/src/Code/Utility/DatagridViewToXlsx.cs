@@ -1,4 +1,3 @@
-using Microsoft.Office.Interop.Excel;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;

@@ -1,0 +1,54 @@
+// Stand-in for Syncfusion's TabControlAdv: a standard TabControl that keeps the look settings 001's designers
+// assign, remembers the order its pages were added in (so a hidden TabPageAdv comes back in its place) and does
+// not let a page with TabEnabled = false be chosen.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Syncfusion.Windows.Forms.Tools
+{
+    public class TabControlAdv : TabControl, ISupportInitialize
+    {
+        internal readonly List<TabPage> PagesInOrder = new List<TabPage>();
+
+        public Color ActiveTabForeColor { get; set; }
+        public Size BeforeTouchSize { get; set; }
+        public BorderStyle BorderStyle { get; set; }
+        public Color CloseButtonForeColor { get; set; }
+        public Color CloseButtonHoverForeColor { get; set; }
+        public Color CloseButtonPressedForeColor { get; set; }
+        public Color CloseButtonBackColor { get; set; }
+        public bool FocusOnTabClick { get; set; }
+        public Color InActiveTabForeColor { get; set; }
+        public Color SeparatorColor { get; set; }
+        public bool ShowSeparator { get; set; }
+        public Color TabPanelBackColor { get; set; }
+        public Type TabStyle { get; set; }
+        public Color ActiveTabColor { get; set; }
+        public Color FixedSingleBorderColor { get; set; }
+        public bool RotateTextWhenVertical { get; set; }
+        public bool EnableTouchMode { get; set; }
+        public Font ActiveTabFont { get; set; }
+        public Color InactiveTabColor { get; set; }
+        public RelativeImageAlignment ImageAlignmentR { get; set; }
+        public StringAlignment TextLineAlignment { get; set; }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            if (e.Control is TabPage page && !PagesInOrder.Contains(page)) PagesInOrder.Add(page);
+            base.OnControlAdded(e);
+        }
+
+        protected override void OnSelecting(TabControlCancelEventArgs e)
+        {
+            if (e.Action == TabControlAction.Selecting && e.TabPage is TabPageAdv page && !page.TabEnabled)
+                e.Cancel = true;
+            base.OnSelecting(e);
+        }
+
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
+    }
+}

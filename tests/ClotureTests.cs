@@ -1,0 +1,154 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BraroLor.Code.Framework;
+using BraroLor.Forms;
+using BraroLor.Views;
+using Microsoft.Reporting.WinForms;
+using VelvaTor.Code;
+using Xunit;
+
+namespace Fennorio.Tests
+{
+    /// <summary>
+    /// The closing screens on a till of their own, opened today with a float of 100 and one cash
+    /// sale: the X reading, the Z closing with a ticket still pending, and the till history.
+    /// </summary>
+    [Collection("Database")]
+    public class ClotureTests
+    {
+        public ClotureTests()
+        {
+            // As after FrmActivation's Démo button: the pack chosen, no key.
+            if (Common.Licence == null)
+                Common.Licence = new LicenceManager.LicenceInfo { CommercialVersion = (int)Common.CommercialPackVersion.PackCommercePro, FirstLaunchDate = DateTime.Today };
+        }
+
+        [Fact]
+        public void XReadingShowsTheTotalPerPaymentMode()
+        {
+            Caisse caisse = CaisseOuverte();
+            TicketEntete vente = VenteEspeces(caisse);
+
+            Dictionary<string, string> etat = Pivot(new ViewClotureX(new List<Caisse> { caisse }));
+            Assert.Equal(Montant(vente.NetAPayer), etat["Espèces"]);
+            Assert.Equal(Montant(100m + vente.NetAPayer), etat["Montant en caisse"]);
+            Assert.NotNull(ClotureZ.GetLatestOpen(caisse.Id));
+        }
+
+        [Fact]
+        public void ZClosingCancelsThePendingTicketThroughFrmActionClotureAndPrintsTheReport()
+        {
+            Caisse caisse = CaisseOuverte();
+            TicketEntete vente = VenteEspeces(caisse);
+            SurCaisse(caisse, () => TicketEntete.Post(new TicketEntete(), new List<TicketLigne> { StatTests.Ligne(StatTests.NouveauProduit(1m), 10m, 1m) }));
+            VelvaTor.Framework.Configuration.RegisterSelectorService(new SelectorService());
+            List<ClotureZ> imprime = null;
+            Timer utilisateur = new Timer { Interval = 200 };
+            utilisateur.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is FrmActionCloture)
+                    {
+                        // What "Annuler tous" does once confirmed.
+                        TicketEntete.GetNonFermes(caisse.Id).ForEach(TicketEntete.Annuler);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f is ViewEtats etats)
+                    {
+                        imprime = (List<ClotureZ>)etats.GetReport().DataSources.Single(d => d.Name == "ClotureZ").Value;
+                        f.Close();
+                    }
+                }
+            };
+            utilisateur.Start();
+            ViewClotureZ view = new ViewClotureZ();
+            view.SetCaisse(caisse);
+            Dictionary<string, string> etat = Pivot(view);
+            utilisateur.Stop();
+
+            Assert.Null(ClotureZ.GetLatestOpen(caisse.Id));
+            Assert.Equal(0, TicketEntete.GetNonFermesCount(caisse.Id));
+            Assert.Equal(Montant(vente.NetAPayer), etat["Espèces"]);
+            ClotureZ cloture = imprime.Single();
+            Assert.NotNull(cloture.DateZ);
+            Assert.Equal(vente.NetAPayer, cloture.Lignes.Single(l => l.ModePaiement == "Espèces").Montant);
+        }
+
+        [Fact]
+        public void RegisterHistoryShowsTheClosedTill()
+        {
+            Caisse caisse = CaisseOuverte();
+            TicketEntete vente = VenteEspeces(caisse);
+            SurCaisse(caisse, () => ClotureZ.Cloturer(ClotureZ.GetLatestOpen(caisse.Id)));
+
+            ViewHistoriqueCaisses view = new ViewHistoriqueCaisses();
+            view.Show();
+            ((RadioButton)view.Controls.Find("radioParCaisses", true)[0]).Checked = true;
+            Dictionary<string, string> historique = Pivot(view, caisse.Intitule);
+            Assert.Equal(Montant(vente.NetHT), historique["CA HT hors offerts"]);
+            Assert.Equal(Montant(100m + vente.NetAPayer), historique["Montant en caisse"]);
+        }
+
+        /// <summary>
+        /// Shows the view, lets its Load and Shown run, and reads the pivot: row label to the text
+        /// of the given column (the first value column by default).
+        /// </summary>
+        static Dictionary<string, string> Pivot(Form view, string colonne = null)
+        {
+            view.Show();
+            Application.DoEvents();
+            DataGridView grille = (DataGridView)view.Controls.Find("dataGridView1", true)[0];
+            int index = colonne == null ? 1 : grille.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == colonne).Index;
+            Dictionary<string, string> pivot = grille.Rows.Cast<DataGridViewRow>().ToDictionary(r => (string)r.Cells[0].Value, r => r.Cells[index].Value as string);
+            view.Close();
+            return pivot;
+        }
+
+        static string Montant(decimal montant)
+        {
+            return string.Format("{0:N2} " + InfoSociete.GetById(1).SymboleMonetaire, montant);
+        }
+
+        static Caisse CaisseOuverte()
+        {
+            Caisse caisse = new Caisse { Intitule = "Caisse " + Guid.NewGuid().ToString("N").Substring(0, 8), IdUtilisateurAssocie = Utilisateur.ConnectedUser.Id };
+            Caisse.Post(caisse);
+            Caisse.OuvrirCaisse(caisse.Id, 100m, DateTime.Now.AddMinutes(-1));
+            return caisse;
+        }
+
+        /// <summary>
+        /// Two items at 50 paid in cash on the given till, as the register settles a ticket.
+        /// </summary>
+        static TicketEntete VenteEspeces(Caisse caisse)
+        {
+            TicketEntete ticket = null;
+            SurCaisse(caisse, () =>
+            {
+                ticket = new TicketEntete();
+                ticket.GetLignes().Add(StatTests.Ligne(StatTests.NouveauProduit(30m), 50m, 2m));
+                ticket.RecuEspeces = 200m;
+                ticket.Recu = 200m;
+                TicketEntete.Regler(ticket);
+            });
+            return ticket;
+        }
+
+        static void SurCaisse(Caisse caisse, Action action)
+        {
+            Caisse courante = Caisse.CurrentCaisse;
+            Caisse.CurrentCaisse = caisse;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Caisse.CurrentCaisse = courante;
+            }
+        }
+    }
+}
