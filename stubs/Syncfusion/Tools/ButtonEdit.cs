@@ -17,11 +17,19 @@ namespace Syncfusion.Windows.Forms.Tools
         public ButtonEditChildButton ClickedButton { get; }
     }
 
+    /// <summary>A button of a ButtonEdit; without an image it shows "...".</summary>
     public class ButtonEditChildButton : ButtonAdv
     {
         public ButtonTypes ButtonType { get; set; }
         public Color ComboEditBackColor { get; set; }
         public int PreferredWidth { get; set; } = 18;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (Image == null)
+                TextRenderer.DrawText(e.Graphics, "...", Font, ClientRectangle, SystemColors.ControlText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
     }
 
     public class ButtonEdit : Panel, ISupportInitialize

@@ -42,6 +42,8 @@ namespace Syncfusion.Windows.Forms.Tools
                     else
                         index = m_owner.TabPages.Count;
                     m_owner.TabPages.Insert(index, this);
+                    // Put back as the selected page, it is not shown again by a change of selection.
+                    if (m_owner.SelectedTab == this) ((Control)this).Visible = true;
                     m_owner = null;
                 }
             }
