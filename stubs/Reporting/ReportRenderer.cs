@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -21,7 +20,7 @@ namespace Microsoft.Reporting.WinForms
     internal class ReportRenderer
     {
         /// <summary>A piece of a page that is never cut: a textbox, an image, a tablix row.</summary>
-        private class Block
+        internal class Block
         {
             public float Y, Height;
             public bool BreakBefore;
@@ -32,8 +31,8 @@ namespace Microsoft.Reporting.WinForms
         private readonly List<Warning> m_warnings;
         private readonly ReportDefinition m_definition;
         private readonly Graphics m_measure;
-        /// <summary>Pixels a mm while drawing. Text is drawn and measured in pixels: libgdiplus places text
-        /// wrongly with other page units.</summary>
+        /// <summary>Drawing units a mm (the target's pixels or points). Text is drawn in those units: libgdiplus
+        /// places text wrongly with millimetre page units.</summary>
         private float m_scale;
         private const float MeasureDpi = 300;
 
@@ -61,7 +60,7 @@ namespace Microsoft.Reporting.WinForms
             }
             string name = Path.GetFileNameWithoutExtension(m_report.ReportPath);
             int index = 0;
-            foreach (var page in RenderPages(width, height, left, right, top, bottom, dpi))
+            foreach (var page in RenderPages(LayOutPages(width, height, left, right, top, bottom), dpi))
                 using (page)
                 {
                     var stream = createStream(index == 0 ? name : name + "_" + index, "png", null, "image/png", true);
@@ -70,8 +69,15 @@ namespace Microsoft.Reporting.WinForms
                 }
         }
 
-        /// <summary>The pages as bitmaps of the given size (mm) at the given resolution.</summary>
-        public List<Bitmap> RenderPages(float width, float height, float left, float right, float top, float bottom, float dpi)
+        /// <summary>A laid-out page: its size and margins (mm) and the blocks on it, each with how far it moved.</summary>
+        internal class Page
+        {
+            public float Width, Height, Left, Right, Top, Bottom;
+            public List<Tuple<Block, float>> Blocks = new List<Tuple<Block, float>>();
+        }
+
+        /// <summary>Lays the report out and cuts it into pages of the given size (mm).</summary>
+        public List<Page> LayOutPages(float width, float height, float left, float right, float top, float bottom)
         {
             var blocks = new List<Block>();
             LayOut(m_definition.Body, new Scope(this, null, null), 0, 0, blocks);
@@ -79,7 +85,7 @@ namespace Microsoft.Reporting.WinForms
             // Cut into pages: a block that would cross the page end, or that asks for a break, starts the next page
             // and moves everything after it down by the same amount.
             float pageHeight = Math.Max(1, height - top - bottom);
-            var pages = new List<List<Tuple<Block, float>>>();
+            var pages = new List<Page>();
             float shift = 0;
             foreach (var b in blocks.OrderBy(x => x.Y))
             {
@@ -87,32 +93,51 @@ namespace Microsoft.Reporting.WinForms
                 int p = (int)Math.Floor(y / pageHeight);
                 float pageTop = p * pageHeight;
                 bool crosses = y + b.Height > pageTop + pageHeight + 0.01f && b.Height <= pageHeight;
-                bool hasContent = p < pages.Count && pages[p].Count > 0;
+                bool hasContent = p < pages.Count && pages[p].Blocks.Count > 0;
                 if (y > pageTop + 0.01f && (crosses || (b.BreakBefore && hasContent)))
                 {
                     shift += pageTop + pageHeight - y;
                     y = (p + 1) * pageHeight;
                     p++;
                 }
-                while (pages.Count <= p) pages.Add(new List<Tuple<Block, float>>());
-                pages[p].Add(Tuple.Create(b, y - p * pageHeight - b.Y));
+                while (pages.Count <= p) pages.Add(new Page());
+                pages[p].Blocks.Add(Tuple.Create(b, y - p * pageHeight - b.Y));
             }
-            if (pages.Count == 0) pages.Add(new List<Tuple<Block, float>>());
+            if (pages.Count == 0) pages.Add(new Page());
+            foreach (var page in pages)
+            {
+                page.Width = width; page.Height = height;
+                page.Left = left; page.Right = right; page.Top = top; page.Bottom = bottom;
+            }
+            return pages;
+        }
 
+        /// <summary>Draws a page on a Graphics that counts in units of 1/dpi inch: the pixels of a bitmap, or the
+        /// points of a printer (dpi 72). Fonts are sized in those units: libgdiplus sizes point fonts at 96 dpi.</summary>
+        public void DrawPage(Graphics g, Page page, float dpi)
+        {
+            m_scale = dpi / 25.4f;
+            var state = g.Save();
+            g.SmoothingMode = SmoothingMode.AntiAlias;
+            g.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
+            g.SetClip(Px(page.Left, page.Top, page.Width - page.Left - page.Right, page.Height - page.Top - page.Bottom));
+            g.TranslateTransform(page.Left * m_scale, page.Top * m_scale);
+            foreach (var placed in page.Blocks) placed.Item1.Draw(g, placed.Item2);
+            g.Restore(state);
+        }
+
+        /// <summary>The pages as bitmaps at the given resolution.</summary>
+        public List<Bitmap> RenderPages(List<Page> pages, float dpi)
+        {
             var bitmaps = new List<Bitmap>();
             foreach (var page in pages)
             {
-                var bitmap = new Bitmap(Math.Max(1, (int)Math.Round(width / 25.4f * dpi)), Math.Max(1, (int)Math.Round(height / 25.4f * dpi)));
+                var bitmap = new Bitmap(Math.Max(1, (int)Math.Round(page.Width / 25.4f * dpi)), Math.Max(1, (int)Math.Round(page.Height / 25.4f * dpi)));
                 bitmap.SetResolution(dpi, dpi);
-                m_scale = dpi / 25.4f;
                 using (var g = Graphics.FromImage(bitmap))
                 {
                     g.Clear(Color.White);
-                    g.SmoothingMode = SmoothingMode.AntiAlias;
-                    g.TextRenderingHint = TextRenderingHint.AntiAliasGridFit;
-                    g.SetClip(Px(left, top, width - left - right, pageHeight));
-                    g.TranslateTransform(left * m_scale, top * m_scale);
-                    foreach (var placed in page) placed.Item1.Draw(g, placed.Item2);
+                    DrawPage(g, page, dpi);
                 }
                 bitmaps.Add(bitmap);
             }

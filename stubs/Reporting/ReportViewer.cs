@@ -44,7 +44,7 @@ namespace Microsoft.Reporting.WinForms
             m_pages.Controls.Clear();
             try
             {
-                var pages = RenderPages(120);
+                var pages = Renderer(out var laidOut).RenderPages(laidOut, 120);
                 int y = 10;
                 foreach (var page in pages)
                 {
@@ -60,32 +60,34 @@ namespace Microsoft.Reporting.WinForms
             }
         }
 
-        private List<Bitmap> RenderPages(float dpi)
+        private ReportRenderer Renderer(out List<ReportRenderer.Page> pages)
         {
             var s = GetPageSettings();
             float Mm(int hundredths) => hundredths * 25.4f / 100;
-            return new ReportRenderer(LocalReport, new List<Warning>()).RenderPages(
-                Mm(s.PaperSize.Width), Mm(s.PaperSize.Height), Mm(s.Margins.Left), Mm(s.Margins.Right), Mm(s.Margins.Top), Mm(s.Margins.Bottom), dpi);
+            var renderer = new ReportRenderer(LocalReport, new List<Warning>());
+            pages = renderer.LayOutPages(Mm(s.PaperSize.Width), Mm(s.PaperSize.Height), Mm(s.Margins.Left), Mm(s.Margins.Right), Mm(s.Margins.Top), Mm(s.Margins.Bottom));
+            return renderer;
         }
 
+        /// <summary>Prints on the printer chosen: the pages are drawn on the printer itself, so text stays text.</summary>
         private void Print()
         {
             using (var document = new PrintDocument())
             using (var dialog = new PrintDialog { Document = document, UseEXDialog = true })
             {
                 if (dialog.ShowDialog(this) != DialogResult.OK) return;
-                var pages = RenderPages(300);
+                var renderer = Renderer(out var pages);
                 int index = 0;
                 document.DefaultPageSettings.PaperSize = GetPageSettings().PaperSize;
                 document.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
                 document.DocumentName = System.IO.Path.GetFileNameWithoutExtension(LocalReport.ReportPath);
                 document.PrintPage += (s, e) =>
                 {
-                    e.Graphics.DrawImage(pages[index], e.PageBounds);
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    renderer.DrawPage(e.Graphics, pages[index], 72);
                     e.HasMorePages = ++index < pages.Count;
                 };
                 document.Print();
-                pages.ForEach(p => p.Dispose());
             }
         }
     }

@@ -288,7 +288,6 @@ namespace BraroLor.Selecteurs
             this.dataGridView1.AllowUserToResizeRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView1.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridView1.BackgroundColor = Color.DimGray;
             this.dataGridView1.BorderStyle = BorderStyle.None;
             this.dataGridView1.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
@@ -300,7 +299,8 @@ namespace BraroLor.Selecteurs
             style.SelectionForeColor = SystemColors.HighlightText;
             style.WrapMode = DataGridViewTriState.True;
             this.dataGridView1.ColumnHeadersDefaultCellStyle = style;
-            this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView1.ColumnHeadersHeight = 36;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.designationDataGridViewTextBoxColumn, this.tarifDataGridViewTextBoxColumn });
             this.dataGridView1.DataSource = this.modificateurLigneBindingSource;
             style2.Alignment = DataGridViewContentAlignment.MiddleLeft;
@@ -319,6 +319,8 @@ namespace BraroLor.Selecteurs
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.RowTemplate.Height = 32;
+            this.dataGridView1.ScrollBars = ScrollBars.Vertical;
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(706, 515);
             this.dataGridView1.TabIndex = 11;
