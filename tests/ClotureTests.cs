@@ -63,11 +63,15 @@ namespace Fennorio.Tests
                     }
                 }
             };
+            // No main printer on this workstation: the Z report goes to the preview.
+            string imprimante = Parametres.Instance.ImprimantePrincipale;
+            Parametres.Instance.ImprimantePrincipale = null;
             utilisateur.Start();
             ViewClotureZ view = new ViewClotureZ();
             view.SetCaisse(caisse);
             Dictionary<string, string> etat = Pivot(view);
             utilisateur.Stop();
+            Parametres.Instance.ImprimantePrincipale = imprimante;
 
             Assert.Null(ClotureZ.GetLatestOpen(caisse.Id));
             Assert.Equal(0, TicketEntete.GetNonFermesCount(caisse.Id));

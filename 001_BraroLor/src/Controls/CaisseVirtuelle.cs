@@ -274,7 +274,7 @@ namespace BraroLor.Controls
             if (index < 0)
                 index = lignes.Count - 1;
             if (index >= 0)
-                dgvLignes.Rows[index].Selected = true;
+                dgvLignes.CurrentCell = dgvLignes.Rows[index].Cells[0];
 
             lblEntete.Text = (m_ticket.Id > 0 ? "Ticket N° " + m_ticket.NoTicket : "Nouveau ticket")
                 + (m_ticket.NoTable.HasValue ? " - Table " + m_ticket.NoTable : "")

@@ -128,6 +128,8 @@ namespace BraroLor.Forms
                 caisseVirtuelle.Dispose();
                 caisseVirtuelle = null;
                 panelConnexion.Visible = true;
+                // Les utilisateurs ont pu changer depuis l'administration.
+                ChargerUtilisateurs();
             }));
         }
 

@@ -40,15 +40,8 @@ namespace BraroLor.Selecteurs
 
         private void SelecteurTriProduits_Load(object sender, EventArgs e)
         {
-            try
-            {
-                this.m_items = new List<KeyValuePair<int, string>>() { new KeyValuePair<int, string>(0, "Désignation du produit"), new KeyValuePair<int, string>(1, "Famille du produit") };
-                this.triBindingSource.DataSource = this.m_items;
-            }
-            catch (Exception exception)
-            {
-                MainForm.Instance.HandleException("Erreur de contrôle", exception);
-            }
+            this.m_items = new List<KeyValuePair<int, string>>() { new KeyValuePair<int, string>(0, "Désignation du produit"), new KeyValuePair<int, string>(1, "Famille du produit") };
+            this.triBindingSource.DataSource = this.m_items;
         }
 
         private void btnAnnuler_Click(object sender, EventArgs e)

@@ -96,8 +96,6 @@ namespace VelvaTor.Code
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = conn;
                 cmd.CommandText = Resources.SqlScripts.stat_ca_par_produit;
-
-                cmd.CommandText = Resources.SqlScripts.stat_ca_par_departement;
                 cmd.Parameters.AddWithValue("@debut", debut);
                 cmd.Parameters.AddWithValue("@fin", fin);
 
@@ -110,7 +108,7 @@ namespace VelvaTor.Code
                         {
                             stat_chiffre_affaires stat = new stat_chiffre_affaires();
                             stat.CA = (decimal)reader["ca"];
-                            stat.Designation = (string)reader["departement"];
+                            stat.Designation = (string)reader["produit"];
                             collection.Add(stat);
                         }
                     }
