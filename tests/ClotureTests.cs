@@ -94,6 +94,9 @@ namespace Fennorio.Tests
             Dictionary<string, string> historique = Pivot(view, caisse.Intitule);
             Assert.Equal(Montant(vente.NetHT), historique["CA HT hors offerts"]);
             Assert.Equal(Montant(100m + vente.NetAPayer), historique["Montant en caisse"]);
+            // Every payment mode has its figure in every till's column, 0 included.
+            Assert.Equal(Montant(vente.NetAPayer), historique["Espèces"]);
+            Assert.Equal(Montant(0m), historique["Chèque"]);
         }
 
         /// <summary>

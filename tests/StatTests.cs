@@ -16,12 +16,14 @@ namespace Fennorio.Tests
     public class StatTests
     {
         [Fact]
-        public void ChiffreAffairesParFamillesShowsTheFamilySales()
+        public void ChiffreAffairesShowsTheSalesPerFamilyAndPerProduct()
         {
             Produit produit = NouveauProduit(30m);
             Vendre(Ligne(produit, 50m, 2m));
 
             object[] ligne = Grille(new ViewStatChiffreAffaires(), "radioParFamilles").Single(l => (string)l[0] == Famille(produit));
+            Assert.Equal(100m, ligne[1]);
+            ligne = Grille(new ViewStatChiffreAffaires(), "radioParProduits").Single(l => (string)l[0] == produit.Designation);
             Assert.Equal(100m, ligne[1]);
         }
 

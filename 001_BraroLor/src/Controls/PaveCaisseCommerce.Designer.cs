@@ -173,6 +173,7 @@ namespace BraroLor.Controls
             this.btnGift.TextImageRelation = System.Windows.Forms.TextImageRelation.Overlay;
             this.btnGift.TextMargin = new System.Windows.Forms.Padding(0);
             this.btnGift.UseVisualStyleBackColor = false;
+            this.btnGift.Click += new System.EventHandler(this.btnGift_Click);
             // 
             // btnPayMultiple
             // 

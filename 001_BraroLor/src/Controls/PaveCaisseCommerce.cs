@@ -324,6 +324,12 @@ namespace BraroLor.Controls
             ActionDoneCallback?.Invoke();
         }
 
+        private void btnGift_Click(object sender, EventArgs e)
+        {
+            OnOffertClicked?.Invoke();
+            ActionDoneCallback?.Invoke();
+        }
+
         private void btnOpenDrawer_Click(object sender, EventArgs e)
         {
             OnOuvrirTiroirClicked?.Invoke();

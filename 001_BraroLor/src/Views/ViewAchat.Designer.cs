@@ -72,7 +72,8 @@ namespace BraroLor.Views
             dgvLignesHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
             dgvLignesHeaderStyle.ForeColor = System.Drawing.Color.White;
             dgvLignes.ColumnHeadersDefaultCellStyle = dgvLignesHeaderStyle;
-            dgvLignes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dgvLignes.ColumnHeadersHeight = 36;
+            dgvLignes.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvLignes.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { colProduit, colQte, colPuHT, colPcntTVA, colTotalTTC, colNoLot, colDatePeremption });
             dgvLignes.DataSource = ligneAchatBindingSource;
             dgvLignesCellStyle.BackColor = System.Drawing.Color.Gray;

@@ -47,7 +47,8 @@ namespace BraroLor.Views
             dgvDepotsHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
             dgvDepotsHeaderStyle.ForeColor = System.Drawing.Color.White;
             dgvDepots.ColumnHeadersDefaultCellStyle = dgvDepotsHeaderStyle;
-            dgvDepots.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dgvDepots.ColumnHeadersHeight = 36;
+            dgvDepots.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvDepots.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { colDesignation, colPrincipal });
             dgvDepots.DataSource = depotBindingSource;
             dgvDepotsCellStyle.BackColor = System.Drawing.Color.Gray;

@@ -42,9 +42,7 @@ namespace BraroLor.Views
                 {
                     if (frm.ShowDialog(this) == DialogResult.OK)
                     {
-                        // The first depot becomes the principal one, which the stock screens take
-                        // by default.
-                        Depot depot = new Depot() { Designation = frm.InputText, Principal = depotBindingSource.Count == 0 };
+                        Depot depot = new Depot() { Designation = frm.InputText };
                         Depot.Post(depot);
                         depotBindingSource.Add(depot);
                     }

@@ -119,7 +119,8 @@ namespace BraroLor.Views
             dgvFournisseursHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
             dgvFournisseursHeaderStyle.ForeColor = System.Drawing.Color.White;
             dgvFournisseurs.ColumnHeadersDefaultCellStyle = dgvFournisseursHeaderStyle;
-            dgvFournisseurs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dgvFournisseurs.ColumnHeadersHeight = 36;
+            dgvFournisseurs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvFournisseurs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { colRaisonSociale, colVille, colTelMob, colSolde });
             dgvFournisseurs.DataSource = fournisseurBindingSource;
             dgvFournisseursCellStyle.BackColor = System.Drawing.Color.Gray;
@@ -162,7 +163,8 @@ namespace BraroLor.Views
             dgvReglementsHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F);
             dgvReglementsHeaderStyle.ForeColor = System.Drawing.Color.White;
             dgvReglements.ColumnHeadersDefaultCellStyle = dgvReglementsHeaderStyle;
-            dgvReglements.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dgvReglements.ColumnHeadersHeight = 36;
+            dgvReglements.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvReglements.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { colDateRglt, colMontant });
             dgvReglements.DataSource = reglementsBindingSource;
             dgvReglementsCellStyle.BackColor = System.Drawing.Color.Gray;

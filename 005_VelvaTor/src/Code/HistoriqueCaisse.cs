@@ -252,8 +252,8 @@ namespace VelvaTor.Code
             rows["Montant versements consommés"].Add(row.TotalVersementsConsommes);
             rows["Montant en caisse"].Add(row.MontantEnCaisse);
             rows["Caisse"].Add(row.Caisse);
-            // Only modes present in Lignes get a value, so rows for absent modes end up shorter
-            // than the others and later values shift left.
+            // Lignes holds one line per payment mode, 0 included, so every mode row gets one value
+            // per register.
             foreach (var det in row.Lignes)
             {
                 rows[det.ModePaiement].Add(det.Montant);

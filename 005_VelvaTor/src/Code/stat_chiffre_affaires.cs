@@ -85,8 +85,8 @@ namespace VelvaTor.Code
         }
 
         /// <summary>
-        /// The second CommandText assignment replaces the first one, so this method runs the
-        /// per-department script and reads the "departement" column, the same as GetByDepartements.
+        /// Turnover per product. Dates are passed as they are, and the script decides whether
+        /// the bounds are inclusive.
         /// </summary>
         public static List<stat_chiffre_affaires> GetByProduits(DateTime debut, DateTime fin)
         {

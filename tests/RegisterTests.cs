@@ -1,0 +1,327 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BraroLor.Forms;
+using BraroLor.Views;
+using Syncfusion.Windows.Forms.Tools;
+using VelvaTor.Code;
+using Xunit;
+
+namespace Fennorio.Tests
+{
+    /// <summary>
+    /// The live register as FrmCaisse hosts it (CaisseVirtuelle, its product grid and the pad of the
+    /// licence pack), on a till of its own opened with a float of 100. The dialogs are answered from
+    /// a timer, as a cashier would; message boxes are closed (answering No) and counted.
+    /// </summary>
+    [Collection("Database")]
+    public class RegisterTests : IDisposable
+    {
+        private readonly Caisse m_caisseAvant = Caisse.CurrentCaisse;
+        private readonly int m_pack;
+        private readonly string m_imprimante, m_imprimanteCuisine;
+        private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
+        private readonly Timer m_timer = new Timer { Interval = 100 };
+        private int m_messages;
+
+        public RegisterTests()
+        {
+            if (Common.Licence == null)
+                Common.Licence = new LicenceManager.LicenceInfo { FirstLaunchDate = DateTime.Today };
+            m_pack = Common.Licence.CommercialVersion;
+            Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackCommercePro;
+            // As at start: Program reads the company, MainForm registers the program's dialog, input
+            // and selector services.
+            InfoSociete.GetById(1);
+            new MainForm();
+            // No printer on this workstation: receipts are not printed, kitchen tickets are previewed.
+            m_imprimante = Parametres.Instance.ImprimantePrincipale;
+            m_imprimanteCuisine = Parametres.Instance.ImprimanteCuisine;
+            Parametres.Instance.ImprimantePrincipale = null;
+            Parametres.Instance.ImprimanteCuisine = null;
+            Caisse.CurrentCaisse = NouvelleCaisse();
+            m_timer.Tick += Repondre;
+            m_timer.Start();
+        }
+
+        public void Dispose()
+        {
+            m_timer.Dispose();
+            Caisse.CurrentCaisse = m_caisseAvant;
+            Common.Licence.CommercialVersion = m_pack;
+            Parametres.Instance.ImprimantePrincipale = m_imprimante;
+            Parametres.Instance.ImprimanteCuisine = m_imprimanteCuisine;
+        }
+
+        [Fact]
+        public void TheFloatOpensTheRegisterFromFrmCaisses()
+        {
+            using (var caisses = new FrmCaisses())
+            {
+                caisses.Show();
+                m_steps.Enqueue(f => f is FrmChoixFondCaisse && Ouvrir(f, Caisse.CurrentCaisse, 150m));
+                Clic(caisses, "btnFondCaisse");
+            }
+
+            Assert.Equal(150m, ClotureZ.GetLatestOpen(Caisse.CurrentCaisse.Id).FondCaisse);
+            Assert.Equal(1, m_messages);
+        }
+
+        [Fact]
+        public void ATileAndABarcodeAreAddedAndTheDiscountLowersTheLine()
+        {
+            Produit eau = NouveauProduit("9" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                m_steps.Enqueue(f => f is FrmInputCodebarre && Saisir(f, "txtCodeBarre", eau.CodeBarre) && Clic(f, "btnInputBarCode"));
+                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Clic(f, "btnOk"));
+                m_steps.Enqueue(f => f is FrmInputCodebarre && !Application.OpenForms.OfType<FrmVirtualKeyboard>().Any() && Clic(f, "btnRetour"));
+                Clic(caisse, "btnCodeBarre");
+                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                Clic(caisse, "btnDiscount");
+
+                List<TicketLigne> lignes = Lignes(caisse);
+                Assert.Equal(2, lignes.Count);
+                Assert.All(lignes, l => Assert.Equal(eau.Id, l.IdProduit));
+                Assert.Equal(10m, lignes[1].PcntRemise);
+                Assert.Equal(0.9m * lignes[0].TotalTTC, lignes[1].TotalTTC);
+            }
+        }
+
+        [Fact]
+        public void ACashSaleGivesTheChangeSavesTheTicketAndMovesTheStock()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                m_steps.Enqueue(f => f is FrmInputReglement && Clic(f, "btnNextAmount7"));
+                Clic(caisse, "btnPay");
+            }
+
+            TicketEntete ticket = TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id);
+            Assert.True(ticket.Regle && ticket.Ferme);
+            Assert.Equal(ticket.Recu - ticket.NetAPayer, ticket.Rendu);
+            Assert.True(ticket.Rendu > 0);
+            Assert.Equal(1, m_messages);
+            Assert.Equal(9m, Produit.GetById(eau.Id).StockActuel);
+        }
+
+        [Fact]
+        public void AParkedTicketIsRecalled()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                Clic(caisse, "btnPutToWait");
+                Assert.Empty(Lignes(caisse));
+                Assert.Equal(1, TicketEntete.GetNonFermesCount(Caisse.CurrentCaisse.Id));
+
+                Clic(caisse, "btnRecallReceipt");
+                Assert.Equal(eau.Id, Lignes(caisse).Single().IdProduit);
+            }
+        }
+
+        [Fact]
+        public void SeveralPaymentModesSettleTheTicketThroughFrmRgltMultiple()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                m_steps.Enqueue(f => f is FrmRgltMultiple && Clic(f, "Chèque", true));
+                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_steps.Enqueue(f => f is FrmRgltMultiple && Clic(f, "Carte bancaire", true));
+                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_steps.Enqueue(f => f is FrmRgltMultiple && !Application.OpenForms.OfType<FrmInputNumber>().Any() && Clic(f, "btnValider"));
+                Clic(caisse, "btnPayMultiple");
+            }
+
+            TicketEntete ticket = TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id);
+            Assert.True(ticket.Regle);
+            Assert.Equal(new[] { 10m, 1000m }, ReglementsClients.GetByTicket(ticket.Id).Select(r => r.Montant).OrderBy(m => m));
+        }
+
+        [Fact]
+        public void AReturnPutsTheGoodsBackInStock()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                m_steps.Enqueue(f => f is FrmRetour && Clic(f, "btnEnregistrer"));
+                m_steps.Enqueue(f => f is FrmInputReglement && Clic(f, "btnExactAmount"));
+                Clic(caisse, "btnReturn");
+            }
+
+            Assert.True(TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id).Retour);
+            Assert.Equal(11m, Produit.GetById(eau.Id).StockActuel);
+        }
+
+        [Fact]
+        public void WithTheRestaurantPackATableIsChosenAndItsOrderSentToTheKitchen()
+        {
+            Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;
+            int modeVente = Parametres.Instance.ModeVente;
+            Parametres.Instance.ModeVente = (int)Parametres.ModesVentes.Restaurant;
+            Parametres.Instance.ImprimanteCuisine = "Cuisine";
+            var etage = new Etage { Designation = "Rez" };
+            Etage.Post(etage);
+            var section = new Section { Designation = "Salle", IdEtage = etage.Id };
+            Section.Post(section);
+            var table = new Table { NoTable = 7, IdEtage = etage.Id, IdSection = section.Id, Longueur = 2, Largeur = 2, PosX = 64, PosY = 64 };
+            Table.Post(table);
+            Produit eau = NouveauProduit(null);
+            IEnumerable cuisine = null;
+            try
+            {
+                using (FrmCaisse caisse = Registre())
+                {
+                    m_steps.Enqueue(f => f is FrmPlanSalle && ChoisirTable(f, etage, section, table));
+                    Clic(caisse, "btnFloorLayout");
+                    Ajouter(caisse, eau);
+                    m_steps.Enqueue(f =>
+                    {
+                        if (!(f is ViewEtats etats))
+                            return false;
+                        cuisine = (IEnumerable)etats.GetReport().DataSources.Single(d => d.Name == "LignesTicket").Value;
+                        f.Close();
+                        return true;
+                    });
+                    Clic(caisse, "btnSendToKitchen");
+                }
+            }
+            finally
+            {
+                Parametres.Instance.ModeVente = modeVente;
+            }
+
+            TicketEntete ticket = TicketEntete.GetNonFermes(Caisse.CurrentCaisse.Id).Single();
+            Assert.Equal(table.Id, ticket.IdTable);
+            Assert.True(ticket.ImprimeEnCuisine);
+            Assert.Equal(ticket.Id, Table.GetById(table.Id).IdTicket);
+            Assert.Equal(eau.Id, cuisine.Cast<TicketLigne>().Single().IdProduit);
+        }
+
+        /// <summary>
+        /// A till bound to the logged-in user; all but the float test open it with a float of 100.
+        /// </summary>
+        private static Caisse NouvelleCaisse()
+        {
+            var caisse = new Caisse { Intitule = "Caisse " + Guid.NewGuid().ToString("N").Substring(0, 8), IdUtilisateurAssocie = Utilisateur.ConnectedUser.Id };
+            Caisse.Post(caisse);
+            return caisse;
+        }
+
+        /// <summary>
+        /// FrmCaisse, the program's own host of CaisseVirtuelle, shown on the open till.
+        /// </summary>
+        private static FrmCaisse Registre()
+        {
+            Caisse.OuvrirCaisse(Caisse.CurrentCaisse.Id, 100m, DateTime.Now);
+            var caisse = new FrmCaisse();
+            caisse.Show();
+            Application.DoEvents();
+            return caisse;
+        }
+
+        /// <summary>
+        /// A stocked product (10 in stock, sold 100 before tax) alone in its family and department.
+        /// Departments are listed by name, so the leading "0" puts it on the grid's first page.
+        /// </summary>
+        private static Produit NouveauProduit(string codeBarre)
+        {
+            string nom = "0" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var departement = new Departement { Designation = nom };
+            Departement.Post(departement);
+            var famille = new FamilleProduit { Designation = nom, IdDepartement = departement.Id, AfficherSurCaisse = true };
+            FamilleProduit.Post(famille);
+            var produit = new Produit { Designation = nom, DesignationClavier = nom, IdFamille = famille.Id, CodeBarre = codeBarre, PrixAchatHt = 40m, Cump = 40m, PrixVenteHt = 100m, GererStock = true, StockActuel = 10m, AutoriserRetours = true };
+            Produit.Post(produit);
+            return produit;
+        }
+
+        /// <summary>
+        /// Touches the department, the family and the product tiles, which share the product's name.
+        /// </summary>
+        private static void Ajouter(Form caisse, Produit produit)
+        {
+            for (int niveau = 0; niveau < 3; niveau++)
+            {
+                caisse.Controls.Find("panelArticles", true)[0].Controls.OfType<Button>()
+                    .First(b => (b.Tag as Departement)?.Designation == produit.Designation || (b.Tag as FamilleProduit)?.Designation == produit.Designation || (b.Tag as Produit)?.Id == produit.Id)
+                    .PerformClick();
+            }
+        }
+
+        private static List<TicketLigne> Lignes(Form caisse)
+        {
+            return ((DataGridView)caisse.Controls.Find("dgvLignes", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (TicketLigne)r.Tag).ToList();
+        }
+
+        private static bool Ouvrir(Form frm, Caisse caisse, decimal fond)
+        {
+            ((ComboBox)frm.Controls.Find("comboCaisse", true)[0]).SelectedValue = caisse.Id;
+            ((CurrencyTextBox)frm.Controls.Find("txtFondCaisse", true)[0]).DecimalValue = fond;
+            return Clic(frm, "btnValider");
+        }
+
+        private static bool ChoisirTable(Form plan, Etage etage, Section section, Table table)
+        {
+            ((ComboBox)plan.Controls.Find("comboEtage", true)[0]).SelectedValue = etage.Id;
+            ((ComboBox)plan.Controls.Find("comboSection", true)[0]).SelectedValue = section.Id;
+            Control bouton = plan.Controls.Find("panelSalle", true)[0].Controls.Cast<Control>().Single(c => (c.Tag as Table)?.Id == table.Id);
+            // A table is picked by pressing it, as with the mouse.
+            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bouton, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            return Clic(plan, "btnEnregistrer");
+        }
+
+        private static bool Saisir(Form frm, string nom, string texte)
+        {
+            frm.Controls.Find(nom, true)[0].Text = texte;
+            return true;
+        }
+
+        /// <summary>
+        /// Presses the button of that name (or text). From the timer, the press is posted, so a dialog
+        /// that it opens runs outside the timer's tick.
+        /// </summary>
+        private static bool Clic(Form frm, string nom, bool parTexte = false)
+        {
+            Button bouton = parTexte ? Boutons(frm).First(b => b.Text == nom) : (Button)frm.Controls.Find(nom, true)[0];
+            if (frm is FrmCaisse || frm is FrmCaisses)
+                bouton.PerformClick();
+            else
+                frm.BeginInvoke((Action)bouton.PerformClick);
+            return true;
+        }
+
+        private static IEnumerable<Button> Boutons(Control parent)
+        {
+            return parent.Controls.OfType<Button>().Concat(parent.Controls.Cast<Control>().SelectMany(Boutons));
+        }
+
+        private void Repondre(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    m_messages++;
+                    Button non = Boutons(f).FirstOrDefault(b => b.Text == "No" || b.Text == "Non");
+                    if (non != null)
+                        non.PerformClick();
+                    else
+                        f.Close();
+                }
+                else if (m_steps.Count > 0 && m_steps.Peek()(f))
+                    m_steps.Dequeue();
+            }
+        }
+    }
+}
