@@ -2,7 +2,7 @@
 # Installs, as root and only when missing, the Debian packages that building, testing and running
 # need, then starts the PostgreSQL cluster when it is down. Safe to run again.
 set -euo pipefail
-packages="mono-complete xvfb xauth postgresql cups printer-driver-cups-pdf"
+packages="mono-complete xvfb xauth evilwm postgresql cups printer-driver-cups-pdf"
 missing=""
 for p in $packages; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"

@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the program (001) under Mono in network mode against this machine's PostgreSQL, on $DISPLAY,
-# or on a fresh Xvfb when there is none.
+# or on a fresh Xvfb (with a window manager) when there is none.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 "$root/scripts/deps.sh"
@@ -13,10 +13,17 @@ if [ ! -f "$settings" ]; then
 fi
 "$root/scripts/pg-login.sh" "$(sed -n 's/^User=//p' "$settings" | tail -1)" "$(sed -n 's/^Password=//p' "$settings" | tail -1)"
 dotnet build "$root/001_BraroLor/BraroLor.csproj" -nologo -v q -clp:ErrorsOnly
+dotnet build "$root/004_FennorioPosInstallInit/FennorioPosInstallInit.csproj" -nologo -v q -clp:ErrorsOnly
+# The set-up program, as an installer would run it once: it makes the data folders (the workstation settings
+# are saved there).
+if [ ! -d "$HOME/SyneDor/FennorioPDV" ]; then
+  (cd "$root/004_FennorioPosInstallInit/bin/Debug/net48" && mono FennorioPosInstallInit.exe)
+fi
 exe="$root/001_BraroLor/bin/Debug/net48/BraroLor.exe"
 cd "$(dirname "$exe")"
 if [ -n "${DISPLAY:-}" ]; then
   exec mono "$exe"
 else
-  exec xvfb-run -a -s "-screen 0 1280x1024x24" mono "$exe"
+  # evilwm, a plain window manager, maximizes the forms that ask for it; the widest forms need more than 1280 px.
+  exec xvfb-run -a -s "-screen 0 1920x1080x24" sh -c 'evilwm 2>/dev/null & exec mono "$0"' "$exe"
 fi

@@ -33,7 +33,9 @@ namespace BraroLor.Controls
         private Font stock;
         private Font fontFam;
         public Action OnActionDonCallback { get; set; }
-        public CaisseMode ModeCaisse { get; set; } = CaisseMode.Departements;
+        // Each level starts on its first page.
+        public CaisseMode ModeCaisse { get => m_modeCaisse; set { m_modeCaisse = value; m_produitFrom = 0; } }
+        private CaisseMode m_modeCaisse = CaisseMode.Departements;
         int numProdHor = 6;
         int numProdVer = 5;
         int numProduits = 30;

@@ -145,6 +145,8 @@ namespace BraroLor.Views
                     Fournisseur.Put(item);
 
                 fournisseurBindingSource[fournisseurBindingSource.Position] = Fournisseur.GetById(item.Id);
+
+                fournisseurBindingSource.ResetBindings(false);
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
                 RefreshReglements();
@@ -194,6 +196,7 @@ namespace BraroLor.Views
                 }
                 // The payment lowered the balance, so the supplier is read again.
                 fournisseurBindingSource[fournisseurBindingSource.Position] = Fournisseur.GetById(item.Id);
+                fournisseurBindingSource.ResetBindings(false);
                 RefreshReglements();
             }
             catch (Exception ex)
@@ -214,6 +217,7 @@ namespace BraroLor.Views
 
                 ReglementsFournisseurs.Delete(rglt.Id);
                 fournisseurBindingSource[fournisseurBindingSource.Position] = Fournisseur.GetById(rglt.IdFournisseur);
+                fournisseurBindingSource.ResetBindings(false);
                 RefreshReglements();
             }
             catch (Exception ex)

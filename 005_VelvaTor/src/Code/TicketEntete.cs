@@ -2321,7 +2321,7 @@ namespace VelvaTor.Code
                 {
                     try
                     {
-                        if(idTableDest == null)
+                        if (ticket.IdTable != null)
                         {
                             Table tablePrev = Table.GetById(ticket.IdTable.Value, conn, trans);
                             tablePrev.IdTicket = null;
