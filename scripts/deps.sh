@@ -2,7 +2,7 @@
 # Installs, as root and only when missing, the Debian packages that building, testing and running
 # need, then starts the PostgreSQL cluster when it is down. Safe to run again.
 set -euo pipefail
-packages="mono-complete xvfb xauth evilwm postgresql cups printer-driver-cups-pdf"
+packages="mono-complete xvfb xauth postgresql cups printer-driver-cups-pdf"
 missing=""
 for p in $packages; do
   dpkg -s "$p" >/dev/null 2>&1 || missing="$missing $p"
@@ -12,6 +12,8 @@ if [ -n "$missing" ]; then
   apt-get update -q
   apt-get install -y -q $missing
 fi
+# openbox, a plain window manager for the start command's Xvfb, without the settings tools it recommends.
+dpkg -s openbox >/dev/null 2>&1 || { apt-get update -q; DEBIAN_FRONTEND=noninteractive apt-get install -y -q --no-install-recommends openbox; }
 pg_lsclusters -h | while read -r version name port status rest; do
   [ "$status" = online ] || pg_ctlcluster "$version" "$name" start
 done

@@ -24,6 +24,6 @@ cd "$(dirname "$exe")"
 if [ -n "${DISPLAY:-}" ]; then
   exec mono "$exe"
 else
-  # evilwm, a plain window manager, maximizes the forms that ask for it; the widest forms need more than 1280 px.
-  exec xvfb-run -a -s "-screen 0 1920x1080x24" sh -c 'evilwm 2>/dev/null & exec mono "$0"' "$exe"
+  # openbox, a plain window manager, maximizes the forms that ask for it; the widest forms need more than 1280 px.
+  exec xvfb-run -a -s "-screen 0 1920x1080x24" sh -c 'openbox 2>/dev/null & exec mono "$0"' "$exe"
 fi

@@ -1,6 +1,7 @@
 // Stand-in for SQL Server: the translation of the T-SQL that the project sends into PostgreSQL's SQL.
 // Names: [x] and dbo.; functions: GETDATE, CONVERT(Date, x, n); TOP n; LIKE without case (SQL Server's
-// default collation); bit columns compared with or set to 0/1; the DDL types of the schema scripts.
+// default collation); bit columns compared with or set to 0/1; the DDL types of the schema scripts; a plain
+// SELECT * of one table or view comes back in id order, as SQL Server's scan of the clustered key gives it.
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
@@ -14,6 +15,7 @@ namespace System.Data.SqlClient
         private static readonly Regex s_bracket = new Regex(@"\[([^\]]+)\]");
         private static readonly Regex s_top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(?:\(\s*(@?\w+)\s*\)|(\d+))", I);
         private static readonly Regex s_boolCompare = new Regex(@"(?<![\w.@""])((?:\w+\.)?(\w+))\s*(=|<>|!=)\s*([01])(?![\w.])");
+        private static readonly Regex s_plainSelect = new Regex(@"^\s*SELECT\s+\*\s+FROM\s+""?\w+""?(\s+(?!WHERE\b)\w+)?(\s+WHERE\b(?:(?!\b(?:SELECT|ORDER|GROUP|UNION|JOIN)\b).)*)?\s*;?\s*$", I | RegexOptions.Singleline);
         internal static readonly Regex Ddl = new Regex(@"\b(CREATE|ALTER|DROP)\s+(TABLE|VIEW)\b", I);
 
         private static readonly KeyValuePair<Regex, string>[] s_rules =
@@ -64,6 +66,9 @@ namespace System.Data.SqlClient
                 limit = m.Groups[2].Success ? m.Groups[2].Value : m.Groups[3].Value;
                 return "SELECT" + m.Groups[1].Value;
             }, 1);
+            // Every table and view of the schema has its key in id.
+            if (s_plainSelect.IsMatch(sql))
+                sql = sql.TrimEnd().TrimEnd(';') + " ORDER BY id";
             if (limit != null)
                 sql = sql.TrimEnd().TrimEnd(';') + " LIMIT " + limit;
 

@@ -51,6 +51,11 @@ namespace BraroLor.Forms
         {
             if (Mono)
             {
+                // Mono place chaque fenêtre sans position 22 px plus bas que la précédente, sans regarder sa
+                // taille : une grande fenêtre sortait de l'écran. Elle est ramenée dans l'écran.
+                System.Drawing.Rectangle ecran = Screen.FromControl(this).WorkingArea;
+                if (StartPosition == FormStartPosition.WindowsDefaultLocation && !ecran.Contains(Bounds))
+                    Location = ecran.Location;
                 object cle = typeof(BindingSource).GetField("PositionChangedEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
                 PropertyInfo evenements = typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic);
                 foreach (FieldInfo champ in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
@@ -67,10 +72,10 @@ namespace BraroLor.Forms
         }
 
         /// <summary>
-        /// Mono n'applique pas ColumnHeadersHeightSizeMode.AutoSize, ni AutoSizeRowsMode aux lignes liées
-        /// après coup, et n'écrit le texte d'une cellule que si une ligne entière y tient : les grands
-        /// caractères des écrans restaient invisibles. Avant qu'une grille se peigne, ses en-têtes et ses
-        /// lignes en taille automatique prennent la hauteur d'une ligne de texte.
+        /// Mono n'applique pas ColumnHeadersHeightSizeMode.AutoSize, ni les tailles automatiques aux lignes
+        /// et colonnes liées après coup, et n'écrit le texte d'une cellule que si une ligne entière y tient :
+        /// les grands caractères restaient invisibles, les colonnes coupées. Avant de se peindre, une grille
+        /// en taille automatique prend ici la hauteur d'une ligne de texte et la largeur des cellules vues.
         /// </summary>
         private class GrillesMono : IMessageFilter
         {
@@ -87,6 +92,14 @@ namespace BraroLor.Forms
                     grille.RowTemplate.Height = hauteur;
                     foreach (DataGridViewRow ligne in grille.Rows)
                         ligne.Height = Math.Max(ligne.Height, hauteur);
+                }
+                if (grille.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.AllCells || grille.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.DisplayedCells)
+                {
+                    int premiere = Math.Max(grille.FirstDisplayedScrollingRowIndex, 0);
+                    int fin = Math.Min(grille.RowCount, premiere + grille.DisplayedRowCount(true));
+                    foreach (DataGridViewColumn colonne in grille.Columns)
+                        for (int i = premiere; i < fin; i++)
+                            colonne.Width = Math.Max(colonne.Width, grille.Rows[i].Cells[colonne.Index].PreferredSize.Width);
                 }
                 return false;
             }

@@ -1,0 +1,403 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BraroLor.Etats.Models;
+using BraroLor.Forms;
+using BraroLor.Selecteurs;
+using BraroLor.Views;
+using Syncfusion.Windows.Forms.Tools;
+using VelvaTor.Code;
+using Xunit;
+
+namespace Fennorio.Tests
+{
+    /// <summary>
+    /// The back-office screens, opened where the program opens them. Their dialogs are answered
+    /// from a timer, as a user would; a selector's choice is set as the selector sets it; message
+    /// boxes are closed and counted.
+    /// </summary>
+    [Collection("Database")]
+    public class BackofficeTests : IDisposable
+    {
+        private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
+        private readonly Timer m_timer = new Timer { Interval = 100 };
+        private int m_messages;
+
+        public BackofficeTests()
+        {
+            if (Common.Licence == null)
+                Common.Licence = new LicenceManager.LicenceInfo { FirstLaunchDate = DateTime.Today };
+            InfoSociete.GetById(1);
+            new MainForm();
+            m_timer.Tick += Repondre;
+            m_timer.Start();
+        }
+
+        public void Dispose()
+        {
+            m_timer.Dispose();
+        }
+
+        [Fact]
+        public void ADepartmentIsCreatedFromTheProductsMenu()
+        {
+            string nom = Nom();
+            using (var menu = new FrmGestProduits())
+            {
+                menu.Show();
+                m_steps.Enqueue(f => f is ViewDepartements && Clic(f, "btnNouv"));
+                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
+                m_steps.Enqueue(f => f is ViewDepartements && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
+                Appuyer(menu, "btnDepartements");
+            }
+
+            Assert.Contains(Departement.GetAll(), d => d.Designation == nom);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void PricesOfAFamilyRiseByTenPercentFromThePricesMenu()
+        {
+            Produit produit = NouveauProduit();
+            Produit autre = NouveauProduit();
+            using (var menu = new FrmGestionPrix())
+            {
+                menu.Show();
+                m_steps.Enqueue(f =>
+                {
+                    if (!(f is FrmSaisieTarifsParPourcentage)) return false;
+                    Trouver<TextBoxExt>(f, "txtFamille").Tag = FamilleProduit.GetByid(produit.IdFamille);
+                    Trouver<CurrencyTextBox>(f, "txtPcntTarifPrincipal").DecimalValue = 10m;
+                    Trouver<CheckBoxAdv>(f, "checkSimuler").Checked = false;
+                    return Clic(f, "btnAugmenterPrix") && Clic(f, "btnRetour");
+                });
+                Appuyer(menu, "btnTarifsParPourcentage");
+            }
+
+            Assert.Equal(110m, Produit.GetById(produit.Id).PrixVenteTtc);
+            Assert.Equal(100m, Produit.GetById(autre.Id).PrixVenteTtc);
+        }
+
+        [Fact]
+        public void ANewDepotIsListedAndIsNotThePrincipalOne()
+        {
+            string nom = Nom();
+            using (var vue = new ViewDepots())
+            {
+                m_steps.Enqueue(f => f is ViewDepots && Clic(f, "btnNouv"));
+                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
+                m_steps.Enqueue(f => f is ViewDepots && !Ouvert<FrmVirtualKeyboard>() && Trouver<DataGridView>(f, "dgvDepots").Rows.Count == Depot.GetAll().Count && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+            }
+
+            Assert.False(Depot.GetAll().Single(d => d.Designation == nom).Principal);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void ASupplierIsCreatedAndPaidAndItsBalanceFalls()
+        {
+            string nom = Nom();
+            using (var admin = new FrmAdministration())
+            {
+                admin.Show();
+                m_steps.Enqueue(f => f is ViewFournisseur && Clic(f, "btnNouv"));
+                m_steps.Enqueue(f => f is ViewFournisseur && Trouver<Control>(f, "btnEnregistrer").Visible && Saisir(f, "txtRaisonSociale", nom) && Clic(f, "btnEnregistrer"));
+                m_steps.Enqueue(f => f is ViewFournisseur && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRegler"));
+                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn6") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_steps.Enqueue(f => f is ViewFournisseur && Trouver<DataGridView>(f, "dgvReglements").Rows.Count == 1 && Trouver<Control>(f, "txtSolde").Text.StartsWith("-60") && Clic(f, "btnRetour"));
+                Appuyer(admin, "btnFournisseurs");
+            }
+
+            Fournisseur fournisseur = Fournisseur.GetAll().Single(o => o.RaisonSociale == nom);
+            Assert.Equal(-60m, fournisseur.Solde);
+            Assert.Equal(60m, ReglementsFournisseurs.GetByFournisseur(fournisseur.Id).Single().Montant);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void APurchaseEnteredInViewAchatIsListedAndStocked()
+        {
+            Produit produit = NouveauProduit();
+            Fournisseur fournisseur = NouveauFournisseur();
+            bool liste = false;
+            using (var achats = new FrmGestionAchats())
+            {
+                achats.Show();
+                m_steps.Enqueue(f => f is ViewHistoriqueAchats && Clic(f, "btnAjouter"));
+                m_steps.Enqueue(f => f is ViewAchat && Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnAjoutLigne"));
+                m_steps.Enqueue(f => f is SelecteurProduit && Saisir(f, "txtFiltre", produit.Designation) && Selectionner(f, "dataGridView1", 0) && Clic(f, "btnSelection"));
+                m_steps.Enqueue(f => f is ViewAchat && !Ouvert<SelecteurProduit>() && Trouver<DataGridView>(f, "dgvLignes").Rows.Count == 1 && Clic(f, "btnEnregistrer"));
+                m_steps.Enqueue(f => f is ViewHistoriqueAchats && !Ouvert<ViewAchat>() && (liste = Lignes(f, "dgvDepots").OfType<LigneAchat>().Any(l => l.IdProduit == produit.Id)) && Clic(f, "btnFermer"));
+                Appuyer(achats, "btnAchats");
+            }
+
+            Assert.True(liste);
+            Assert.Equal(1m, LigneAchat.GetFiltered((DateTime?)null, null, fournisseur.Id, produit.Id).Single().Qte);
+            Assert.Equal(11m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void AnEditedProductToReorderIsOrderedWithItsReceivedQuantity()
+        {
+            Produit produit = NouveauProduit(stockMin: 20m);
+            Fournisseur fournisseur = NouveauFournisseur();
+            using (var vue = new ViewProduitsACommander(true))
+            {
+                m_steps.Enqueue(f => f is ViewProduitsACommander && Selectionner(f, "dgvDepots", Lignes(f, "dgvDepots").Cast<ProduitsACommander>().ToList().FindIndex(p => p.id == produit.Id)) && Clic(f, "btnEditQte"));
+                m_steps.Enqueue(f =>
+                {
+                    if (!(f is FrmModifProdACommander)) return false;
+                    Trouver<CurrencyTextBox>(f, "txtQteRecue").DecimalValue = 4m;
+                    return Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnEnregistrer");
+                });
+                m_steps.Enqueue(f => f is ViewProduitsACommander && !Ouvert<FrmModifProdACommander>() && Clic(f, "btnEnregistrer") && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+            }
+
+            Assert.Equal(4m, LigneAchat.GetFiltered((DateTime?)null, null, fournisseur.Id, produit.Id).Single().Qte);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void ANewFolderIsCreatedFromViewDossiersAtTheCurrentVersion()
+        {
+            string nomBdd = "fennorio_bo_" + Nom().ToLowerInvariant();
+            string base_ = Common.Database;
+            try
+            {
+                using (var vue = new ViewDossiers())
+                {
+                    m_steps.Enqueue(f => f is ViewDossiers && Clic(f, "btnNouv"));
+                    m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", ApplicationLevelParameters.Instance.Password) && Clic(f, "btnOk"));
+                    m_steps.Enqueue(f => f is FrmNouvDossier && Saisir(f, "txtIntitule", "Dossier " + nomBdd) && Saisir(f, "txtNomBdd", nomBdd) && Clic(f, "btnEnregistrer"));
+                    m_steps.Enqueue(f => f is ViewDossiers && !Ouvert<FrmNouvDossier>() && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
+                    vue.ShowDialog();
+                }
+
+                Assert.Contains(Dossier.Get(), d => d.NomBdd == nomBdd && d.Intitule == "Dossier " + nomBdd);
+                Assert.Equal(VersionInfo.RequiredDbVersionNumber, Dossier.GetDatabaseVersionNumber(nomBdd));
+                Assert.Equal(base_, Common.Database);
+                Assert.Equal(0, m_messages);
+            }
+            finally
+            {
+                Dossier.DeleteDatabase(nomBdd);
+            }
+        }
+
+        [Fact]
+        public void ATableDrawnOnThePlanTakesItsPropertiesAndAWallIsPosted()
+        {
+            Etage etage;
+            Section section = NouvelleSection(out etage);
+            using (var plan = Plan(etage))
+            {
+                var table = new BraroLor.CustomControls.Table { Numero = 1, Width = 1, height = 1, TypeTable = BraroLor.CustomControls.Table.TableType.Normale };
+                m_steps.Enqueue(f =>
+                {
+                    if (!(f is FrmTableProps)) return false;
+                    Trouver<IntegerTextBox>(f, "txtNumero").IntegerValue = 7;
+                    Trouver<IntegerTextBox>(f, "txtLargeur").IntegerValue = 2;
+                    Trouver<CheckBoxAdv>(f, "checkRonde").Checked = true;
+                    return Clic(f, "btnValider");
+                });
+                Assert.False(Dessiner(plan, table));
+                Assert.False(Dessiner(plan, new BraroLor.CustomControls.Table { Numero = -1, Width = 200, height = 10, TypeTable = BraroLor.CustomControls.Table.TableType.Mur }));
+            }
+
+            List<Table> tables = Table.GetByEtageBySection(etage.Id, section.Id);
+            Assert.Contains(tables, t => t.NoTable == 7 && t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Ronde && t.Longueur == 2);
+            Assert.Contains(tables, t => t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Mur && t.Longueur == 200);
+            Assert.Equal(0, m_messages);
+        }
+
+        [Fact]
+        public void AnEmptySectionIsDeletedAndOneWithTablesIsRefused()
+        {
+            Etage etage;
+            Section occupee = NouvelleSection(out etage);
+            Table.Post(new Table { IdEtage = etage.Id, IdSection = occupee.Id, NoTable = 1, Longueur = 1, Largeur = 1 });
+            var vide = new Section { Designation = Nom(), IdEtage = etage.Id };
+            Section.Post(vide);
+            using (var plan = Plan(etage))
+            {
+                var combo = Trouver<ComboBox>(plan, "comboSection");
+                combo.SelectedIndex = combo.Items.Cast<Section>().ToList().FindIndex(s => s.Id == vide.Id);
+                Appuyer(plan, "btnSuppSection");
+                Assert.Equal(occupee.Id, ((Section)combo.SelectedItem).Id);
+                Appuyer(plan, "btnSuppSection");
+            }
+
+            Assert.Equal(new[] { occupee.Id }, Section.GetByEtage(etage.Id).Select(s => s.Id));
+            Assert.Equal(1, m_messages);
+        }
+
+        [Fact]
+        public void TheLabelPreviewGetsTheLabelsAndTheCurrencyOfTheCompany()
+        {
+            Produit produit = NouveauProduit();
+            string imprimante = Parametres.Instance.ImprimanteCodesBarres;
+            Parametres.Instance.ImprimanteCodesBarres = null;
+            List<Microsoft.Reporting.WinForms.ReportDataSource> sources = null;
+            try
+            {
+                using (var outil = new ViewBarcodeTool())
+                {
+                    outil.Show();
+                    Application.DoEvents();
+                    m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn2") && Clic(f, "btnConf"));
+                    Appuyer(outil, "btnDefQte");
+                    m_steps.Enqueue(f =>
+                    {
+                        if (!(f is ViewEtats)) return false;
+                        sources = ((ViewEtats)f).GetReport().DataSources.ToList();
+                        return Clic(f, "btnRetour");
+                    });
+                    Appuyer(outil, "btnImprimer");
+                }
+            }
+            finally
+            {
+                Parametres.Instance.ImprimanteCodesBarres = imprimante;
+            }
+
+            var etiquettes = (List<CodeBarreGen>)sources.Single(s => s.Name == "BarcodeDS").Value;
+            Assert.Equal(2, etiquettes.Count(c => c.IdProduit == produit.Id));
+            var parametres = ((List<ParamsCodeBarreProduit>)sources.Single(s => s.Name == "ReportParams").Value).Single();
+            Assert.Equal(InfoSociete.GetById(1).SymboleMonetaire, parametres.symbole_monetaire);
+            Assert.Equal(0, m_messages);
+        }
+
+        private static string Nom()
+        {
+            return "BO" + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        /// <summary>
+        /// A stocked product (10 in stock, sold 100 without tax) alone in its family.
+        /// </summary>
+        private static Produit NouveauProduit(decimal stockMin = 0m)
+        {
+            string nom = Nom();
+            var departement = new Departement { Designation = nom };
+            Departement.Post(departement);
+            var famille = new FamilleProduit { Designation = nom, IdDepartement = departement.Id };
+            FamilleProduit.Post(famille);
+            var produit = new Produit { Designation = nom, DesignationClavier = nom, IdFamille = famille.Id, CodeBarre = nom, PrixAchatHt = 40m, Cump = 40m, PrixVenteHt = 100m, GererStock = true, StockActuel = 10m, StockMin = stockMin, QteACommander = stockMin };
+            Produit.Post(produit);
+            return produit;
+        }
+
+        private static Fournisseur NouveauFournisseur()
+        {
+            var fournisseur = new Fournisseur { RaisonSociale = Nom() };
+            Fournisseur.Post(fournisseur);
+            return fournisseur;
+        }
+
+        private static Section NouvelleSection(out Etage etage)
+        {
+            etage = new Etage { Designation = Nom() };
+            Etage.Post(etage);
+            var section = new Section { Designation = Nom(), IdEtage = etage.Id };
+            Section.Post(section);
+            return section;
+        }
+
+        /// <summary>
+        /// The floor plan editor as FrmAdministration opens it, showing that floor.
+        /// </summary>
+        private static FrmPlanSalleManagement Plan(Etage etage)
+        {
+            var plan = new FrmPlanSalleManagement(true);
+            plan.Show();
+            Application.DoEvents();
+            var combo = Trouver<ComboBox>(plan, "comboEtage");
+            combo.SelectedIndex = combo.Items.Cast<Etage>().ToList().FindIndex(e => e.Id == etage.Id);
+            Application.DoEvents();
+            return plan;
+        }
+
+        /// <summary>
+        /// What the plan does when an item is drawn: it asks the form, which may cancel.
+        /// </summary>
+        private static bool Dessiner(FrmPlanSalleManagement plan, BraroLor.CustomControls.Table table)
+        {
+            var args = new object[] { table, false };
+            typeof(FrmPlanSalleManagement).GetMethod("planSalle1_TableCreationRequested", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(plan, args);
+            return (bool)args[1];
+        }
+
+        private static T Trouver<T>(Control parent, string nom) where T : Control
+        {
+            return (T)parent.Controls.Find(nom, true)[0];
+        }
+
+        private static bool Ouvert<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Any();
+        }
+
+        private static IEnumerable<object> Lignes(Form frm, string grille)
+        {
+            return Trouver<DataGridView>(frm, grille).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem);
+        }
+
+        private static bool Saisir(Form frm, string nom, string texte)
+        {
+            Trouver<Control>(frm, nom).Text = texte;
+            return true;
+        }
+
+        /// <summary>
+        /// What a selector leaves in the text box that it fills: the id in Tag, the name in Text.
+        /// </summary>
+        private static bool Choisir(Form frm, string nom, int id, string texte)
+        {
+            Trouver<Control>(frm, nom).Tag = id;
+            return Saisir(frm, nom, texte);
+        }
+
+        private static bool Selectionner(Form frm, string grille, int ligne)
+        {
+            DataGridView dgv = Trouver<DataGridView>(frm, grille);
+            if (ligne < 0 || ligne >= dgv.Rows.Count) return false;
+            dgv.CurrentCell = dgv.Rows[ligne].Cells[0];
+            dgv.Rows[ligne].Selected = true;
+            return true;
+        }
+
+        /// <summary>
+        /// Presses a button from the timer: posted, so a dialog that it opens runs outside the tick.
+        /// </summary>
+        private static bool Clic(Form frm, string nom)
+        {
+            Button bouton = Trouver<Button>(frm, nom);
+            frm.BeginInvoke((Action)bouton.PerformClick);
+            return true;
+        }
+
+        private static void Appuyer(Form frm, string nom)
+        {
+            Trouver<Button>(frm, nom).PerformClick();
+        }
+
+        private void Repondre(object sender, EventArgs e)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    m_messages++;
+                    f.Close();
+                }
+                else if (f.Visible && m_steps.Count > 0 && m_steps.Peek()(f))
+                    m_steps.Dequeue();
+            }
+        }
+    }
+}
