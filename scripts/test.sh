@@ -13,7 +13,7 @@ export MONO_IOMAP=all PATH="$root/stubs/bin:$PATH"
 export FENNORIO_DB_PORT=$(pg_lsclusters -h | awk 'NR==1 {print $3}') FENNORIO_DB_USER=fennorio FENNORIO_DB_PASSWORD=fennorio
 log=$(mktemp)
 status=0
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Fennorio.Tests.dll -noshadow -parallel none 2>&1 | tee "$log" || status=$?
+timeout 3600 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Debug/net48/Fennorio.Tests.dll -noshadow -parallel none -verbose 2>&1 | tee "$log" || status=$?
 total=$(sed -n 's/.*Total: \([0-9]*\),.*/\1/p' "$log" | tail -1)
 failed=$(sed -n 's/.*Errors: \([0-9]*\), Failed: \([0-9]*\),.*/\1 \2/p' "$log" | tail -1 | awk '{print $1 + $2}')
 skipped=$(sed -n 's/.*Skipped: \([0-9]*\),.*/\1/p' "$log" | tail -1)

@@ -23,6 +23,7 @@ namespace Fennorio.Tests
     {
         private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
         private readonly Timer m_timer = new Timer { Interval = 100 };
+        private readonly HashSet<Form> m_vues = new HashSet<Form>();
         private int m_messages;
 
         public BackofficeTests()
@@ -35,9 +36,18 @@ namespace Fennorio.Tests
             m_timer.Start();
         }
 
+        /// <summary>
+        /// Some screens open their dialogs without disposing them. Under Mono a form left to the
+        /// finalizer detaches from its owner there and fails, so the forms seen are disposed here.
+        /// </summary>
         public void Dispose()
         {
             m_timer.Dispose();
+            foreach (Form f in m_vues.Where(o => !o.IsDisposed))
+            {
+                GC.SuppressFinalize(f);
+                f.Dispose();
+            }
         }
 
         [Fact]
@@ -395,8 +405,13 @@ namespace Fennorio.Tests
                     m_messages++;
                     f.Close();
                 }
-                else if (f.Visible && m_steps.Count > 0 && m_steps.Peek()(f))
-                    m_steps.Dequeue();
+                else
+                {
+                    if (!(f is MainForm))
+                        m_vues.Add(f);
+                    if (f.Visible && m_steps.Count > 0 && m_steps.Peek()(f))
+                        m_steps.Dequeue();
+                }
             }
         }
     }
