@@ -12,8 +12,9 @@ if [ ! -f "$settings" ]; then
   printf 'Server=127.0.0.1\nUser=fennorio\nPassword=fennorio\nDatabase=master\nPort=%s\nNetworkMode=True\n' "$port" > "$settings"
 fi
 "$root/scripts/pg-login.sh" "$(sed -n 's/^User=//p' "$settings" | tail -1)" "$(sed -n 's/^Password=//p' "$settings" | tail -1)"
-dotnet build "$root/001_BraroLor/BraroLor.csproj" -nologo -v q -clp:ErrorsOnly
-dotnet build "$root/004_FennorioPosInstallInit/FennorioPosInstallInit.csproj" -nologo -v q -clp:ErrorsOnly
+# One build at a time in this tree (two starts at once would share obj/).
+flock /tmp/fennorio-build.lock dotnet build "$root/001_BraroLor/BraroLor.csproj" -nologo -v q -clp:ErrorsOnly
+flock /tmp/fennorio-build.lock dotnet build "$root/004_FennorioPosInstallInit/FennorioPosInstallInit.csproj" -nologo -v q -clp:ErrorsOnly
 # The set-up program, as an installer would run it once: it makes the data folders (the workstation settings
 # are saved there).
 if [ ! -d "$HOME/SyneDor/FennorioPDV" ]; then

@@ -10,6 +10,7 @@ using BraroLor.Views;
 using Syncfusion.Windows.Forms.Tools;
 using VelvaTor.Code;
 using Xunit;
+using static Fennorio.Tests.Dialogues;
 
 namespace Fennorio.Tests
 {
@@ -21,19 +22,12 @@ namespace Fennorio.Tests
     [Collection("Database")]
     public class BackofficeTests : IDisposable
     {
-        private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
-        private readonly Timer m_timer = new Timer { Interval = 100 };
-        private readonly HashSet<Form> m_vues = new HashSet<Form>();
-        private int m_messages;
+        private readonly Dialogues m_dialogues = new Dialogues();
 
         public BackofficeTests()
         {
-            if (Common.Licence == null)
-                Common.Licence = new LicenceManager.LicenceInfo { FirstLaunchDate = DateTime.Today };
             InfoSociete.GetById(1);
             new MainForm();
-            m_timer.Tick += Repondre;
-            m_timer.Start();
         }
 
         /// <summary>
@@ -42,8 +36,8 @@ namespace Fennorio.Tests
         /// </summary>
         public void Dispose()
         {
-            m_timer.Dispose();
-            foreach (Form f in m_vues.Where(o => !o.IsDisposed))
+            m_dialogues.Dispose();
+            foreach (Form f in m_dialogues.Vues.Where(o => !(o is MainForm) && !o.IsDisposed))
             {
                 GC.SuppressFinalize(f);
                 f.Dispose();
@@ -57,14 +51,14 @@ namespace Fennorio.Tests
             using (var menu = new FrmGestProduits())
             {
                 menu.Show();
-                m_steps.Enqueue(f => f is ViewDepartements && Clic(f, "btnNouv"));
-                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
-                m_steps.Enqueue(f => f is ViewDepartements && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
+                m_dialogues.Puis(f => f is ViewDepartements && Clic(f, "btnNouv"));
+                m_dialogues.Puis(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
+                m_dialogues.Puis(f => f is ViewDepartements && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
                 Appuyer(menu, "btnDepartements");
             }
 
             Assert.Contains(Departement.GetAll(), d => d.Designation == nom);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -75,7 +69,7 @@ namespace Fennorio.Tests
             using (var menu = new FrmGestionPrix())
             {
                 menu.Show();
-                m_steps.Enqueue(f =>
+                m_dialogues.Puis(f =>
                 {
                     if (!(f is FrmSaisieTarifsParPourcentage)) return false;
                     Trouver<TextBoxExt>(f, "txtFamille").Tag = FamilleProduit.GetByid(produit.IdFamille);
@@ -96,14 +90,14 @@ namespace Fennorio.Tests
             string nom = Nom();
             using (var vue = new ViewDepots())
             {
-                m_steps.Enqueue(f => f is ViewDepots && Clic(f, "btnNouv"));
-                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
-                m_steps.Enqueue(f => f is ViewDepots && !Ouvert<FrmVirtualKeyboard>() && Trouver<DataGridView>(f, "dgvDepots").Rows.Count == Depot.GetAll().Count && Clic(f, "btnRetour"));
+                m_dialogues.Puis(f => f is ViewDepots && Clic(f, "btnNouv"));
+                m_dialogues.Puis(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", nom) && Clic(f, "btnOk"));
+                m_dialogues.Puis(f => f is ViewDepots && !Ouvert<FrmVirtualKeyboard>() && Trouver<DataGridView>(f, "dgvDepots").Rows.Count == Depot.GetAll().Count && Clic(f, "btnRetour"));
                 vue.ShowDialog();
             }
 
             Assert.False(Depot.GetAll().Single(d => d.Designation == nom).Principal);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -113,18 +107,18 @@ namespace Fennorio.Tests
             using (var admin = new FrmAdministration())
             {
                 admin.Show();
-                m_steps.Enqueue(f => f is ViewFournisseur && Clic(f, "btnNouv"));
-                m_steps.Enqueue(f => f is ViewFournisseur && Trouver<Control>(f, "btnEnregistrer").Visible && Saisir(f, "txtRaisonSociale", nom) && Clic(f, "btnEnregistrer"));
-                m_steps.Enqueue(f => f is ViewFournisseur && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRegler"));
-                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn6") && Clic(f, "btn0") && Clic(f, "btnConf"));
-                m_steps.Enqueue(f => f is ViewFournisseur && Trouver<DataGridView>(f, "dgvReglements").Rows.Count == 1 && Trouver<Control>(f, "txtSolde").Text.StartsWith("-60") && Clic(f, "btnRetour"));
+                m_dialogues.Puis(f => f is ViewFournisseur && Clic(f, "btnNouv"));
+                m_dialogues.Puis(f => f is ViewFournisseur && Trouver<Control>(f, "btnEnregistrer").Visible && Saisir(f, "txtRaisonSociale", nom) && Clic(f, "btnEnregistrer"));
+                m_dialogues.Puis(f => f is ViewFournisseur && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRegler"));
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn6") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_dialogues.Puis(f => f is ViewFournisseur && Trouver<DataGridView>(f, "dgvReglements").Rows.Count == 1 && Trouver<Control>(f, "txtSolde").Text.StartsWith("-60") && Clic(f, "btnRetour"));
                 Appuyer(admin, "btnFournisseurs");
             }
 
             Fournisseur fournisseur = Fournisseur.GetAll().Single(o => o.RaisonSociale == nom);
             Assert.Equal(-60m, fournisseur.Solde);
             Assert.Equal(60m, ReglementsFournisseurs.GetByFournisseur(fournisseur.Id).Single().Montant);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -136,18 +130,18 @@ namespace Fennorio.Tests
             using (var achats = new FrmGestionAchats())
             {
                 achats.Show();
-                m_steps.Enqueue(f => f is ViewHistoriqueAchats && Clic(f, "btnAjouter"));
-                m_steps.Enqueue(f => f is ViewAchat && Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnAjoutLigne"));
-                m_steps.Enqueue(f => f is SelecteurProduit && Saisir(f, "txtFiltre", produit.Designation) && Selectionner(f, "dataGridView1", 0) && Clic(f, "btnSelection"));
-                m_steps.Enqueue(f => f is ViewAchat && !Ouvert<SelecteurProduit>() && Trouver<DataGridView>(f, "dgvLignes").Rows.Count == 1 && Clic(f, "btnEnregistrer"));
-                m_steps.Enqueue(f => f is ViewHistoriqueAchats && !Ouvert<ViewAchat>() && (liste = Lignes(f, "dgvDepots").OfType<LigneAchat>().Any(l => l.IdProduit == produit.Id)) && Clic(f, "btnFermer"));
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && Clic(f, "btnAjouter"));
+                m_dialogues.Puis(f => f is ViewAchat && Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnAjoutLigne"));
+                m_dialogues.Puis(f => f is SelecteurProduit && Saisir(f, "txtFiltre", produit.Designation) && Selectionner(f, "dataGridView1", 0) && Clic(f, "btnSelection"));
+                m_dialogues.Puis(f => f is ViewAchat && !Ouvert<SelecteurProduit>() && Trouver<DataGridView>(f, "dgvLignes").Rows.Count == 1 && Clic(f, "btnEnregistrer"));
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && !Ouvert<ViewAchat>() && (liste = Lignes(f, "dgvDepots").OfType<LigneAchat>().Any(l => l.IdProduit == produit.Id)) && Clic(f, "btnFermer"));
                 Appuyer(achats, "btnAchats");
             }
 
             Assert.True(liste);
             Assert.Equal(1m, LigneAchat.GetFiltered((DateTime?)null, null, fournisseur.Id, produit.Id).Single().Qte);
             Assert.Equal(11m, Produit.GetById(produit.Id).StockActuel);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -157,19 +151,19 @@ namespace Fennorio.Tests
             Fournisseur fournisseur = NouveauFournisseur();
             using (var vue = new ViewProduitsACommander(true))
             {
-                m_steps.Enqueue(f => f is ViewProduitsACommander && Selectionner(f, "dgvDepots", Lignes(f, "dgvDepots").Cast<ProduitsACommander>().ToList().FindIndex(p => p.id == produit.Id)) && Clic(f, "btnEditQte"));
-                m_steps.Enqueue(f =>
+                m_dialogues.Puis(f => f is ViewProduitsACommander && Selectionner(f, "dgvDepots", Lignes(f, "dgvDepots").Cast<ProduitsACommander>().ToList().FindIndex(p => p.id == produit.Id)) && Clic(f, "btnEditQte"));
+                m_dialogues.Puis(f =>
                 {
                     if (!(f is FrmModifProdACommander)) return false;
                     Trouver<CurrencyTextBox>(f, "txtQteRecue").DecimalValue = 4m;
                     return Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnEnregistrer");
                 });
-                m_steps.Enqueue(f => f is ViewProduitsACommander && !Ouvert<FrmModifProdACommander>() && Clic(f, "btnEnregistrer") && Clic(f, "btnRetour"));
+                m_dialogues.Puis(f => f is ViewProduitsACommander && !Ouvert<FrmModifProdACommander>() && Clic(f, "btnEnregistrer") && Clic(f, "btnRetour"));
                 vue.ShowDialog();
             }
 
             Assert.Equal(4m, LigneAchat.GetFiltered((DateTime?)null, null, fournisseur.Id, produit.Id).Single().Qte);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -181,17 +175,17 @@ namespace Fennorio.Tests
             {
                 using (var vue = new ViewDossiers())
                 {
-                    m_steps.Enqueue(f => f is ViewDossiers && Clic(f, "btnNouv"));
-                    m_steps.Enqueue(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", ApplicationLevelParameters.Instance.Password) && Clic(f, "btnOk"));
-                    m_steps.Enqueue(f => f is FrmNouvDossier && Saisir(f, "txtIntitule", "Dossier " + nomBdd) && Saisir(f, "txtNomBdd", nomBdd) && Clic(f, "btnEnregistrer"));
-                    m_steps.Enqueue(f => f is ViewDossiers && !Ouvert<FrmNouvDossier>() && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
+                    m_dialogues.Puis(f => f is ViewDossiers && Clic(f, "btnNouv"));
+                    m_dialogues.Puis(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", ApplicationLevelParameters.Instance.Password) && Clic(f, "btnOk"));
+                    m_dialogues.Puis(f => f is FrmNouvDossier && Saisir(f, "txtIntitule", "Dossier " + nomBdd) && Saisir(f, "txtNomBdd", nomBdd) && Clic(f, "btnEnregistrer"));
+                    m_dialogues.Puis(f => f is ViewDossiers && !Ouvert<FrmNouvDossier>() && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
                     vue.ShowDialog();
                 }
 
                 Assert.Contains(Dossier.Get(), d => d.NomBdd == nomBdd && d.Intitule == "Dossier " + nomBdd);
                 Assert.Equal(VersionInfo.RequiredDbVersionNumber, Dossier.GetDatabaseVersionNumber(nomBdd));
                 Assert.Equal(base_, Common.Database);
-                Assert.Equal(0, m_messages);
+                Assert.Equal(0, m_dialogues.Messages);
             }
             finally
             {
@@ -207,7 +201,7 @@ namespace Fennorio.Tests
             using (var plan = Plan(etage))
             {
                 var table = new BraroLor.CustomControls.Table { Numero = 1, Width = 1, height = 1, TypeTable = BraroLor.CustomControls.Table.TableType.Normale };
-                m_steps.Enqueue(f =>
+                m_dialogues.Puis(f =>
                 {
                     if (!(f is FrmTableProps)) return false;
                     Trouver<IntegerTextBox>(f, "txtNumero").IntegerValue = 7;
@@ -222,7 +216,7 @@ namespace Fennorio.Tests
             List<Table> tables = Table.GetByEtageBySection(etage.Id, section.Id);
             Assert.Contains(tables, t => t.NoTable == 7 && t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Ronde && t.Longueur == 2);
             Assert.Contains(tables, t => t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Mur && t.Longueur == 200);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         [Fact]
@@ -243,7 +237,7 @@ namespace Fennorio.Tests
             }
 
             Assert.Equal(new[] { occupee.Id }, Section.GetByEtage(etage.Id).Select(s => s.Id));
-            Assert.Equal(1, m_messages);
+            Assert.Equal(1, m_dialogues.Messages);
         }
 
         [Fact]
@@ -259,9 +253,9 @@ namespace Fennorio.Tests
                 {
                     outil.Show();
                     Application.DoEvents();
-                    m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn2") && Clic(f, "btnConf"));
+                    m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn2") && Clic(f, "btnConf"));
                     Appuyer(outil, "btnDefQte");
-                    m_steps.Enqueue(f =>
+                    m_dialogues.Puis(f =>
                     {
                         if (!(f is ViewEtats)) return false;
                         sources = ((ViewEtats)f).GetReport().DataSources.ToList();
@@ -279,7 +273,7 @@ namespace Fennorio.Tests
             Assert.Equal(2, etiquettes.Count(c => c.IdProduit == produit.Id));
             var parametres = ((List<ParamsCodeBarreProduit>)sources.Single(s => s.Name == "ReportParams").Value).Single();
             Assert.Equal(InfoSociete.GetById(1).SymboleMonetaire, parametres.symbole_monetaire);
-            Assert.Equal(0, m_messages);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         private static string Nom()
@@ -342,25 +336,9 @@ namespace Fennorio.Tests
             return (bool)args[1];
         }
 
-        private static T Trouver<T>(Control parent, string nom) where T : Control
-        {
-            return (T)parent.Controls.Find(nom, true)[0];
-        }
-
-        private static bool Ouvert<T>() where T : Form
-        {
-            return Application.OpenForms.OfType<T>().Any();
-        }
-
         private static IEnumerable<object> Lignes(Form frm, string grille)
         {
             return Trouver<DataGridView>(frm, grille).Rows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem);
-        }
-
-        private static bool Saisir(Form frm, string nom, string texte)
-        {
-            Trouver<Control>(frm, nom).Text = texte;
-            return true;
         }
 
         /// <summary>
@@ -379,40 +357,6 @@ namespace Fennorio.Tests
             dgv.CurrentCell = dgv.Rows[ligne].Cells[0];
             dgv.Rows[ligne].Selected = true;
             return true;
-        }
-
-        /// <summary>
-        /// Presses a button from the timer: posted, so a dialog that it opens runs outside the tick.
-        /// </summary>
-        private static bool Clic(Form frm, string nom)
-        {
-            Button bouton = Trouver<Button>(frm, nom);
-            frm.BeginInvoke((Action)bouton.PerformClick);
-            return true;
-        }
-
-        private static void Appuyer(Form frm, string nom)
-        {
-            Trouver<Button>(frm, nom).PerformClick();
-        }
-
-        private void Repondre(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    m_messages++;
-                    f.Close();
-                }
-                else
-                {
-                    if (!(f is MainForm))
-                        m_vues.Add(f);
-                    if (f.Visible && m_steps.Count > 0 && m_steps.Peek()(f))
-                        m_steps.Dequeue();
-                }
-            }
         }
     }
 }

@@ -18,13 +18,6 @@ namespace Fennorio.Tests
     [Collection("Database")]
     public class ClotureTests
     {
-        public ClotureTests()
-        {
-            // As after FrmActivation's Démo button: the pack chosen, no key.
-            if (Common.Licence == null)
-                Common.Licence = new LicenceManager.LicenceInfo { CommercialVersion = (int)Common.CommercialPackVersion.PackCommercePro, FirstLaunchDate = DateTime.Today };
-        }
-
         [Fact]
         public void XReadingShowsTheTotalPerPaymentMode()
         {
@@ -45,10 +38,14 @@ namespace Fennorio.Tests
             SurCaisse(caisse, () => TicketEntete.Post(new TicketEntete(), new List<TicketLigne> { StatTests.Ligne(StatTests.NouveauProduit(1m), 10m, 1m) }));
             VelvaTor.Framework.Configuration.RegisterSelectorService(new SelectorService());
             List<ClotureZ> imprime = null;
-            Timer utilisateur = new Timer { Interval = 200 };
-            utilisateur.Tick += (s, e) =>
+            // No main printer on this workstation: the Z report goes to the preview.
+            string imprimante = Parametres.Instance.ImprimantePrincipale;
+            Parametres.Instance.ImprimantePrincipale = null;
+            Dictionary<string, string> etat;
+            using (var utilisateur = new Dialogues())
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                // One step that stays: it answers either dialog whenever it shows.
+                utilisateur.Puis(f =>
                 {
                     if (f is FrmActionCloture)
                     {
@@ -61,16 +58,12 @@ namespace Fennorio.Tests
                         imprime = (List<ClotureZ>)etats.GetReport().DataSources.Single(d => d.Name == "ClotureZ").Value;
                         f.Close();
                     }
-                }
-            };
-            // No main printer on this workstation: the Z report goes to the preview.
-            string imprimante = Parametres.Instance.ImprimantePrincipale;
-            Parametres.Instance.ImprimantePrincipale = null;
-            utilisateur.Start();
-            ViewClotureZ view = new ViewClotureZ();
-            view.SetCaisse(caisse);
-            Dictionary<string, string> etat = Pivot(view);
-            utilisateur.Stop();
+                    return false;
+                });
+                ViewClotureZ view = new ViewClotureZ();
+                view.SetCaisse(caisse);
+                etat = Pivot(view);
+            }
             Parametres.Instance.ImprimantePrincipale = imprimante;
 
             Assert.Null(ClotureZ.GetLatestOpen(caisse.Id));
@@ -121,8 +114,7 @@ namespace Fennorio.Tests
 
         static Caisse CaisseOuverte()
         {
-            Caisse caisse = new Caisse { Intitule = "Caisse " + Guid.NewGuid().ToString("N").Substring(0, 8), IdUtilisateurAssocie = Utilisateur.ConnectedUser.Id };
-            Caisse.Post(caisse);
+            Caisse caisse = RegisterTests.NouvelleCaisse();
             Caisse.OuvrirCaisse(caisse.Id, 100m, DateTime.Now.AddMinutes(-1));
             return caisse;
         }

@@ -1,10 +1,9 @@
 using System;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BraroLor.Forms;
 using LicenceManager;
 using Xunit;
+using static Fennorio.Tests.Dialogues;
 
 namespace Fennorio.Tests
 {
@@ -42,27 +41,18 @@ namespace Fennorio.Tests
         public void ActivationShowsASeedAndRefusesAWrongKey()
         {
             LicenceInfo licence = LicenceManager.LicenceManager.LoadLicenceFromRegistry(ScratchPath(), Key);
-            string message = null;
-            using (var timer = new Timer { Interval = 100 })
+            var dialogues = new Dialogues();
+            using (dialogues)
             using (var activation = new FrmActivation(licence, true))
             {
-                // The message box is answered as a user would, by closing it.
-                timer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box == null) return;
-                    message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.Close();
-                };
-                timer.Start();
                 activation.Show();
-                Assert.Matches("^[A-Z0-9]{5}(-[A-Z0-9]{5}){3}$", activation.Controls.Find("txtCleAmorcage", true)[0].Text);
+                Assert.Matches("^[A-Z0-9]{5}(-[A-Z0-9]{5}){3}$", Trouver<Control>(activation, "txtCleAmorcage").Text);
 
-                activation.Controls.Find("txtCleActivation", true)[0].Text = "AAAAA-BBBBB-CCCCC-DDDDD";
-                ((Button)activation.Controls.Find("button1", true)[0]).PerformClick();
+                Saisir(activation, "txtCleActivation", "AAAAA-BBBBB-CCCCC-DDDDD");
+                Appuyer(activation, "button1");
             }
 
-            Assert.Equal("La clé d'activation est invalide", message);
+            Assert.Equal("La clé d'activation est invalide", dialogues.Message);
             Assert.False(licence.ActivationState);
         }
     }

@@ -9,6 +9,7 @@ using BraroLor.Views;
 using Syncfusion.Windows.Forms.Tools;
 using VelvaTor.Code;
 using Xunit;
+using static Fennorio.Tests.Dialogues;
 
 namespace Fennorio.Tests
 {
@@ -23,14 +24,10 @@ namespace Fennorio.Tests
         private readonly Caisse m_caisseAvant = Caisse.CurrentCaisse;
         private readonly int m_pack;
         private readonly string m_imprimante, m_imprimanteCuisine;
-        private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
-        private readonly Timer m_timer = new Timer { Interval = 100 };
-        private int m_messages;
+        private readonly Dialogues m_dialogues = new Dialogues(repondreNon: true);
 
         public RegisterTests()
         {
-            if (Common.Licence == null)
-                Common.Licence = new LicenceManager.LicenceInfo { FirstLaunchDate = DateTime.Today };
             m_pack = Common.Licence.CommercialVersion;
             Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackCommercePro;
             // As at start: Program reads the company, MainForm registers the program's dialog, input
@@ -43,13 +40,11 @@ namespace Fennorio.Tests
             Parametres.Instance.ImprimantePrincipale = null;
             Parametres.Instance.ImprimanteCuisine = null;
             Caisse.CurrentCaisse = NouvelleCaisse();
-            m_timer.Tick += Repondre;
-            m_timer.Start();
         }
 
         public void Dispose()
         {
-            m_timer.Dispose();
+            m_dialogues.Dispose();
             Caisse.CurrentCaisse = m_caisseAvant;
             Common.Licence.CommercialVersion = m_pack;
             Parametres.Instance.ImprimantePrincipale = m_imprimante;
@@ -62,12 +57,12 @@ namespace Fennorio.Tests
             using (var caisses = new FrmCaisses())
             {
                 caisses.Show();
-                m_steps.Enqueue(f => f is FrmChoixFondCaisse && Ouvrir(f, Caisse.CurrentCaisse, 150m));
-                Clic(caisses, "btnFondCaisse");
+                m_dialogues.Puis(f => f is FrmChoixFondCaisse && Ouvrir(f, Caisse.CurrentCaisse, 150m));
+                Appuyer(caisses, "btnFondCaisse");
             }
 
             Assert.Equal(150m, ClotureZ.GetLatestOpen(Caisse.CurrentCaisse.Id).FondCaisse);
-            Assert.Equal(1, m_messages);
+            Assert.Equal(1, m_dialogues.Messages);
         }
 
         [Fact]
@@ -77,12 +72,12 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                m_steps.Enqueue(f => f is FrmInputCodebarre && Saisir(f, "txtCodeBarre", eau.CodeBarre) && Clic(f, "btnInputBarCode"));
-                m_steps.Enqueue(f => f is FrmVirtualKeyboard && Clic(f, "btnOk"));
-                m_steps.Enqueue(f => f is FrmInputCodebarre && !Application.OpenForms.OfType<FrmVirtualKeyboard>().Any() && Clic(f, "btnRetour"));
-                Clic(caisse, "btnCodeBarre");
-                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
-                Clic(caisse, "btnDiscount");
+                m_dialogues.Puis(f => f is FrmInputCodebarre && Saisir(f, "txtCodeBarre", eau.CodeBarre) && Clic(f, "btnInputBarCode"));
+                m_dialogues.Puis(f => f is FrmVirtualKeyboard && Clic(f, "btnOk"));
+                m_dialogues.Puis(f => f is FrmInputCodebarre && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnRetour"));
+                Appuyer(caisse, "btnCodeBarre");
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                Appuyer(caisse, "btnDiscount");
 
                 List<TicketLigne> lignes = Lignes(caisse);
                 Assert.Equal(2, lignes.Count);
@@ -99,15 +94,15 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                m_steps.Enqueue(f => f is FrmInputReglement && Clic(f, "btnNextAmount7"));
-                Clic(caisse, "btnPay");
+                m_dialogues.Puis(f => f is FrmInputReglement && Clic(f, "btnNextAmount7"));
+                Appuyer(caisse, "btnPay");
             }
 
             TicketEntete ticket = TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id);
             Assert.True(ticket.Regle && ticket.Ferme);
             Assert.Equal(ticket.Recu - ticket.NetAPayer, ticket.Rendu);
             Assert.True(ticket.Rendu > 0);
-            Assert.Equal(1, m_messages);
+            Assert.Equal(1, m_dialogues.Messages);
             Assert.Equal(9m, Produit.GetById(eau.Id).StockActuel);
         }
 
@@ -118,11 +113,11 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                Clic(caisse, "btnPutToWait");
+                Appuyer(caisse, "btnPutToWait");
                 Assert.Empty(Lignes(caisse));
                 Assert.Equal(1, TicketEntete.GetNonFermesCount(Caisse.CurrentCaisse.Id));
 
-                Clic(caisse, "btnRecallReceipt");
+                Appuyer(caisse, "btnRecallReceipt");
                 Assert.Equal(eau.Id, Lignes(caisse).Single().IdProduit);
             }
         }
@@ -134,12 +129,12 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                m_steps.Enqueue(f => f is FrmRgltMultiple && Clic(f, "Chèque", true));
-                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
-                m_steps.Enqueue(f => f is FrmRgltMultiple && Clic(f, "Carte bancaire", true));
-                m_steps.Enqueue(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btnConf"));
-                m_steps.Enqueue(f => f is FrmRgltMultiple && !Application.OpenForms.OfType<FrmInputNumber>().Any() && Clic(f, "btnValider"));
-                Clic(caisse, "btnPayMultiple");
+                m_dialogues.Puis(f => f is FrmRgltMultiple && Clic(f, "Chèque", true));
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_dialogues.Puis(f => f is FrmRgltMultiple && Clic(f, "Carte bancaire", true));
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_dialogues.Puis(f => f is FrmRgltMultiple && !Ouvert<FrmInputNumber>() && Clic(f, "btnValider"));
+                Appuyer(caisse, "btnPayMultiple");
             }
 
             TicketEntete ticket = TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id);
@@ -154,9 +149,9 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                m_steps.Enqueue(f => f is FrmRetour && Clic(f, "btnEnregistrer"));
-                m_steps.Enqueue(f => f is FrmInputReglement && Clic(f, "btnExactAmount"));
-                Clic(caisse, "btnReturn");
+                m_dialogues.Puis(f => f is FrmRetour && Clic(f, "btnEnregistrer"));
+                m_dialogues.Puis(f => f is FrmInputReglement && Clic(f, "btnExactAmount"));
+                Appuyer(caisse, "btnReturn");
             }
 
             Assert.True(TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id).Retour);
@@ -182,10 +177,10 @@ namespace Fennorio.Tests
             {
                 using (FrmCaisse caisse = Registre())
                 {
-                    m_steps.Enqueue(f => f is FrmPlanSalle && ChoisirTable(f, etage, section, table));
-                    Clic(caisse, "btnFloorLayout");
+                    m_dialogues.Puis(f => f is FrmPlanSalle && ChoisirTable(f, etage, section, table));
+                    Appuyer(caisse, "btnFloorLayout");
                     Ajouter(caisse, eau);
-                    m_steps.Enqueue(f =>
+                    m_dialogues.Puis(f =>
                     {
                         if (!(f is ViewEtats etats))
                             return false;
@@ -193,7 +188,7 @@ namespace Fennorio.Tests
                         f.Close();
                         return true;
                     });
-                    Clic(caisse, "btnSendToKitchen");
+                    Appuyer(caisse, "btnSendToKitchen");
                 }
             }
             finally
@@ -211,7 +206,7 @@ namespace Fennorio.Tests
         /// <summary>
         /// A till bound to the logged-in user; all but the float test open it with a float of 100.
         /// </summary>
-        private static Caisse NouvelleCaisse()
+        internal static Caisse NouvelleCaisse()
         {
             var caisse = new Caisse { Intitule = "Caisse " + Guid.NewGuid().ToString("N").Substring(0, 8), IdUtilisateurAssocie = Utilisateur.ConnectedUser.Id };
             Caisse.Post(caisse);
@@ -253,7 +248,7 @@ namespace Fennorio.Tests
         {
             for (int niveau = 0; niveau < 3; niveau++)
             {
-                caisse.Controls.Find("panelArticles", true)[0].Controls.OfType<Button>()
+                Trouver<Control>(caisse, "panelArticles").Controls.OfType<Button>()
                     .First(b => (b.Tag as Departement)?.Designation == produit.Designation || (b.Tag as FamilleProduit)?.Designation == produit.Designation || (b.Tag as Produit)?.Id == produit.Id)
                     .PerformClick();
             }
@@ -261,67 +256,24 @@ namespace Fennorio.Tests
 
         private static List<TicketLigne> Lignes(Form caisse)
         {
-            return ((DataGridView)caisse.Controls.Find("dgvLignes", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => (TicketLigne)r.Tag).ToList();
+            return Trouver<DataGridView>(caisse, "dgvLignes").Rows.Cast<DataGridViewRow>().Select(r => (TicketLigne)r.Tag).ToList();
         }
 
         private static bool Ouvrir(Form frm, Caisse caisse, decimal fond)
         {
-            ((ComboBox)frm.Controls.Find("comboCaisse", true)[0]).SelectedValue = caisse.Id;
-            ((CurrencyTextBox)frm.Controls.Find("txtFondCaisse", true)[0]).DecimalValue = fond;
+            Trouver<ComboBox>(frm, "comboCaisse").SelectedValue = caisse.Id;
+            Trouver<CurrencyTextBox>(frm, "txtFondCaisse").DecimalValue = fond;
             return Clic(frm, "btnValider");
         }
 
         private static bool ChoisirTable(Form plan, Etage etage, Section section, Table table)
         {
-            ((ComboBox)plan.Controls.Find("comboEtage", true)[0]).SelectedValue = etage.Id;
-            ((ComboBox)plan.Controls.Find("comboSection", true)[0]).SelectedValue = section.Id;
-            Control bouton = plan.Controls.Find("panelSalle", true)[0].Controls.Cast<Control>().Single(c => (c.Tag as Table)?.Id == table.Id);
+            Trouver<ComboBox>(plan, "comboEtage").SelectedValue = etage.Id;
+            Trouver<ComboBox>(plan, "comboSection").SelectedValue = section.Id;
+            Control bouton = Trouver<Control>(plan, "panelSalle").Controls.Cast<Control>().Single(c => (c.Tag as Table)?.Id == table.Id);
             // A table is picked by pressing it, as with the mouse.
             typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bouton, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             return Clic(plan, "btnEnregistrer");
-        }
-
-        private static bool Saisir(Form frm, string nom, string texte)
-        {
-            frm.Controls.Find(nom, true)[0].Text = texte;
-            return true;
-        }
-
-        /// <summary>
-        /// Presses the button of that name (or text). From the timer, the press is posted, so a dialog
-        /// that it opens runs outside the timer's tick.
-        /// </summary>
-        private static bool Clic(Form frm, string nom, bool parTexte = false)
-        {
-            Button bouton = parTexte ? Boutons(frm).First(b => b.Text == nom) : (Button)frm.Controls.Find(nom, true)[0];
-            if (frm is FrmCaisse || frm is FrmCaisses)
-                bouton.PerformClick();
-            else
-                frm.BeginInvoke((Action)bouton.PerformClick);
-            return true;
-        }
-
-        private static IEnumerable<Button> Boutons(Control parent)
-        {
-            return parent.Controls.OfType<Button>().Concat(parent.Controls.Cast<Control>().SelectMany(Boutons));
-        }
-
-        private void Repondre(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    m_messages++;
-                    Button non = Boutons(f).FirstOrDefault(b => b.Text == "No" || b.Text == "Non");
-                    if (non != null)
-                        non.PerformClick();
-                    else
-                        f.Close();
-                }
-                else if (m_steps.Count > 0 && m_steps.Peek()(f))
-                    m_steps.Dequeue();
-            }
         }
     }
 }

@@ -254,46 +254,39 @@ namespace Fennorio.Tests
         /// <summary>
         /// Runs <paramref name="ouvrir"/>, which shows the selector modally. Meanwhile, as a user would,
         /// types <paramref name="filtre"/> in the selector's filter box (when given), selects the rows
-        /// that match and presses OK. Fails when the filter leaves other rows, or when no row matches
-        /// within ten seconds (the selector is then closed).
+        /// that match and presses OK. Fails when the filter leaves other rows, when no row matches
+        /// within ten seconds of its showing (the selector is then closed), or when no selector shows.
         /// </summary>
         static void Choisir<TSelecteur>(Action ouvrir, Func<object, bool> ligne, string filtre = null) where TSelecteur : Form
         {
             int attente = 0;
             string erreur = typeof(TSelecteur).Name + ": aucune ligne choisie";
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            using (var dialogues = new Dialogues())
             {
-                TSelecteur frm = Application.OpenForms.OfType<TSelecteur>().FirstOrDefault(f => f.Visible);
-                var grille = frm == null ? null : (DataGridView)frm.Controls.Find("dataGridView1", true).Single();
-                if (grille != null && filtre != null)
-                    frm.Controls.Find("txtFiltre", true).Single().Text = filtre;
-                var lignes = grille == null ? new List<DataGridViewRow>() : grille.Rows.Cast<DataGridViewRow>().Where(r => ligne(r.DataBoundItem)).ToList();
-                if (lignes.Count == 0 && ++attente < 100)
-                    return;
-                timer.Stop();
-                if (frm == null)
-                    return;
-                if (lignes.Count == 0 || (filtre != null && lignes.Count != grille.Rows.Count))
+                dialogues.Puis(f =>
                 {
-                    erreur = typeof(TSelecteur).Name + ": " + grille.Rows.Count + " lignes affichées, " + lignes.Count + " attendues";
-                    frm.Close();
-                    return;
-                }
-                grille.CurrentCell = lignes[0].Cells[0];
-                grille.ClearSelection();
-                lignes.ForEach(r => r.Selected = true);
-                erreur = null;
-                ((Button)frm.Controls.Find("btnSelection", true).Single()).PerformClick();
-            };
-            timer.Start();
-            try
-            {
+                    if (!(f is TSelecteur))
+                        return false;
+                    var grille = (DataGridView)Controle(f, "dataGridView1");
+                    if (filtre != null)
+                        Controle(f, "txtFiltre").Text = filtre;
+                    var lignes = grille.Rows.Cast<DataGridViewRow>().Where(r => ligne(r.DataBoundItem)).ToList();
+                    if (lignes.Count == 0 && ++attente < 100)
+                        return false;
+                    if (lignes.Count == 0 || (filtre != null && lignes.Count != grille.Rows.Count))
+                    {
+                        erreur = typeof(TSelecteur).Name + ": " + grille.Rows.Count + " lignes affichées, " + lignes.Count + " attendues";
+                        f.Close();
+                        return true;
+                    }
+                    grille.CurrentCell = lignes[0].Cells[0];
+                    grille.ClearSelection();
+                    lignes.ForEach(r => r.Selected = true);
+                    erreur = null;
+                    ((Button)Controle(f, "btnSelection")).PerformClick();
+                    return true;
+                });
                 ouvrir();
-            }
-            finally
-            {
-                timer.Dispose();
             }
             Assert.Null(erreur);
         }

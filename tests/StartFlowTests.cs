@@ -8,6 +8,7 @@ using BraroLor.Forms;
 using BraroLor.Views;
 using VelvaTor.Code;
 using Xunit;
+using static Fennorio.Tests.Dialogues;
 
 namespace Fennorio.Tests
 {
@@ -22,29 +23,21 @@ namespace Fennorio.Tests
         private readonly DatabaseFixture m_db;
         private readonly string m_settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "SyneDor/CalleZa/SqlServerParameters.txt");
         private readonly string m_savedSettings;
-        private readonly Queue<Func<Form, bool>> m_steps = new Queue<Func<Form, bool>>();
-        private int m_messages;
-        private readonly Timer m_timer = new Timer { Interval = 100 };
+        private readonly Dialogues m_dialogues = new Dialogues();
 
         public StartFlowTests(DatabaseFixture db)
         {
             m_db = db;
-            // The trial licence, as Program reads it before the Démo button returns it.
-            if (Common.Licence == null)
-                Common.Licence = LicenceManager.LicenceManager.LoadLicenceFromRegistry(ApplicationLevelParameters.ActivationRootKey, ApplicationLevelParameters.EncryptionKey);
             // ViewDossiers saves the chosen folder in this machine's settings file.
             m_savedSettings = File.Exists(m_settings) ? File.ReadAllText(m_settings) : null;
-            m_timer.Tick += Answer;
-            m_timer.Start();
         }
 
         public void Dispose()
         {
-            m_timer.Dispose();
+            m_dialogues.Dispose();
             if (m_savedSettings != null)
                 File.WriteAllText(m_settings, m_savedSettings);
-            Common.Database = m_db.NomBdd;
-            Utilisateur.Connect("admin", "admin");
+            m_db.Connecter();
         }
 
         [Fact]
@@ -64,10 +57,10 @@ namespace Fennorio.Tests
             Utilisateur.ConnectedUser = null;
             using (MainForm main = Start())
             {
-                m_steps.Enqueue(f => f is FrmInputUserPassword && Type(f, "pas-le-bon"));
+                m_dialogues.Puis(f => f is FrmInputUserPassword && Saisir(f, "txtPwd", "pas-le-bon") && Clic(f, "btnConnexion"));
                 Tiles(main).First(t => t.Text == "Administrateur").PerformClick();
 
-                Assert.Equal(1, m_messages);
+                Assert.Equal(1, m_dialogues.Messages);
                 Assert.Null(Utilisateur.ConnectedUser);
                 Assert.Empty(main.Controls.OfType<BraroLor.Controls.CaisseVirtuelle>());
             }
@@ -80,7 +73,7 @@ namespace Fennorio.Tests
             Utilisateur.Post(caissier);
             using (MainForm main = Start())
             {
-                m_steps.Enqueue(f => f is FrmInputUserPassword && Type(f, caissier.CodeBarre.Trim('*')));
+                m_dialogues.Puis(f => f is FrmInputUserPassword && Saisir(f, "txtPwd", caissier.CodeBarre.Trim('*')) && Clic(f, "btnConnexion"));
                 Tiles(main).First(t => t.Text == "Caissier Badge").PerformClick();
 
                 Assert.Equal(caissier.Id, Utilisateur.ConnectedUser.Id);
@@ -93,7 +86,7 @@ namespace Fennorio.Tests
         /// </summary>
         private MainForm Start()
         {
-            m_steps.Enqueue(f => f is ViewDossiers && Choose(f, m_db.NomBdd));
+            m_dialogues.Puis(f => f is ViewDossiers && Choose(f, m_db.NomBdd));
             var main = new MainForm();
             main.Show();
             var watch = Stopwatch.StartNew();
@@ -102,41 +95,19 @@ namespace Fennorio.Tests
             return main;
         }
 
-        private void Answer(object sender, EventArgs e)
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-            {
-                if (f.GetType().Name == "MessageBoxForm")
-                {
-                    m_messages++;
-                    f.Close();
-                }
-                else if (m_steps.Count > 0 && m_steps.Peek()(f))
-                    m_steps.Dequeue();
-            }
-        }
-
         private static bool Choose(Form dossiers, string nomBdd)
         {
-            var grid = (DataGridView)dossiers.Controls.Find("dgvDepots", true)[0];
+            var grid = Trouver<DataGridView>(dossiers, "dgvDepots");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => ((Dossier)r.DataBoundItem).NomBdd == nomBdd);
             if (row == null)
                 return false;
             grid.CurrentCell = row.Cells[0];
-            ((Button)dossiers.Controls.Find("btnConnect", true)[0]).PerformClick();
-            return true;
-        }
-
-        private static bool Type(Form password, string text)
-        {
-            password.Controls.Find("txtPwd", true)[0].Text = text;
-            ((Button)password.Controls.Find("btnConnexion", true)[0]).PerformClick();
-            return true;
+            return Clic(dossiers, "btnConnect");
         }
 
         private static IEnumerable<Button> Tiles(MainForm main)
         {
-            return main.Controls.Find("flowUtilisateurs", true)[0].Controls.OfType<Button>();
+            return Trouver<Control>(main, "flowUtilisateurs").Controls.OfType<Button>();
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using LicenceManager;
 using VelvaTor.Code;
 using VelvaTor.Exceptions;
 using VelvaTor.Framework;
@@ -65,9 +64,6 @@ namespace Fennorio.Tests
 
         public VelvatorTests()
         {
-            // As after FrmActivation's Démo button: the pack chosen, no key.
-            if (Common.Licence == null)
-                Common.Licence = new LicenceInfo { CommercialVersion = (int)Common.CommercialPackVersion.PackCommercePro, FirstLaunchDate = DateTime.Today };
             Configuration.RegisterDialogService(m_reponses);
             Configuration.RegisterInputDialogService(m_reponses);
             Configuration.RegisterSelectorService(m_reponses);

@@ -114,7 +114,7 @@ namespace VelvaTor.Code
                 produit = produits[0];
             else if (produits.Count > 0)
             {
-                produits = Configuration.SelectorServices.SelectProduitCollection(null, "Sélection du produit", "Sélectionner le produit");
+                produits = Configuration.SelectorServices.SelectProduitCollection(produits, "Sélection du produit", "Sélectionner le produit");
                 if (produits != null && produits.Count > 0)
                     produit = produits[0];
                 else
