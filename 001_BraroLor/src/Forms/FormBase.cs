@@ -20,6 +20,10 @@ namespace BraroLor.Forms
 
         public FormBase()
         {
+            // Pour Mono : une fenêtre jamais libérée était finalisée, et Form.Dispose(false) retirait alors, sur le
+            // thread du finaliseur, la fenêtre de son propriétaire déjà finalisé : le processus s'arrêtait.
+            if (Mono)
+                GC.SuppressFinalize(this);
         }
 
         /// <summary>
@@ -61,6 +65,8 @@ namespace BraroLor.Forms
                 foreach (FieldInfo champ in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
                 {
                     BindingSource source = champ.GetValue(this) as BindingSource;
+                    if (source != null)
+                        SuivreCourant(source);
                     EventHandler gestionnaires = source == null ? null : ((EventHandlerList)evenements.GetValue(source))[cle] as EventHandler;
                     if (gestionnaires == null)
                         continue;
@@ -69,6 +75,51 @@ namespace BraroLor.Forms
                 }
             }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Pour Mono : les contrôles liés ne relisent pas l'élément courant quand il lève PropertyChanged, ni sur
+        /// ResetCurrentItem, comme .NET le fait : les prix calculés d'une fiche restaient à 0.00. Ils sont relus ici,
+        /// après chaque changement de position ou de liste.
+        /// </summary>
+        private void SuivreCourant(BindingSource source)
+        {
+            INotifyPropertyChanged suivi = null;
+            PropertyChangedEventHandler relire = (s, a) => Relire(this, source, a.PropertyName);
+            EventHandler accrocher = (s, a) =>
+            {
+                if (suivi != null)
+                    suivi.PropertyChanged -= relire;
+                suivi = source.Position >= 0 && source.Position < source.Count ? source.Current as INotifyPropertyChanged : null;
+                if (suivi != null)
+                    suivi.PropertyChanged += relire;
+                Relire(this, source, null);
+            };
+            source.CurrencyManager.PositionChanged += accrocher;
+            source.ListChanged += (s, a) => accrocher(s, a);
+            accrocher(source, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Relit les liaisons à la source (celles du champ nommé, ou toutes), sauf celle du contrôle en saisie, sans
+        /// réécrire la source. Mono met DBNull, et non null comme .NET, dans un Tag lié à une valeur nulle : les
+        /// écrans qui lisent ce Tag en int? levaient (choix du produit d'une promotion). Il y est remis à null.
+        /// </summary>
+        private static void Relire(Control parent, BindingSource source, string champ)
+        {
+            foreach (Binding liaison in parent.DataBindings)
+            {
+                if (liaison.DataSource != source || parent.ContainsFocus || !string.IsNullOrEmpty(champ) && liaison.BindingMemberInfo.BindingField != champ)
+                    continue;
+                DataSourceUpdateMode mode = liaison.DataSourceUpdateMode;
+                liaison.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                liaison.ReadValue();
+                liaison.DataSourceUpdateMode = mode;
+                if (parent.Tag is DBNull)
+                    parent.Tag = null;
+            }
+            foreach (Control enfant in parent.Controls)
+                Relire(enfant, source, champ);
         }
 
         /// <summary>
@@ -81,6 +132,10 @@ namespace BraroLor.Forms
         {
             public bool PreFilterMessage(ref Message m)
             {
+                // Pour Mono, comme dans FormBase() : les fenêtres qui ne dérivent pas de FormBase (FrmInputNumber,
+                // FrmVirtualKeyboard, boîtes de message...) et leurs propriétaires ne sont plus finalisés une fois affichés.
+                for (Form fenetre = Control.FromHandle(m.HWnd) as Form; fenetre != null; fenetre = fenetre.Owner)
+                    GC.SuppressFinalize(fenetre);
                 DataGridView grille = m.Msg == 0x000F ? Control.FromHandle(m.HWnd) as DataGridView : null;   // WM_PAINT
                 if (grille == null)
                     return false;

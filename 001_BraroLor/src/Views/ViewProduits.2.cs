@@ -441,6 +441,8 @@ namespace BraroLor.Views
 
                 // Mise à jour des données
                 produitBindingSource[produitBindingSource.Position] = Code.Produit.GetById(prod.Id);
+                // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                produitBindingSource.ResetCurrentItem();
 
                 SetEdittingState(false);
                 m_editMode = m_createMode = false;

@@ -22,6 +22,9 @@ namespace Syncfusion.Windows.Forms.Tools
             set => base.FlatStyle = value == ComboFlatStyle.Flat ? System.Windows.Forms.FlatStyle.Flat : System.Windows.Forms.FlatStyle.Standard;
         }
 
+        // Mono raises no TextChanged when an item of a drop-down list is picked; the designers' "Text" bindings need it.
+        protected override void OnSelectedIndexChanged(System.EventArgs e) { base.OnSelectedIndexChanged(e); OnTextChanged(e); }
+
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
