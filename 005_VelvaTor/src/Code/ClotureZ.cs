@@ -381,6 +381,7 @@ namespace VelvaTor.Code
                 IdCaisse = (int)reader["id_caisse"],
                 Caisse = (string)reader["caisse"]
             };
+            row.CaTtcHorsOfferts = row.CaHtHorsOfferts + row.TotalTVA;
             return row;
         }
         public static ClotureZ GetById(int id)
@@ -779,8 +780,8 @@ namespace VelvaTor.Code
             {
                 row.CaMoyenParTable = 0.0M;
             }
-            // CaTtcHorsOfferts is computed only in memory. It is not in the insert, update or
-            // reader, so rows loaded from the database hold 0 here.
+            // CaTtcHorsOfferts is computed only in memory, here and in GetReader. It is not in the
+            // insert or the update.
             row.CaTtcHorsOfferts = row.CaHtHorsOfferts + row.TotalTVA;
             // Deposits are customer payments not tied to a ticket (id_ticket IS NULL). They are
             // attributed to this register through the user associated with it, not through an
