@@ -111,12 +111,8 @@ namespace VelvaTor.Code
                             int id = (int)reader["id"];
                             string designation = (string)reader["designation"];
                             string designationClavier = reader["designation_clavier"].GetType() != typeof(DBNull) ? (string)reader["designation_clavier"] : null;
-                            // SingleOrDefault throws if the view returns more than one row for the
-                            // same product, which happens once a product has several storage
-                            // units.
-                            CodeBarreGen cbg = output.Where(o => o.IdProduit == id).SingleOrDefault();
-
-                            if (cbg != null)
+                            // The view has one row per storage unit of the product: each gets it.
+                            foreach (CodeBarreGen cbg in output.Where(o => o.IdProduit == id))
                             {
                                 // Falls back to the full designation when no keyboard designation
                                 // is set.
