@@ -129,17 +129,18 @@ namespace Fennorio.Tests
             using (FrmCaisse caisse = Registre())
             {
                 Ajouter(caisse, eau);
-                m_dialogues.Puis(f => f is FrmRgltMultiple && Clic(f, "Chèque", true));
-                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                // Cash and card together, each short of the 100.00 due: the cash counts as the amount received.
+                m_dialogues.Puis(f => f is FrmRgltMultiple && Clic(f, "Espèces", true));
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn5") && Clic(f, "btn0") && Clic(f, "btnConf"));
                 m_dialogues.Puis(f => f is FrmRgltMultiple && Clic(f, "Carte bancaire", true));
-                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btn0") && Clic(f, "btnConf"));
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn6") && Clic(f, "btn0") && Clic(f, "btnConf"));
                 m_dialogues.Puis(f => f is FrmRgltMultiple && !Ouvert<FrmInputNumber>() && Clic(f, "btnValider"));
                 Appuyer(caisse, "btnPayMultiple");
             }
 
             TicketEntete ticket = TicketEntete.GetAll().Single(t => t.IdCaisse == Caisse.CurrentCaisse.Id);
             Assert.True(ticket.Regle);
-            Assert.Equal(new[] { 10m, 1000m }, ReglementsClients.GetByTicket(ticket.Id).Select(r => r.Montant).OrderBy(m => m));
+            Assert.Equal(new[] { 50m, 60m }, ReglementsClients.GetByTicket(ticket.Id).Select(r => r.Montant).OrderBy(m => m));
         }
 
         [Fact]

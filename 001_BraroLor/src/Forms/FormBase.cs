@@ -81,22 +81,35 @@ namespace BraroLor.Forms
         /// Pour Mono : les contrôles liés ne relisent pas l'élément courant quand il lève PropertyChanged, ni sur
         /// ResetCurrentItem, comme .NET le fait : les prix calculés d'une fiche restaient à 0.00. Ils sont relus ici,
         /// après chaque changement de position ou de liste.
+        /// Mono ne lève pas toujours CurrentChanged, comme .NET le fait, quand un ajout, un retrait ou un rechargement
+        /// de la liste change l'élément courant (premier produit ajouté à une liste vide) : le nouveau produit gardait
+        /// les tarifs et les onglets du précédent. Il est levé ici ; quand Mono le lève, c'est avant ListChanged,
+        /// l'élément vu est alors déjà le courant et les gestionnaires ne passent pas deux fois.
         /// </summary>
         private void SuivreCourant(BindingSource source)
         {
             INotifyPropertyChanged suivi = null;
+            Func<object> courant = () => source.Position >= 0 && source.Position < source.Count ? source.Current : null;
+            object vu = courant();
             PropertyChangedEventHandler relire = (s, a) => Relire(this, source, a.PropertyName);
             EventHandler accrocher = (s, a) =>
             {
                 if (suivi != null)
                     suivi.PropertyChanged -= relire;
-                suivi = source.Position >= 0 && source.Position < source.Count ? source.Current as INotifyPropertyChanged : null;
+                suivi = courant() as INotifyPropertyChanged;
                 if (suivi != null)
                     suivi.PropertyChanged += relire;
                 Relire(this, source, null);
             };
             source.CurrencyManager.PositionChanged += accrocher;
-            source.ListChanged += (s, a) => accrocher(s, a);
+            source.CurrentChanged += (s, a) => vu = courant();
+            source.ListChanged += (s, a) =>
+            {
+                // Reset, ItemAdded et ItemDeleted seulement, comme .NET.
+                if (a.ListChangedType <= ListChangedType.ItemDeleted && courant() != null && courant() != vu)
+                    typeof(BindingSource).GetMethod("OnCurrentChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(source, new object[] { EventArgs.Empty });
+                accrocher(s, a);
+            };
             accrocher(source, EventArgs.Empty);
         }
 

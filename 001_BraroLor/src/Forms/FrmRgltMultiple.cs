@@ -15,6 +15,8 @@ namespace BraroLor.Forms
     public partial class FrmRgltMultiple : FormBase
     {
         private TicketEntete m_ticket;
+        private readonly HashSet<int> m_modesTimbre = new HashSet<int>();
+        private decimal m_recu, m_recuEspeces;
 
         public List<ReglementsClients> Reglements { get; } = new List<ReglementsClients>();
 
@@ -22,6 +24,8 @@ namespace BraroLor.Forms
         {
             InitializeComponent();
             m_ticket = ticket;
+            m_recu = ticket.Recu;
+            m_recuEspeces = ticket.RecuEspeces;
             Load += FrmRgltMultiple_Load;
         }
 
@@ -53,8 +57,9 @@ namespace BraroLor.Forms
                     btn.UseVisualStyleBackColor = false;
                     btn.Click += BtnModeReglement_Click;
                     panelModes.Controls.Add(btn);
+                    if (mr.ReqDroitTimbre)
+                        m_modesTimbre.Add(mr.Id);
                 }
-                lblNetAPayer.Text = "Net à payer : " + string.Format("{0:c}", m_ticket.NetAPayer);
                 RafraichirReglements();
             }
             catch (Exception ex)
@@ -63,8 +68,18 @@ namespace BraroLor.Forms
             }
         }
 
+        /// <summary>
+        /// Les espèces (modes soumis au droit de timbre) entrent au ticket comme montant reçu : le timbre,
+        /// donc le net à payer, en dépend, et sans client TicketEntete.ReglerMultiples ne les compte que par
+        /// ce montant. Annuler rend au ticket ses montants d'avant.
+        /// </summary>
         private void RafraichirReglements()
         {
+            decimal especes = Reglements.Where(o => m_modesTimbre.Contains(o.IdModeReglement)).Sum(o => o.Montant);
+            m_ticket.RecuEspeces = especes;
+            m_ticket.Recu = m_ticket.IdClient == null ? especes : 0;
+            m_ticket.CalculerTotal();
+            lblNetAPayer.Text = "Net à payer : " + string.Format("{0:c}", m_ticket.NetAPayer);
             dgvReglements.Rows.Clear();
             foreach (ReglementsClients rg in Reglements)
             {
@@ -119,6 +134,9 @@ namespace BraroLor.Forms
 
         private void btnAnnuler_Click(object sender, EventArgs e)
         {
+            m_ticket.Recu = m_recu;
+            m_ticket.RecuEspeces = m_recuEspeces;
+            m_ticket.CalculerTotal();
             DialogResult = DialogResult.Cancel;
             Close();
         }

@@ -44,7 +44,8 @@ namespace BraroLor.Views
             try
             {
                 // A load failure is reported but leaves the previous list bound, so the grid may
-                // show stale entries.
+                // show stale entries. Mono throws when the selected row lies beyond a shorter new list.
+                dossierBindingSource.Position = 0;
                 dossierBindingSource.DataSource = Dossier.Get();
             }
             catch (Exception ex)
