@@ -21,6 +21,7 @@ namespace Fennorio.Tests
         sealed class Reponses : IDialogService, IInputDialogService, ISelectorService
         {
             public decimal? MontantRecu;
+            public DateTime? DatePeremption;
             public Func<TicketEntete, List<ReglementsClients>> Reglements;
             public readonly List<string> Messages = new List<string>();
 
@@ -36,7 +37,7 @@ namespace Fennorio.Tests
             public string InputString(string caption, string message, bool allowNull) => null;
             public int? inputInt(string caption, string message, bool allowNull, int min, int max) => null;
             public decimal? InputDecimal(string caption, string message, bool allowNull, decimal min, decimal max) => null;
-            public DateTime? InputDate(string caption, string message, bool allowNull, DateTime min, DateTime max) => null;
+            public DateTime? InputDate(string caption, string message, bool allowNull, DateTime min, DateTime max) => DatePeremption;
             public Tuple<int, int> InputPortion(string caption, string message, bool allowNull, float maximum) => null;
             public Produit SelectSingleProduit(List<Produit> c, string caption, string message) => null;
             public List<Produit> SelectProduitCollection(List<Produit> c, string caption, string message) => null;
@@ -182,6 +183,22 @@ namespace Fennorio.Tests
             MvtStock perte = MvtStock.GetAll(DateTime.Today, DateTime.Now.AddMinutes(1)).Single(m => m.IdProduit == produit.Id && m.Perte);
             Assert.Equal("Perte - Casse", perte.Libelle);
             Assert.Equal(10m, perte.StockAvMvt);
+        }
+
+        [Fact]
+        public void FirstEntryOfAPerishableLotWarnsBeforeTheExpiryDateAsked()
+        {
+            Produit produit = NouveauProduit(5m, 0m);
+            produit.Perissable = true;
+            produit.NbJoursProchePeremp = 10;
+            Produit.Put(produit);
+            m_reponses.DatePeremption = new DateTime(2030, 6, 15);
+
+            var entree = new MvtStock { IdProduit = produit.Id, IdDepot = IdDepot, QteMvt = 12m, NoLot = "L1", DateMvt = DateTime.Now };
+            MvtStock.Post(entree);
+
+            Assert.Equal(new DateTime(2030, 6, 15), entree.DatePeremption);
+            Assert.Equal(new DateTime(2030, 6, 5), entree.ProchePeremption);
         }
 
         [Fact]

@@ -91,7 +91,6 @@ namespace BraroLor.Forms
             // The active field is shown in light blue; the movement methods reset the previous one
             // to black.
             m_activeTextBox.ForeColor = Color.LightSkyBlue;
-            m_activeTextBox.Focus();
         }
 
         private void Confirmer()
@@ -115,8 +114,8 @@ namespace BraroLor.Forms
                     break;
             }
             // TryParse uses the current culture. On failure it leaves m_dateTime at
-            // DateTime.MinValue, the dialog stays open, and the exception goes to the calling
-            // handler.
+            // DateTime.MinValue, the error is shown and the dialog stays open (an exception out
+            // of the key or click handler would end every modal loop under Mono).
             if (DateTime.TryParse(res, out m_dateTime))
             {
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -124,7 +123,7 @@ namespace BraroLor.Forms
             }
             else
             {
-                throw new InvalidOperationException("Le format de la date saisie n'est pas correct");
+                MainForm.Instance.ShowError("Erreur de contrôle", "Le format de la date saisie n'est pas correct");
             }
         }
         private void btnOk_Click(object sender, EventArgs e)

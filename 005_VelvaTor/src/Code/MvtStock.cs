@@ -803,10 +803,10 @@ namespace VelvaTor.Code
                             }
                             
                             row.DatePeremption = datePer.Value;
-                            // The near-expiry date is the expiry date shifted by
-                            // NbJoursProchePeremp days. For example, an expiry of 10 March with 15
-                            // days gives 25 March.
-                            row.ProchePeremption = datePer.Value.AddDays(prod.NbJoursProchePeremp);
+                            // The near-expiry date comes NbJoursProchePeremp days before the
+                            // expiry date. For example, an expiry of 25 March with 15 days gives
+                            // 10 March.
+                            row.ProchePeremption = datePer.Value.AddDays(-prod.NbJoursProchePeremp);
                         }
                     }
                 }

@@ -37,8 +37,8 @@ namespace VelvaTor.Code
         public string NoLot { get; set; }
         DateTime? m_datePeremption;
         /// <summary>
-        /// Setting the expiry date also recomputes ProchPeremption as that date plus
-        /// NbJoursProchePeremption. For example, 10 Jun with 5 days gives 15 Jun.
+        /// Setting the expiry date also recomputes ProchPeremption, NbJoursProchePeremption
+        /// days before that date. For example, 15 Jun with 5 days gives 10 Jun.
         /// </summary>
         public DateTime? DatePeremption
         {
@@ -47,7 +47,7 @@ namespace VelvaTor.Code
             {
                 m_datePeremption = value;
                 if (m_datePeremption.HasValue)
-                    ProchPeremption = m_datePeremption.Value.AddDays(NbJoursProchePeremption);
+                    ProchPeremption = m_datePeremption.Value.AddDays(-NbJoursProchePeremption);
                 else
                     ProchPeremption = null;
             }
