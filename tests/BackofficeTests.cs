@@ -30,18 +30,9 @@ namespace Fennorio.Tests
             new MainForm();
         }
 
-        /// <summary>
-        /// Some screens open their dialogs without disposing them. Under Mono a form left to the
-        /// finalizer detaches from its owner there and fails, so the forms seen are disposed here.
-        /// </summary>
         public void Dispose()
         {
             m_dialogues.Dispose();
-            foreach (Form f in m_dialogues.Vues.Where(o => !(o is MainForm) && !o.IsDisposed))
-            {
-                GC.SuppressFinalize(f);
-                f.Dispose();
-            }
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace Fennorio.Tests
     /// Answers the program's dialogs from a timer, as a user would. A message box (Mono's
     /// MessageBoxForm) is counted, its text kept, and closed, or answered No when asked so. Any
     /// other visible form is offered to the first waiting step, which returns true once done with
-    /// it. The forms seen are kept in Vues.
+    /// it.
     /// </summary>
     sealed class Dialogues : IDisposable
     {
@@ -20,7 +20,6 @@ namespace Fennorio.Tests
 
         public int Messages { get; private set; }
         public string Message { get; private set; }
-        public HashSet<Form> Vues { get; } = new HashSet<Form>();
 
         public Dialogues(bool repondreNon = false)
         {
@@ -53,12 +52,8 @@ namespace Fennorio.Tests
                     else
                         f.Close();
                 }
-                else
-                {
-                    Vues.Add(f);
-                    if (f.Visible && m_etapes.Count > 0 && m_etapes.Peek()(f))
-                        m_etapes.Dequeue();
-                }
+                else if (f.Visible && m_etapes.Count > 0 && m_etapes.Peek()(f))
+                    m_etapes.Dequeue();
             }
         }
 
