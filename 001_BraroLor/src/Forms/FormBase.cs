@@ -77,6 +77,8 @@ namespace BraroLor.Forms
             base.OnLoad(e);
         }
 
+        private static readonly MethodInfo LeverCurrentChanged = typeof(BindingSource).GetMethod("OnCurrentChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>
         /// Pour Mono : les contrôles liés ne relisent pas l'élément courant quand il lève PropertyChanged, ni sur
         /// ResetCurrentItem, comme .NET le fait : les prix calculés d'une fiche restaient à 0.00. Ils sont relus ici,
@@ -106,8 +108,9 @@ namespace BraroLor.Forms
             source.ListChanged += (s, a) =>
             {
                 // Reset, ItemAdded et ItemDeleted seulement, comme .NET.
-                if (a.ListChangedType <= ListChangedType.ItemDeleted && courant() != null && courant() != vu)
-                    typeof(BindingSource).GetMethod("OnCurrentChanged", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(source, new object[] { EventArgs.Empty });
+                object actuel = courant();
+                if (a.ListChangedType <= ListChangedType.ItemDeleted && actuel != null && actuel != vu)
+                    LeverCurrentChanged.Invoke(source, new object[] { EventArgs.Empty });
                 accrocher(s, a);
             };
             accrocher(source, EventArgs.Empty);
