@@ -37,6 +37,8 @@ namespace Fennorio.Tests
             m_dialogues.Dispose();
             if (m_savedSettings != null)
                 File.WriteAllText(m_settings, m_savedSettings);
+            else
+                File.Delete(m_settings);
             m_db.Connecter();
         }
 
@@ -78,6 +80,28 @@ namespace Fennorio.Tests
 
                 Assert.Equal(caissier.Id, Utilisateur.ConnectedUser.Id);
                 Assert.Single(main.Controls.OfType<BraroLor.Controls.CaisseVirtuelle>());
+            }
+        }
+
+        [Fact]
+        public void AChosenFolderGivesTheRegisterItsCompanyMoneySign()
+        {
+            var caissier = new Utilisateur { Identifiant = "devise", NomPrenom = "Caissier Devise", MotDePasse = "secret", Actif = true };
+            Utilisateur.Post(caissier);
+            var caisse = new Caisse { Intitule = "Caisse Devise", IdUtilisateurAssocie = caissier.Id };
+            Caisse.Post(caisse);
+            Caisse.OuvrirCaisse(caisse.Id, 100m, DateTime.Now);
+            // Started on another folder than the one chosen.
+            Common.Database = "master";
+            using (MainForm main = Start())
+            {
+                m_dialogues.Puis(f => f is FrmInputUserPassword && Saisir(f, "txtPwd", "secret") && Clic(f, "btnConnexion"));
+                Tiles(main).First(t => t.Text == "Caissier Devise").PerformClick();
+                Application.DoEvents();
+
+                Assert.Null(m_dialogues.Message);
+                Assert.StartsWith("Nouveau ticket", Trouver<Control>(main, "lblEntete").Text);
+                Assert.Contains(InfoSociete.GetById(1).SymboleMonetaire, Trouver<Control>(main, "lblTotal").Text);
             }
         }
 

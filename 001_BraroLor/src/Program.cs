@@ -39,21 +39,7 @@ namespace BraroLor
       }
 
       //Mise à jour de l'affichage des nombres
-      try
-      {
-        InfoSociete info = InfoSociete.GetById((int)Common.InfoSocieteEnum.LeRestaurant);
-        if (info != null)
-        {
-          //Modification de la symbole monétaire
-          CultureInfo customCulture = new CultureInfo(Thread.CurrentThread.CurrentCulture.LCID);
-          customCulture.NumberFormat.CurrencySymbol = info.SymboleMonetaire;
-          customCulture.NumberFormat.CurrencyDecimalDigits = info.NbDecimalesMonetaire;
-
-          //On remplace le standard par celle la
-          Thread.CurrentThread.CurrentCulture = customCulture;
-        }
-      }
-      catch { };
+      MettreAJourAffichageNombres();
 
       // These must run before the first window or message box is shown.
       Application.EnableVisualStyles();
@@ -105,6 +91,25 @@ namespace BraroLor
       }
       // On cancelled activation or any error, Main stops without opening the main window.
       return null;
+    }
+
+    internal static void MettreAJourAffichageNombres()
+    {
+      try
+      {
+        InfoSociete info = InfoSociete.GetById((int)Common.InfoSocieteEnum.LeRestaurant);
+        if (info != null)
+        {
+          //Modification de la symbole monétaire
+          CultureInfo customCulture = new CultureInfo(Thread.CurrentThread.CurrentCulture.LCID);
+          customCulture.NumberFormat.CurrencySymbol = info.SymboleMonetaire;
+          customCulture.NumberFormat.CurrencyDecimalDigits = info.NbDecimalesMonetaire;
+
+          //On remplace le standard par celle la
+          Thread.CurrentThread.CurrentCulture = customCulture;
+        }
+      }
+      catch { };
     }
 
     private static void SetupLocalPath()

@@ -61,6 +61,7 @@ namespace BraroLor.Forms
             try
             {
                 Code.UpdateHandler.HandleUpdate();
+                Program.MettreAJourAffichageNombres();
                 foreach (Utilisateur user in Utilisateur.GetByActifs())
                 {
                     SfButton btn = new SfButton();
