@@ -1,5 +1,6 @@
 // Stand-in for Syncfusion's SfNumericTextBox: a standard TextBox holding a nullable double: Value, set from code,
-// is shown in the box; typed text is read into Value. Style.BackColor is the box's BackColor.
+// is shown in the box; typed text is read into Value. As AllowNull is left false, Value is 0 while the box is empty.
+// Style.BackColor is the box's BackColor.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -16,7 +17,7 @@ namespace Syncfusion.WinForms.Input
 
     public class SfNumericTextBox : TextBox
     {
-        private double? m_value;
+        private double? m_value = 0;
         private bool m_writing;
 
         public SfNumericTextBox() { Style = new SfNumericTextBoxStyle(this); }
@@ -39,7 +40,7 @@ namespace Syncfusion.WinForms.Input
         {
             if (!m_writing)
             {
-                if (Text.Trim().Length == 0) m_value = null;
+                if (Text.Trim().Length == 0) m_value = 0;
                 else if (double.TryParse(Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out double v)) m_value = v;
             }
             base.OnTextChanged(e);
