@@ -133,7 +133,9 @@ namespace BraroLor.Forms
                     // start of "cd".
                     List<string> l_lignesSeparees = textBoxExt1.Lines.ToList<string>();
                     int l_indexDebutLigne = textBoxExt1.GetFirstCharIndexOfCurrentLine();
-                    int l_indexLigne = textBoxExt1.GetLineFromCharIndex(l_indexDebutLigne);
+                    // Pour Mono : GetLineFromCharIndex y compte les lignes à partir de 1, et non de 0 comme .NET ;
+                    // l'index de la ligne est le nombre de sauts de ligne qui la précèdent.
+                    int l_indexLigne = textBoxExt1.Text.Substring(0, l_indexDebutLigne).Count(c => c == '\n');
                     int l_offsetDansLigne = textBoxExt1.SelectionStart - l_indexDebutLigne;
                     string l_reliquat = textBoxExt1.Lines[l_indexLigne].Substring(l_offsetDansLigne, textBoxExt1.Lines[l_indexLigne].Length - l_offsetDansLigne);
 
