@@ -550,7 +550,9 @@ namespace BraroLor.Views
             this.dgvDeclinaisons.Size = new System.Drawing.Size(956, 338);
             this.dgvDeclinaisons.TabIndex = 1;
             this.dgvDeclinaisons.TabStop = false;
-            this.dgvDeclinaisons.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            // Pour Mono : le contenu d'une cellule de texte y est toujours à gauche, quel que soit l'alignement, et un clic
+            // sur un prix, aligné à droite, ne levait pas CellContentClick ; le clic est pris sur toute la cellule.
+            this.dgvDeclinaisons.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
 
             // declinaisonTailleDataGridViewTextBoxColumn
             this.declinaisonTailleDataGridViewTextBoxColumn.DataPropertyName = "DeclinaisonTaille";
