@@ -1,6 +1,8 @@
 // Stand-in for Syncfusion's TabControlAdv: a standard TabControl that keeps the look settings 001's designers
 // assign, remembers the order its pages were added in (so a hidden TabPageAdv comes back in its place) and does
-// not let a page with TabEnabled = false be chosen.
+// not let a page with TabEnabled = false be chosen. A strip on the left or right holds one column of tabs, each as
+// wide as the longest caption and written across (Mono's TabControl wraps such a strip by the control's width and
+// draws its columns over one another).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,7 +50,22 @@ namespace Syncfusion.Windows.Forms.Tools
             base.OnSelecting(e);
         }
 
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            base.OnDrawItem(e);
+        }
+
         void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
+
+        void ISupportInitialize.EndInit()
+        {
+            if (Alignment != TabAlignment.Left && Alignment != TabAlignment.Right) return;
+            int width = 0;
+            foreach (TabPage page in TabPages) width = Math.Max(width, TextRenderer.MeasureText(page.Text, Font).Width);
+            SizeMode = TabSizeMode.Fixed;
+            ItemSize = new Size(Font.Height + 16, width + 16);
+            DrawMode = TabDrawMode.OwnerDrawFixed;
+        }
     }
 }
