@@ -88,6 +88,50 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void ADiscountConfirmedOnAnEmptyPadIsZero()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                Ajouter(caisse, eau);
+                m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btnConf"));
+                Appuyer(caisse, "btnDiscount");
+
+                Assert.Equal(0m, Lignes(caisse).Single().PcntRemise);
+            }
+        }
+
+        [Fact]
+        public void EnterOnTheKeyboardSplitsAFamilyDescriptionAtTheCaret()
+        {
+            string[] lignes = null;
+            using (var menu = new FrmGestProduits())
+            {
+                menu.Show();
+                m_dialogues.Puis(f => f is ViewFamillesProduits && Clic(f, "btnNouv") && Clic(f, "btnInputDescription"));
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is FrmVirtualKeyboard)) return false;
+                    TextBoxExt texte = Trouver<TextBoxExt>(f, "textBoxExt1");
+                    texte.Text = "abcd";
+                    texte.SelectionStart = 2;
+                    // The on-screen "Enter" key, then OK.
+                    return Clic(f, "sfButton50") && Clic(f, "btnOk");
+                });
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is ViewFamillesProduits) || Ouvert<FrmVirtualKeyboard>()) return false;
+                    lignes = Trouver<TextBoxExt>(f, "txtDescription").Lines;
+                    f.Close();
+                    return true;
+                });
+                Appuyer(menu, "btnFamilles");
+            }
+
+            Assert.Equal(new[] { "ab", "cd" }, lignes);
+        }
+
+        [Fact]
         public void ACashSaleGivesTheChangeSavesTheTicketAndMovesTheStock()
         {
             Produit eau = NouveauProduit(null);
