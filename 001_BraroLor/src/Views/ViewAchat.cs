@@ -22,6 +22,9 @@ namespace BraroLor.Views
             InitializeComponent();
             m_id = id;
             colQte.DefaultCellStyle.Format = InfoSociete.FormatQte;
+            // As in FrmMvtStock, the variants are hidden when the commercial version is 0.
+            if (VelvaTor.Code.Common.Licence.CommercialVersion == 0)
+                colTaille.Visible = colCouleur.Visible = false;
 
             if (id > 0)
             {
@@ -110,9 +113,47 @@ namespace BraroLor.Views
                         PcntTVA = p.TauxTvaAchat ?? 0.0M,
                         Qte = 1.0M
                     };
+                    // Only a product with variants takes a size and a colour, picked as in FrmMvtStock.
+                    if (p.GererDeclinaisons)
+                    {
+                        using (SelecteurValeursDeclinaisons selecteur = new SelecteurValeursDeclinaisons(p.IdDeclinaisonTaille.Value))
+                        {
+                            if (selecteur.ShowDialog(this) == DialogResult.OK && selecteur.SelectedValeur != null)
+                            {
+                                ligne.IdTaille = selecteur.SelectedValeur.Id;
+                                ligne.Taille = selecteur.SelectedValeur.Valeur;
+                            }
+                        }
+                        using (SelecteurValeursDeclinaisons selecteur = new SelecteurValeursDeclinaisons(p.IdDeclinaisonCouleur.Value))
+                        {
+                            if (selecteur.ShowDialog(this) == DialogResult.OK && selecteur.SelectedValeur != null)
+                            {
+                                ligne.IdCouleur = selecteur.SelectedValeur.Id;
+                                ligne.Couleur = selecteur.SelectedValeur.Valeur;
+                            }
+                        }
+                    }
                     ligneAchatBindingSource.Add(ligne);
                     ligneAchatBindingSource.Position = ligneAchatBindingSource.Count - 1;
                 }
+            }
+            catch (Exception ex)
+            {
+                MainForm.Instance.HandleException("Erreur de contrôle", ex);
+            }
+        }
+
+        private void dgvLignes_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.RowIndex < 0 || e.ColumnIndex != colDatePeremption.Index) return;
+                LigneAchat ligne = (LigneAchat)dgvLignes.Rows[e.RowIndex].DataBoundItem;
+                Produit p = Produit.GetById(ligne.IdProduit);
+                // As in FrmMvtStock, the near-expiry date is the expiry date less the product's
+                // near-expiry days; a product without them has it typed in its own column.
+                if (ligne.DatePeremption != null && p.NbJoursProchePeremp > 0)
+                    ligne.ProchePeremption = ligne.DatePeremption.Value.AddDays(-p.NbJoursProchePeremp);
             }
             catch (Exception ex)
             {

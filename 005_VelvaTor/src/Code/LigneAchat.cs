@@ -26,6 +26,8 @@ namespace VelvaTor.Code
         public int IdProduit { get; set; }
         public int? IdTaille { get; set; }
         public int? IdCouleur { get; set; }
+        public string Taille { get; set; }
+        public string Couleur { get; set; }
         public string Produit { get; set; }
         public int IdFamille { get; set; }
         public string Famille { get; set; }
@@ -535,6 +537,8 @@ namespace VelvaTor.Code
             row.IdProduit = (int)reader["id_produit"];
             row.IdTaille = reader["id_taille"].GetType() == typeof(DBNull) ? null : (int?)reader["id_taille"];
             row.IdCouleur = reader["id_couleur"].GetType() == typeof(DBNull) ? null : (int?)reader["id_couleur"];
+            row.Taille = reader["taille"].GetType() == typeof(DBNull) ? null : (string)reader["taille"];
+            row.Couleur = reader["couleur"].GetType() == typeof(DBNull) ? null : (string)reader["couleur"];
             row.ModifLe = reader["modif_le"].GetType() == typeof(DBNull) ? null : (DateTime?)reader["modif_le"];
             row.m_noLot = reader["no_lot"].GetType() == typeof(DBNull) ? null : (string)reader["no_lot"];
             // PcntTVA goes through its setter, so totals are recomputed here with price and
