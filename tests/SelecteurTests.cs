@@ -204,7 +204,7 @@ namespace Fennorio.Tests
             Assert.Same(choixModificateur[1], ligne);
         }
 
-        static Produit NouveauProduit(string designation = null, string nomFamille = null, bool declinaisons = false)
+        internal static Produit NouveauProduit(string designation = null, string nomFamille = null, bool declinaisons = false)
         {
             string nom = Guid.NewGuid().ToString("N").Substring(0, 6);
             var departement = new Departement { Designation = "Rayon " + nom };
