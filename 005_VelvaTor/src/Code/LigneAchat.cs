@@ -537,8 +537,6 @@ namespace VelvaTor.Code
             row.IdProduit = (int)reader["id_produit"];
             row.IdTaille = reader["id_taille"].GetType() == typeof(DBNull) ? null : (int?)reader["id_taille"];
             row.IdCouleur = reader["id_couleur"].GetType() == typeof(DBNull) ? null : (int?)reader["id_couleur"];
-            row.Taille = reader["taille"].GetType() == typeof(DBNull) ? null : (string)reader["taille"];
-            row.Couleur = reader["couleur"].GetType() == typeof(DBNull) ? null : (string)reader["couleur"];
             row.ModifLe = reader["modif_le"].GetType() == typeof(DBNull) ? null : (DateTime?)reader["modif_le"];
             row.m_noLot = reader["no_lot"].GetType() == typeof(DBNull) ? null : (string)reader["no_lot"];
             // PcntTVA goes through its setter, so totals are recomputed here with price and
