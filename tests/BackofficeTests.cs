@@ -267,6 +267,36 @@ namespace Fennorio.Tests
             Assert.Equal(0, m_dialogues.Messages);
         }
 
+        [Fact]
+        public void TwoUsersCreatedOneAfterTheOtherLogInWithTheirOwnPasswords()
+        {
+            string alice = Nom(), bob = Nom();
+            using (var vue = new ViewUtilisateurs())
+            {
+                foreach (var (nom, mdp) in new[] { (alice, "ciel"), (bob, "bleu") })
+                {
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && Clic(f, "btnNouv"));
+                    m_dialogues.Puis(f =>
+                    {
+                        if (!(f is ViewUtilisateurs) || !Trouver<Control>(f, "btnEnregistrer").Visible) return false;
+                        Trouver<CheckBoxAdv>(f, "checkActif").Checked = true;
+                        return Saisir(f, "txtNomPrenom", nom) && Saisir(f, "txtIdentifiant", nom) && Clic(f, "btnInputCurrMdp");
+                    });
+                    m_dialogues.Puis(f => f is FrmVirtualKeyboard && Taper(f, mdp));
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnInputConfmdp"));
+                    m_dialogues.Puis(f => f is FrmVirtualKeyboard && Taper(f, mdp));
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnEnregistrer"));
+                }
+                m_dialogues.Puis(f => f is ViewUtilisateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+            }
+
+            bool[] connexions = { Utilisateur.Connect(alice, "ciel"), Utilisateur.Connect(bob, "bleu") };
+            Utilisateur.Connect("admin", "admin");
+            Assert.Equal(new[] { true, true }, connexions);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
         private static string Nom()
         {
             return "BO" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -339,6 +369,16 @@ namespace Fennorio.Tests
         {
             Trouver<Control>(frm, nom).Tag = id;
             return Saisir(frm, nom, texte);
+        }
+
+        /// <summary>
+        /// Types letters key by key on the virtual keyboard, as a user would, then confirms.
+        /// </summary>
+        private static bool Taper(Form clavier, string lettres)
+        {
+            foreach (char c in lettres)
+                Boutons(clavier).First(b => b.Tag as string == char.ToUpper(c).ToString()).PerformClick();
+            return Clic(clavier, "btnOk");
         }
 
         private static bool Selectionner(Form frm, string grille, int ligne)

@@ -100,6 +100,10 @@ namespace BraroLor.Views
             // cannot change outside an edit.
             panelGle.Enabled = enabled;
             panelPrivileges.Enabled = enabled;
+            // The password boxes are not bound: they start empty at each edit and after a save,
+            // so a password changes only when one is typed.
+            txtCurrMdp.Clear();
+            txtConfMdp.Clear();
         }
 
         private void btnRetour_Click(object sender, EventArgs e)
