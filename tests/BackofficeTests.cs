@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -295,6 +296,46 @@ namespace Fennorio.Tests
             Utilisateur.Connect("admin", "admin");
             Assert.Equal(new[] { true, true }, connexions);
             Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
+        public void KitchenPrinterLabelsZeroAndFourAreSavedFromTheSettings()
+        {
+            // The settings screen writes this workstation's files: they are put back as they were.
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            string[] fichiers = { Path.Combine(home, "SyneDor/FennorioPDV/LocalParameters.txt"), Path.Combine(home, "SyneDor/CalleZa/SqlServerParameters.txt") };
+            string[] contenus = fichiers.Select(f => File.Exists(f) ? File.ReadAllText(f) : null).ToArray();
+            bool dossier = Directory.Exists(Path.GetDirectoryName(fichiers[0]));
+            Directory.CreateDirectory(Path.GetDirectoryName(fichiers[0]));
+            // The kitchen printers are shown in the restaurant pack.
+            int pack = Common.Licence.CommercialVersion;
+            Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;
+            try
+            {
+                using (var menu = new FrmParametrages())
+                {
+                    menu.Show();
+                    m_dialogues.Puis(f =>
+                    {
+                        if (!(f is FrmParametres)) return false;
+                        Trouver<TabControlAdv>(f, "tabForm").SelectedTab = Trouver<TabPageAdv>(f, "tabImprimprimantes");
+                        return Saisir(f, "txtLblImprCuisine0", "Cuisine chaude") && Saisir(f, "txtLblImprCuisine4", "Bar") && Clic(f, "btnEnregistrer");
+                    });
+                    Appuyer(menu, "buttonAdv13");
+                }
+                Parametres.ResetInstance();
+                Assert.Equal("Cuisine chaude", Parametres.Instance.ImprimanteCuisineIntitule);
+                Assert.Equal("Bar", Parametres.Instance.ImprimanteCuisineIntitule4);
+                Assert.Equal(0, m_dialogues.Messages);
+            }
+            finally
+            {
+                Common.Licence.CommercialVersion = pack;
+                for (int i = 0; i < fichiers.Length; i++)
+                    if (contenus[i] != null) File.WriteAllText(fichiers[i], contenus[i]); else File.Delete(fichiers[i]);
+                if (!dossier) Directory.Delete(Path.GetDirectoryName(fichiers[0]), true);
+                Parametres.ResetInstance();
+            }
         }
 
         private static string Nom()

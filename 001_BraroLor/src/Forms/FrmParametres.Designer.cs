@@ -1192,7 +1192,7 @@ namespace BraroLor.Forms
             this.txtLblImprCuisine4.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtLblImprCuisine4.BeforeTouchSize = new System.Drawing.Size(544, 32);
             this.txtLblImprCuisine4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtLblImprCuisine4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "ImprimanteCuisine4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtLblImprCuisine4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "ImprimanteCuisineIntitule4", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtLblImprCuisine4.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtLblImprCuisine4.Location = new System.Drawing.Point(43, 164);
             this.txtLblImprCuisine4.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
@@ -1274,6 +1274,7 @@ namespace BraroLor.Forms
             this.txtLblImprCuisine0.BackColor = System.Drawing.Color.WhiteSmoke;
             this.txtLblImprCuisine0.BeforeTouchSize = new System.Drawing.Size(544, 32);
             this.txtLblImprCuisine0.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtLblImprCuisine0.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "ImprimanteCuisineIntitule", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtLblImprCuisine0.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.txtLblImprCuisine0.Location = new System.Drawing.Point(43, 12);
             this.txtLblImprCuisine0.Metrocolor = System.Drawing.Color.FromArgb(((int)(((byte)(209)))), ((int)(((byte)(211)))), ((int)(((byte)(212)))));
