@@ -26,8 +26,8 @@ namespace BraroLor.Forms
         }
 
         /// <summary>
-        /// Fills the fields from Common after construction. Setting Checked here fires the
-        /// check-state handler.
+        /// Fills the fields from Common after construction, then runs the check-state handler for
+        /// the loaded value.
         /// </summary>
         void FrmParametresClient_Load(object sender, EventArgs e)
         {
@@ -38,6 +38,8 @@ namespace BraroLor.Forms
                 txtServeurBDD.Text = VelvaTor.Code.Common.DbServer;
                 txtUserBDD.Text = VelvaTor.Code.Common.DbUser;
                 checkModeReseau.Checked = VelvaTor.Code.Common.NetworkMode;
+                // Pour Mono : le réglage de Checked lève CheckedChanged mais pas CheckStateChanged.
+                checkModeReseau_CheckStateChanged(checkModeReseau, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -139,8 +141,8 @@ namespace BraroLor.Forms
         }
 
         /// <summary>
-        /// The server fields are usable only while network mode is checked. This also runs when
-        /// Load sets Checked, so the group follows the loaded value.
+        /// The server fields are usable only while network mode is checked. This also runs from
+        /// Load, so the group follows the loaded value.
         /// </summary>
         private void checkModeReseau_CheckStateChanged(object sender, EventArgs e)
         {
