@@ -246,7 +246,9 @@ namespace BraroLor.Code
             if (m_streams == null || m_streams.Count == 0) throw new InvalidOperationException("Erreur: Aucun flux à imprimer");
 
             PrintDocument printDocument = new PrintDocument();
-            printDocument.PrinterSettings.PrinterName = printerName;
+            // Pour Mono : un nom vide rend les réglages invalides au lieu de garder l'imprimante par défaut.
+            if (!string.IsNullOrEmpty(printerName))
+                printDocument.PrinterSettings.PrinterName = printerName;
 
             // PaperSize expects hundredths of an inch. For example, 79 mm ÷ 25.4 × 100 = 311.02,
             // rounded up to 312.
