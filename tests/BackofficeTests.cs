@@ -338,6 +338,28 @@ namespace Fennorio.Tests
             }
         }
 
+        [Fact]
+        public void AUsersBadgeShowsItsStoredCodeOnce()
+        {
+            var utilisateur = new Utilisateur { Identifiant = Nom(), NomPrenom = Nom(), MotDePasse = "x", Actif = true };
+            Utilisateur.Post(utilisateur);
+            // The badge that UTILISATEURS > Code barre > IMPRIMER prints, shown in its preview.
+            Type type = typeof(MainForm).Assembly.GetType("BraroLor.Code.Reports.ReportBarcodeUser40x20mm");
+            object badge = Activator.CreateInstance(type, true);
+            type.GetMethod("SetDatasource").MakeGenericMethod(typeof(Utilisateur)).Invoke(badge, new object[] { "UtilisateurDS", new List<Utilisateur> { utilisateur } });
+            string texte = null;
+            m_dialogues.Puis(f =>
+            {
+                if (!(f is ViewEtats etats)) return false;
+                texte = string.Join("\n", etats.Viewer.Controls[0].Controls.Cast<Control>().Select(c => c.AccessibleDescription));
+                return Clic(f, "btnRetour");
+            });
+            type.GetMethod("Preview").Invoke(badge, new object[] { null });
+
+            Assert.Equal(new[] { utilisateur.NomPrenom, utilisateur.CodeBarre, utilisateur.CodeBarre }, texte.Split('\n'));
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
         private static string Nom()
         {
             return "BO" + Guid.NewGuid().ToString("N").Substring(0, 8);

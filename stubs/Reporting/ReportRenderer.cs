@@ -25,6 +25,8 @@ namespace Microsoft.Reporting.WinForms
             public float Y, Height;
             public bool BreakBefore;
             public Action<Graphics, float> Draw;
+            /// <summary>What it reads: its textboxes' paragraphs, one a line.</summary>
+            public string Text;
         }
 
         private readonly LocalReport m_report;
@@ -74,6 +76,7 @@ namespace Microsoft.Reporting.WinForms
         {
             public float Width, Height, Left, Right, Top, Bottom;
             public List<Tuple<Block, float>> Blocks = new List<Tuple<Block, float>>();
+            public string Text => string.Join("\n", Blocks.Select(b => b.Item1.Text).Where(t => !string.IsNullOrEmpty(t)));
         }
 
         /// <summary>Lays the report out and cuts it into pages of the given size (mm).</summary>
@@ -170,14 +173,14 @@ namespace Microsoft.Reporting.WinForms
                     var inner = new List<Block>();
                     float growth = Math.Max(0, LayOut(r.Items, scope, x, y, inner));
                     float h = r.Height + growth;
-                    blocks.Add(new Block { Y = y, Height = h, Draw = (g, dy) => { DrawFrame(g, r.Style, Px(x, y + dy, r.Width, h)); foreach (var b in inner) b.Draw(g, dy); } });
+                    blocks.Add(new Block { Y = y, Height = h, Draw = (g, dy) => { DrawFrame(g, r.Style, Px(x, y + dy, r.Width, h)); foreach (var b in inner) b.Draw(g, dy); }, Text = string.Join("\n", inner.Select(b => b.Text)) });
                     return growth;
                 }
                 default:
                 {
                     float h = Measure(item, scope);
                     var draw = Drawer(item, scope, x, y, h);
-                    blocks.Add(new Block { Y = y, Height = h, Draw = draw });
+                    blocks.Add(new Block { Y = y, Height = h, Draw = draw, Text = TextOf(item, scope) });
                     return h - item.Height;
                 }
             }
@@ -195,7 +198,7 @@ namespace Microsoft.Reporting.WinForms
                 {
                     float h = Math.Max(row.Height, row.Cells.Count == 0 ? 0 : row.Cells.Max(c => Measure(c, s)));
                     var draws = row.Cells.Select(c => Drawer(c, s, x + c.Left, top, h)).ToList();
-                    blocks.Add(new Block { Y = top, Height = h, BreakBefore = row.PageBreak && !first, Draw = (g, dy) => { foreach (var d in draws) d(g, dy); } });
+                    blocks.Add(new Block { Y = top, Height = h, BreakBefore = row.PageBreak && !first, Draw = (g, dy) => { foreach (var d in draws) d(g, dy); }, Text = string.Join("\n", row.Cells.Select(c => TextOf(c, s))) });
                     top += h;
                     first = false;
                 }
@@ -280,6 +283,9 @@ namespace Microsoft.Reporting.WinForms
                 if (style.BottomBorder) g.DrawLine(pen, box.Left, box.Bottom, box.Right, box.Bottom);
             }
         }
+
+        private string TextOf(ItemDef item, Scope scope) =>
+            item is TextboxDef tb ? string.Join("\n", tb.Paragraphs.Select(p => Text(p, scope)).Where(t => t.Length > 0)) : null;
 
         private string Text(ParagraphDef p, Scope scope)
         {

@@ -1,6 +1,7 @@
 // Stand-in for Microsoft.Reporting.WinForms.ReportViewer: a control that shows its LocalReport as pages, one under
-// the other, laid out by the stand-in renderer, with a toolbar to print them on a chosen printer. The page size and
-// margins are the definition's, or those given with SetPageSettings.
+// the other, laid out by the stand-in renderer (each page image has its text as AccessibleDescription), with a
+// toolbar to print them on a chosen printer. The page size and margins are the definition's, or those given with
+// SetPageSettings.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -46,9 +47,10 @@ namespace Microsoft.Reporting.WinForms
             {
                 var pages = Renderer(out var laidOut).RenderPages(laidOut, 120);
                 int y = 10;
-                foreach (var page in pages)
+                for (int i = 0; i < pages.Count; i++)
                 {
-                    var box = new PictureBox { Image = page, Size = page.Size, Location = new Point(10, y), BackColor = Color.White };
+                    var page = pages[i];
+                    var box = new PictureBox { Image = page, Size = page.Size, Location = new Point(10, y), BackColor = Color.White, AccessibleDescription = laidOut[i].Text };
                     m_pages.Controls.Add(box);
                     y += page.Height + 10;
                 }
