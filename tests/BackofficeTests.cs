@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -267,6 +268,98 @@ namespace Fennorio.Tests
             Assert.Equal(0, m_dialogues.Messages);
         }
 
+        [Fact]
+        public void TwoUsersCreatedOneAfterTheOtherLogInWithTheirOwnPasswords()
+        {
+            string alice = Nom(), bob = Nom();
+            using (var vue = new ViewUtilisateurs())
+            {
+                foreach (var (nom, mdp) in new[] { (alice, "ciel"), (bob, "bleu") })
+                {
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && Clic(f, "btnNouv"));
+                    m_dialogues.Puis(f =>
+                    {
+                        if (!(f is ViewUtilisateurs) || !Trouver<Control>(f, "btnEnregistrer").Visible) return false;
+                        Trouver<CheckBoxAdv>(f, "checkActif").Checked = true;
+                        return Saisir(f, "txtNomPrenom", nom) && Saisir(f, "txtIdentifiant", nom) && Clic(f, "btnInputCurrMdp");
+                    });
+                    m_dialogues.Puis(f => f is FrmVirtualKeyboard && Taper(f, mdp));
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnInputConfmdp"));
+                    m_dialogues.Puis(f => f is FrmVirtualKeyboard && Taper(f, mdp));
+                    m_dialogues.Puis(f => f is ViewUtilisateurs && !Ouvert<FrmVirtualKeyboard>() && Clic(f, "btnEnregistrer"));
+                }
+                m_dialogues.Puis(f => f is ViewUtilisateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+            }
+
+            bool[] connexions = { Utilisateur.Connect(alice, "ciel"), Utilisateur.Connect(bob, "bleu") };
+            Utilisateur.Connect("admin", "admin");
+            Assert.Equal(new[] { true, true }, connexions);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
+        public void KitchenPrinterLabelsZeroAndFourAreSavedFromTheSettings()
+        {
+            // The settings screen writes this workstation's files: they are put back as they were.
+            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            string[] fichiers = { Path.Combine(home, "SyneDor/FennorioPDV/LocalParameters.txt"), Path.Combine(home, "SyneDor/CalleZa/SqlServerParameters.txt") };
+            string[] contenus = fichiers.Select(f => File.Exists(f) ? File.ReadAllText(f) : null).ToArray();
+            bool dossier = Directory.Exists(Path.GetDirectoryName(fichiers[0]));
+            Directory.CreateDirectory(Path.GetDirectoryName(fichiers[0]));
+            // The kitchen printers are shown in the restaurant pack.
+            int pack = Common.Licence.CommercialVersion;
+            Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;
+            try
+            {
+                using (var menu = new FrmParametrages())
+                {
+                    menu.Show();
+                    m_dialogues.Puis(f =>
+                    {
+                        if (!(f is FrmParametres)) return false;
+                        Trouver<TabControlAdv>(f, "tabForm").SelectedTab = Trouver<TabPageAdv>(f, "tabImprimprimantes");
+                        return Saisir(f, "txtLblImprCuisine0", "Cuisine chaude") && Saisir(f, "txtLblImprCuisine4", "Bar") && Clic(f, "btnEnregistrer");
+                    });
+                    Appuyer(menu, "buttonAdv13");
+                }
+                Parametres.ResetInstance();
+                Assert.Equal("Cuisine chaude", Parametres.Instance.ImprimanteCuisineIntitule);
+                Assert.Equal("Bar", Parametres.Instance.ImprimanteCuisineIntitule4);
+                Assert.Equal(0, m_dialogues.Messages);
+            }
+            finally
+            {
+                Common.Licence.CommercialVersion = pack;
+                for (int i = 0; i < fichiers.Length; i++)
+                    if (contenus[i] != null) File.WriteAllText(fichiers[i], contenus[i]); else File.Delete(fichiers[i]);
+                if (!dossier) Directory.Delete(Path.GetDirectoryName(fichiers[0]), true);
+                Parametres.ResetInstance();
+            }
+        }
+
+        [Fact]
+        public void AUsersBadgeShowsItsStoredCodeOnce()
+        {
+            var utilisateur = new Utilisateur { Identifiant = Nom(), NomPrenom = Nom(), MotDePasse = "x", Actif = true };
+            Utilisateur.Post(utilisateur);
+            // The badge that UTILISATEURS > Code barre > IMPRIMER prints, shown in its preview.
+            Type type = typeof(MainForm).Assembly.GetType("BraroLor.Code.Reports.ReportBarcodeUser40x20mm");
+            object badge = Activator.CreateInstance(type, true);
+            type.GetMethod("SetDatasource").MakeGenericMethod(typeof(Utilisateur)).Invoke(badge, new object[] { "UtilisateurDS", new List<Utilisateur> { utilisateur } });
+            string texte = null;
+            m_dialogues.Puis(f =>
+            {
+                if (!(f is ViewEtats etats)) return false;
+                texte = string.Join("\n", etats.Viewer.Controls[0].Controls.Cast<Control>().Select(c => c.AccessibleDescription));
+                return Clic(f, "btnRetour");
+            });
+            type.GetMethod("Preview").Invoke(badge, new object[] { null });
+
+            Assert.Equal(new[] { utilisateur.NomPrenom, utilisateur.CodeBarre, utilisateur.CodeBarre }, texte.Split('\n'));
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
         private static string Nom()
         {
             return "BO" + Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -339,6 +432,16 @@ namespace Fennorio.Tests
         {
             Trouver<Control>(frm, nom).Tag = id;
             return Saisir(frm, nom, texte);
+        }
+
+        /// <summary>
+        /// Types letters key by key on the virtual keyboard, as a user would, then confirms.
+        /// </summary>
+        private static bool Taper(Form clavier, string lettres)
+        {
+            foreach (char c in lettres)
+                Boutons(clavier).First(b => b.Tag as string == char.ToUpper(c).ToString()).PerformClick();
+            return Clic(clavier, "btnOk");
         }
 
         private static bool Selectionner(Form frm, string grille, int ligne)
