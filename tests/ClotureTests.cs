@@ -18,6 +18,12 @@ namespace Fennorio.Tests
     [Collection("Database")]
     public class ClotureTests
     {
+        public ClotureTests()
+        {
+            // The main window, through which the screens ask and report.
+            new MainForm();
+        }
+
         [Fact]
         public void XReadingShowsTheTotalPerPaymentMode()
         {
@@ -30,29 +36,37 @@ namespace Fennorio.Tests
             Assert.NotNull(ClotureZ.GetLatestOpen(caisse.Id));
         }
 
-        [Fact]
-        public void ZClosingCancelsThePendingTicketThroughFrmActionClotureAndPrintsTheReport()
+        [Theory]
+        [InlineData("btnAnnulerTous", 0)]
+        [InlineData("btnFermerTous", 11)] // 10, and 1 of stamp duty on the cash
+        public void ZClosingCancelsOrSettlesThePendingTicketThroughFrmActionClotureAndPrintsTheReport(string bouton, int regle)
         {
             Caisse caisse = CaisseOuverte();
             TicketEntete vente = VenteEspeces(caisse);
-            SurCaisse(caisse, () => TicketEntete.Post(new TicketEntete(), new List<TicketLigne> { StatTests.Ligne(StatTests.NouveauProduit(1m), 10m, 1m) }));
+            // Parked as the register parks it: its lines and totals saved, unsettled.
+            TicketEntete attente = new TicketEntete();
+            attente.GetLignes().Add(StatTests.Ligne(StatTests.NouveauProduit(1m), 10m, 1m));
+            attente.CalculerTotal();
+            SurCaisse(caisse, () => TicketEntete.Post(attente, attente.GetLignes()));
             VelvaTor.Framework.Configuration.RegisterSelectorService(new SelectorService());
             List<ClotureZ> imprime = null;
             // No main printer on this workstation: the Z report goes to the preview.
             string imprimante = Parametres.Instance.ImprimantePrincipale;
             Parametres.Instance.ImprimantePrincipale = null;
             Dictionary<string, string> etat;
-            using (var utilisateur = new Dialogues())
+            using (var utilisateur = new Dialogues(repondreOui: true))
             {
-                // One step that stays: it answers either dialog whenever it shows.
+                // One step that stays: it presses the button once (its questions answered Yes), pays the
+                // exact amount where asked, then reads and closes the Z report's preview.
                 utilisateur.Puis(f =>
                 {
-                    if (f is FrmActionCloture)
-                    {
-                        // What "Annuler tous" does once confirmed.
-                        TicketEntete.GetNonFermes(caisse.Id).ForEach(TicketEntete.Annuler);
-                        f.DialogResult = DialogResult.OK;
-                    }
+                    if (f is FrmActionCloture && f.Tag == null)
+                        f.Tag = Dialogues.Clic(f, bouton);
+                    else if (f is FrmActionCloture && utilisateur.Messages == 3)
+                        // Still open once its questions and its message are answered: the closing is given up.
+                        Dialogues.Clic(f, "btnAnnulerCloture");
+                    else if (f is FrmInputReglement)
+                        Dialogues.Clic(f, "btnExactAmount");
                     else if (f is ViewEtats etats)
                     {
                         imprime = (List<ClotureZ>)etats.GetReport().DataSources.Single(d => d.Name == "ClotureZ").Value;
@@ -68,10 +82,10 @@ namespace Fennorio.Tests
 
             Assert.Null(ClotureZ.GetLatestOpen(caisse.Id));
             Assert.Equal(0, TicketEntete.GetNonFermesCount(caisse.Id));
-            Assert.Equal(Montant(vente.NetAPayer), etat["Espèces"]);
+            Assert.Equal(Montant(vente.NetAPayer + regle), etat["Espèces"]);
             ClotureZ cloture = imprime.Single();
             Assert.NotNull(cloture.DateZ);
-            Assert.Equal(vente.NetAPayer, cloture.Lignes.Single(l => l.ModePaiement == "Espèces").Montant);
+            Assert.Equal(vente.NetAPayer + regle, cloture.Lignes.Single(l => l.ModePaiement == "Espèces").Montant);
         }
 
         [Fact]

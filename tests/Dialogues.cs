@@ -8,7 +8,7 @@ namespace Fennorio.Tests
 {
     /// <summary>
     /// Answers the program's dialogs from a timer, as a user would. A message box (Mono's
-    /// MessageBoxForm) is counted, its text kept, and closed, or answered No when asked so. Any
+    /// MessageBoxForm) is counted, its text kept, and closed, or answered No (or Yes) when asked so. Any
     /// other visible form is offered to the first waiting step, which returns true once done with
     /// it.
     /// </summary>
@@ -17,13 +17,15 @@ namespace Fennorio.Tests
         private readonly Queue<Func<Form, bool>> m_etapes = new Queue<Func<Form, bool>>();
         private readonly Timer m_timer = new Timer { Interval = 100 };
         private readonly bool m_repondreNon;
+        private readonly bool m_repondreOui;
 
         public int Messages { get; private set; }
         public string Message { get; private set; }
 
-        public Dialogues(bool repondreNon = false)
+        public Dialogues(bool repondreNon = false, bool repondreOui = false)
         {
             m_repondreNon = repondreNon;
+            m_repondreOui = repondreOui;
             m_timer.Tick += Repondre;
             m_timer.Start();
         }
@@ -46,9 +48,10 @@ namespace Fennorio.Tests
                 {
                     Messages++;
                     Message = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                    Button non = m_repondreNon ? Boutons(f).FirstOrDefault(b => b.Text == "No" || b.Text == "Non") : null;
-                    if (non != null)
-                        non.PerformClick();
+                    Button reponse = m_repondreNon ? Boutons(f).FirstOrDefault(b => b.Text == "No" || b.Text == "Non")
+                        : m_repondreOui ? Boutons(f).FirstOrDefault(b => b.Text == "Yes" || b.Text == "Oui") : null;
+                    if (reponse != null)
+                        reponse.PerformClick();
                     else
                         f.Close();
                 }

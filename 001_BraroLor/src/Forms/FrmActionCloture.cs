@@ -34,9 +34,14 @@ namespace BraroLor.Forms
 
                 foreach (VelvaTor.Code.TicketEntete tick in lst)
                 {
+                    // GetNonFermes reads the headers only: Regler needs the lines.
+                    tick.LoadLignes();
                     // Set Recu to the full TotalTTC before calling Regler, so each ticket is
                     // settled at exactly its total with no change due.
                     tick.Recu = tick.TotalTTC;
+                    // As at the register: a default mode under stamp duty needs the cash amount, and
+                    // Regler then asks for the amount received, duty included.
+                    tick.RecuEspeces = tick.NetAPayer;
                     VelvaTor.Code.TicketEntete.Regler(tick);
                 }
 
