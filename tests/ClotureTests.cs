@@ -13,7 +13,8 @@ namespace Fennorio.Tests
 {
     /// <summary>
     /// The closing screens on a till of their own, opened today with a float of 100 and one cash
-    /// sale: the X reading, the Z closing with a ticket still pending, and the till history.
+    /// sale: the X reading, the Z closing with a ticket still pending, the till history, and the
+    /// sales history's lines.
     /// </summary>
     [Collection("Database")]
     public class ClotureTests
@@ -104,6 +105,33 @@ namespace Fennorio.Tests
             // Every payment mode has its figure in every till's column, 0 included.
             Assert.Equal(Montant(vente.NetAPayer), historique["Espèces"]);
             Assert.Equal(Montant(0m), historique["Chèque"]);
+        }
+
+        [Fact]
+        public void SalesHistoryShowsTheLinesOfTheTicketJustSelected()
+        {
+            Caisse caisse = CaisseOuverte();
+            TicketEntete premier = VenteEspeces(caisse), second = VenteEspeces(caisse);
+            List<int> lignes = null;
+            using (var admin = new FrmAdministration())
+            using (var utilisateur = new Dialogues())
+            {
+                admin.Show();
+                utilisateur.Puis(f =>
+                {
+                    if (!(f is ViewTickets))
+                        return false;
+                    Dialogues.Appuyer(f, "btnLignes");
+                    DataGridView tickets = Dialogues.Trouver<DataGridView>(f, "dataGridView1");
+                    foreach (TicketEntete ticket in new[] { premier, second })
+                        tickets.CurrentCell = tickets.Rows.Cast<DataGridViewRow>().Single(r => ((TicketEntete)r.DataBoundItem).Id == ticket.Id).Cells[0];
+                    lignes = Dialogues.Trouver<DataGridView>(f, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => ((TicketLigne)r.DataBoundItem).IdTicket).ToList();
+                    f.Close();
+                    return true;
+                });
+                Dialogues.Appuyer(admin, "btnVentes");
+            }
+            Assert.Equal(new List<int> { second.Id }, lignes);
         }
 
         /// <summary>

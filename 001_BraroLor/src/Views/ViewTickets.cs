@@ -183,14 +183,11 @@ namespace BraroLor.Views
             // Récupération des lignes du ticket sélectionnées
             try
             {
-                // Lines follow the first selected header row; with no selection the previous lines
-                // stay displayed.
-                if (dataGridView1.SelectedRows.Count > 0)
-                {
-                    TicketEntete entete = (TicketEntete)dataGridView1.SelectedRows[0].DataBoundItem;
-                    if (entete != null)
-                        ticketLigneBindingSource.DataSource = TicketLigne.GetByTicket(entete.Id);
-                }
+                // Pour Mono : au CurrentChanged de la source, la sélection de la grille n'a pas encore
+                // suivi ; le ticket est lu sur la source. Sans ticket courant, les lignes restent.
+                TicketEntete entete = ticketEnteteBindingSource.Current as TicketEntete;
+                if (entete != null)
+                    ticketLigneBindingSource.DataSource = TicketLigne.GetByTicket(entete.Id);
             }
             catch (Exception ex)
             {
