@@ -137,6 +137,39 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AVariantProductIsBoughtInTheSizeAndColourPicked()
+        {
+            Produit produit = SelecteurTests.NouveauProduit(declinaisons: true);
+            Acheter(produit,
+                f => f is SelecteurValeursDeclinaisons && Selectionner(f, "dataGridView1", Lignes(f, "dataGridView1").Cast<DeclinaisonValeur>().ToList().FindIndex(v => v.Valeur == "M")) && Clic(f, "btnSelection"),
+                f => f is SelecteurValeursDeclinaisons && Selectionner(f, "dataGridView1", Lignes(f, "dataGridView1").Cast<DeclinaisonValeur>().ToList().FindIndex(v => v.Valeur == "Rouge")) && Clic(f, "btnSelection"));
+
+            DeclinaisonValeur taille = DeclinaisonValeur.GetByDeclinaison(produit.IdDeclinaisonTaille.Value).Single(v => v.Valeur == "M");
+            DeclinaisonValeur couleur = DeclinaisonValeur.GetByDeclinaison(produit.IdDeclinaisonCouleur.Value).Single(v => v.Valeur == "Rouge");
+            Assert.Equal(3m, DepotStock.GetByDeclinaison(produit.Id, taille.Id, couleur.Id, Depot.GetPrincipal().Id).Sum(s => s.StockActuel));
+        }
+
+        [Fact]
+        public void APerishableLotBoughtWithinItsAlertDaysIsNearExpiry()
+        {
+            Produit produit = Produit.GetById(StatTests.NouveauProduit(2m, true, true).Id);
+            produit.NbJoursProchePeremp = 30;
+            Produit.Put(produit);
+            Acheter(produit, f =>
+            {
+                if (!(f is ViewAchat) || Ouvert<SelecteurProduit>()) return false;
+                DataGridView grille = Trouver<DataGridView>(f, "dgvLignes");
+                SaisirCellule(grille, "colNoLot", "L001");
+                SaisirCellule(grille, "colDatePeremption", DateTime.Today.AddDays(10).ToShortDateString());
+                return true;
+            });
+
+            object[] ligne = StatTests.Grille(new ViewStatPeremption(), "radioProchePeremption").Single(l => (string)l[0] == produit.Designation);
+            Assert.Equal("L001", ligne[1]);
+            Assert.Equal(3m, ligne[3]);
+        }
+
+        [Fact]
         public void AnEditedProductToReorderIsOrderedWithItsReceivedQuantity()
         {
             Produit produit = NouveauProduit(stockMin: 20m);
@@ -385,6 +418,41 @@ namespace Fennorio.Tests
             var fournisseur = new Fournisseur { RaisonSociale = Nom() };
             Fournisseur.Post(fournisseur);
             return fournisseur;
+        }
+
+        /// <summary>
+        /// A new purchase in ViewAchat of 3 of that product from a new supplier: the line added,
+        /// the given steps, then saved.
+        /// </summary>
+        private void Acheter(Produit produit, params Func<Form, bool>[] etapes)
+        {
+            Fournisseur fournisseur = NouveauFournisseur();
+            using (var vue = new ViewAchat(0))
+            {
+                m_dialogues.Puis(f => f is ViewAchat && Choisir(f, "txtFournisseur", fournisseur.Id, fournisseur.RaisonSociale) && Clic(f, "btnAjoutLigne"));
+                m_dialogues.Puis(f => f is SelecteurProduit && Saisir(f, "txtFiltre", produit.Designation) && Selectionner(f, "dataGridView1", 0) && Clic(f, "btnSelection"));
+                foreach (Func<Form, bool> etape in etapes)
+                    m_dialogues.Puis(etape);
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is ViewAchat) || Ouvert<SelecteurProduit>() || Ouvert<SelecteurValeursDeclinaisons>()) return false;
+                    SaisirCellule(Trouver<DataGridView>(f, "dgvLignes"), "colQte", "3");
+                    return Clic(f, "btnEnregistrer");
+                });
+                Assert.Equal(DialogResult.OK, vue.ShowDialog());
+            }
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        /// <summary>
+        /// Types the text in the first line's cell of that column, as a user would.
+        /// </summary>
+        private static void SaisirCellule(DataGridView grille, string colonne, string texte)
+        {
+            grille.CurrentCell = grille.Rows[0].Cells[colonne];
+            grille.BeginEdit(true);
+            grille.EditingControl.Text = texte;
+            grille.EndEdit();
         }
 
         private static Section NouvelleSection(out Etage etage)
