@@ -140,9 +140,9 @@ namespace Fennorio.Tests
         public void AVariantProductIsBoughtInTheSizeAndColourPicked()
         {
             Produit produit = SelecteurTests.NouveauProduit(declinaisons: true);
-            Acheter(produit,
-                f => f is SelecteurValeursDeclinaisons && Selectionner(f, "dataGridView1", Lignes(f, "dataGridView1").Cast<DeclinaisonValeur>().ToList().FindIndex(v => v.Valeur == "M")) && Clic(f, "btnSelection"),
-                f => f is SelecteurValeursDeclinaisons && Selectionner(f, "dataGridView1", Lignes(f, "dataGridView1").Cast<DeclinaisonValeur>().ToList().FindIndex(v => v.Valeur == "Rouge")) && Clic(f, "btnSelection"));
+            Func<string, Func<Form, bool>> choisir = valeur => f => f is SelecteurValeursDeclinaisons
+                && Selectionner(f, "dataGridView1", Lignes(f, "dataGridView1").Cast<DeclinaisonValeur>().ToList().FindIndex(v => v.Valeur == valeur)) && Clic(f, "btnSelection");
+            Acheter(produit, choisir("M"), choisir("Rouge"));
 
             DeclinaisonValeur taille = DeclinaisonValeur.GetByDeclinaison(produit.IdDeclinaisonTaille.Value).Single(v => v.Valeur == "M");
             DeclinaisonValeur couleur = DeclinaisonValeur.GetByDeclinaison(produit.IdDeclinaisonCouleur.Value).Single(v => v.Valeur == "Rouge");

@@ -116,22 +116,12 @@ namespace BraroLor.Views
                     // Only a product with variants takes a size and a colour, picked as in FrmMvtStock.
                     if (p.GererDeclinaisons)
                     {
-                        using (SelecteurValeursDeclinaisons selecteur = new SelecteurValeursDeclinaisons(p.IdDeclinaisonTaille.Value))
-                        {
-                            if (selecteur.ShowDialog(this) == DialogResult.OK && selecteur.SelectedValeur != null)
-                            {
-                                ligne.IdTaille = selecteur.SelectedValeur.Id;
-                                ligne.Taille = selecteur.SelectedValeur.Valeur;
-                            }
-                        }
-                        using (SelecteurValeursDeclinaisons selecteur = new SelecteurValeursDeclinaisons(p.IdDeclinaisonCouleur.Value))
-                        {
-                            if (selecteur.ShowDialog(this) == DialogResult.OK && selecteur.SelectedValeur != null)
-                            {
-                                ligne.IdCouleur = selecteur.SelectedValeur.Id;
-                                ligne.Couleur = selecteur.SelectedValeur.Valeur;
-                            }
-                        }
+                        DeclinaisonValeur taille = ChoisirValeur(p.IdDeclinaisonTaille.Value);
+                        DeclinaisonValeur couleur = ChoisirValeur(p.IdDeclinaisonCouleur.Value);
+                        ligne.IdTaille = taille?.Id;
+                        ligne.Taille = taille?.Valeur;
+                        ligne.IdCouleur = couleur?.Id;
+                        ligne.Couleur = couleur?.Valeur;
                     }
                     ligneAchatBindingSource.Add(ligne);
                     ligneAchatBindingSource.Position = ligneAchatBindingSource.Count - 1;
@@ -140,6 +130,17 @@ namespace BraroLor.Views
             catch (Exception ex)
             {
                 MainForm.Instance.HandleException("Erreur de contrôle", ex);
+            }
+        }
+
+        /// <summary>
+        /// The value of that variant picked in its selector, or null when none is picked.
+        /// </summary>
+        private DeclinaisonValeur ChoisirValeur(int idDeclinaison)
+        {
+            using (SelecteurValeursDeclinaisons selecteur = new SelecteurValeursDeclinaisons(idDeclinaison))
+            {
+                return selecteur.ShowDialog(this) == DialogResult.OK ? selecteur.SelectedValeur : null;
             }
         }
 
