@@ -170,6 +170,27 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AnImportedLotIsNearExpiryItsAlertDaysBeforeItsExpiry()
+        {
+            Produit produit = Produit.GetById(StatTests.NouveauProduit(2m, true, true).Id);
+            produit.NbJoursProchePeremp = 30;
+            Produit.Put(produit);
+            string dossier = Path.Combine(Path.GetTempPath(), "fennorio-import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dossier);
+            try
+            {
+                string fichier = Path.Combine(dossier, "stock.txt");
+                File.WriteAllText(fichier, "produit\tlot\tperemption\tstock\n" + produit.Designation + "\tLAIT-IMP\t2026-12-23\t5\n");
+                MvtStock mvt = Produit.ImporterStock(fichier, null).Single().Item1;
+                Assert.Equal(new DateTime(2026, 11, 23), mvt.ProchePeremption.Value);
+            }
+            finally
+            {
+                Directory.Delete(dossier, true);
+            }
+        }
+
+        [Fact]
         public void AnEditedProductToReorderIsOrderedWithItsReceivedQuantity()
         {
             Produit produit = NouveauProduit(stockMin: 20m);

@@ -1694,9 +1694,9 @@ namespace VelvaTor.Code
                     {
                         m.NoLot = noLot;
                         m.DatePeremption = datePeremp;
-                        // Near-expiry date = expiry date + NbJoursProchePeremp days. Example: a
-                        // date of the 10th with 5 days gives the 15th.
-                        m.ProchePeremption = datePeremp.AddDays(produit.NbJoursProchePeremp);
+                        // Near-expiry date = expiry date - NbJoursProchePeremp days. Example: a
+                        // date of the 15th with 5 days gives the 10th.
+                        m.ProchePeremption = datePeremp.AddDays(-produit.NbJoursProchePeremp);
                     }
                     else
                     {
