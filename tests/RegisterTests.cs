@@ -204,6 +204,27 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AfterTheZTheRegisterIsClosedAndATileAddsNothing()
+        {
+            Produit eau = NouveauProduit(null);
+            using (FrmCaisse caisse = Registre())
+            {
+                // The Z taken from the administration, then back to the register.
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is FrmAdministration)) return false;
+                    ClotureZ.Cloturer(ClotureZ.GetLatestOpen(Caisse.CurrentCaisse.Id));
+                    return Clic(f, "btnQuitter");
+                });
+                Appuyer(caisse, "btnAdmin");
+                Ajouter(caisse, eau);
+
+                Assert.Equal("Caisse fermée", Trouver<Control>(caisse, "lblEntete").Text);
+                Assert.Empty(Lignes(caisse));
+            }
+        }
+
+        [Fact]
         public void WithTheRestaurantPackATableIsChosenAndItsOrderSentToTheKitchen()
         {
             Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;

@@ -217,7 +217,7 @@ namespace BraroLor.Controls
 
         /// <summary>
         /// Runs after every pad action: the pad is active only while the register's session is
-        /// open (its float declared), and a ticket is opened as soon as it is.
+        /// open (its float declared), and a ticket is held exactly while it is.
         /// </summary>
         private void ActionDone()
         {
@@ -227,7 +227,9 @@ namespace BraroLor.Controls
             {
                 bool active = !m_preview && Caisse.CurrentCaisse != null && ClotureZ.GetLatestOpen(Caisse.CurrentCaisse.Id) != null;
                 m_setupUi(active, Parametres.Instance);
-                if (active && m_ticket == null)
+                if (!active)
+                    m_ticket = null;
+                else if (m_ticket == null)
                     NouveauTicket();
                 RafraichirTicket();
             });
