@@ -125,13 +125,30 @@ namespace Fennorio.Tests
                     DataGridView tickets = Dialogues.Trouver<DataGridView>(f, "dataGridView1");
                     foreach (TicketEntete ticket in new[] { premier, second })
                         tickets.CurrentCell = tickets.Rows.Cast<DataGridViewRow>().Single(r => ((TicketEntete)r.DataBoundItem).Id == ticket.Id).Cells[0];
-                    lignes = Dialogues.Trouver<DataGridView>(f, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => ((TicketLigne)r.DataBoundItem).IdTicket).ToList();
-                    f.Close();
+                    lignes = LignesAffichees(f);
+                    // The later row still current, the number typed leaves only the first ticket; posted, so
+                    // that an error box would open outside the tick and be answered.
+                    Dialogues.Appuyer(f, "btnRecherche");
+                    Control numero = Dialogues.Trouver<Control>(f, "txtNoTicket");
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        numero.Focus();
+                        numero.Text = premier.NoTicket.ToString();
+                        tickets.Focus();
+                        lignes.AddRange(LignesAffichees(f));
+                        f.Close();
+                    }));
                     return true;
                 });
                 Dialogues.Appuyer(admin, "btnVentes");
+                Assert.Equal(0, utilisateur.Messages);
             }
-            Assert.Equal(new List<int> { second.Id }, lignes);
+            Assert.Equal(new List<int> { second.Id, premier.Id }, lignes);
+        }
+
+        static List<int> LignesAffichees(Form view)
+        {
+            return Dialogues.Trouver<DataGridView>(view, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => ((TicketLigne)r.DataBoundItem).IdTicket).ToList();
         }
 
         /// <summary>

@@ -164,6 +164,8 @@ namespace BraroLor.Views
                 }
 
                 // Chargement des tickets
+                // Pour Mono : la grille lève une exception si la ligne sélectionnée dépasse la nouvelle liste.
+                ticketEnteteBindingSource.Position = 0;
                 ticketEnteteBindingSource.DataSource = TicketEntete.GetFiltered(filters);
         
                 // S'il on affiche les lignes du tickets,
