@@ -3,17 +3,17 @@ namespace BraroLor.Code
     public class Common
     {
         /// <summary>
-        /// Builds a composite format string. N2 is always kept, and ".#" or ".##" is added after
-        /// it. For example, (2, "€") gives "{0:N2}.## €". Any other decimalPlaces adds nothing.
+        /// Builds a composite format string. "#,##0" is always kept, and ".0" or ".00" is added to
+        /// it. For example, (2, "€") gives "{0:#,##0.00} €". Any other decimalPlaces adds nothing.
         /// </summary>
         public static string GetCurrencyFormat(int decimalPlaces, string currencySymbol)
         {
             string decimalComponent = "";
             if (decimalPlaces == 1)
-                decimalComponent = ".#";
+                decimalComponent = ".0";
             else if (decimalPlaces == 2)
-                decimalComponent = ".##";
-            return "{0:N2}" + decimalComponent + " " + currencySymbol;
+                decimalComponent = ".00";
+            return "{0:#,##0" + decimalComponent + "}" + " " + currencySymbol;
         }
 
         /// <summary>
