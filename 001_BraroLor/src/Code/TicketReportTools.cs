@@ -125,9 +125,9 @@ namespace BraroLor.Code
 
                 bool usePrinterModule = true;
 
-                // The guards above already need ImprimantePrincipale for receipts, so the preview
-                // branch is reached only for kitchen tickets with no main printer set.
-                if (parametres == null || string.IsNullOrEmpty(parametres.ImprimantePrincipale))
+                // The guards above already need the printer for the requested destination, so the
+                // preview branch is reached only when that printer is not set.
+                if (parametres == null || string.IsNullOrEmpty(imprimerEnCuisine ? parametres.ImprimanteCuisine : parametres.ImprimantePrincipale))
                     usePrinterModule = false;
 
                 if (usePrinterModule) // utiliser le gestionnaire d'impression
