@@ -105,7 +105,7 @@ namespace BraroLor.Controls
 
         private void ArticlesCaisseVirtuelle_Resize(object sender, EventArgs e)
         {
-            if (!DesignMode)
+            if (!DesignMode && Height > 0)
             {
                 // Height / numProdVer is integer division, done before the float multiply. For
                 // example, a height of 561 with 5 rows gives 112, then 112 * 0.75 - 10 = 74 px.
