@@ -117,6 +117,7 @@ namespace BraroLor.Controls
                 btnOuvrTiroir.Click -= btnOuvrTiroir_Click;
                 btnOuvrTiroir.Image = null;
                 btnOuvrTiroir.Text = "";
+                btnOuvrTiroir.Enabled = false;
             }
 
             if (!parametres.AutoriserVenteCredit)
@@ -131,7 +132,7 @@ namespace BraroLor.Controls
             btnMettreEnAttente.Enabled = active;
             btnTicket.Enabled = active;
             btnRegler.Enabled = active;
-            btnCredit.Enabled = active;
+            btnCredit.Enabled = active && parametres.AutoriserVenteCredit;
 
             btnAnnulerTicket.Enabled = active;
             btnEditer.Enabled = active;
