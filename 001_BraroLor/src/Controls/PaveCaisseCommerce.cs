@@ -224,9 +224,14 @@ namespace BraroLor.Controls
                 btnCredit.Enabled = false;
             }
             // Runs after the blanket loop, so the rights decide Enabled for the discount, credit,
-            // price, admin and return buttons. For these buttons this replaces the value set from
+            // price, admin and return buttons, except that credit stays disabled when the settings
+            // disallow credit sales. For these buttons this replaces the value set from
             // the active flag.
             SetupPrivileges();
+            if (parametres.AutoriserVenteCredit == false)
+            {
+                btnCredit.Enabled = false;
+            }
         }
 
         /// <summary>
