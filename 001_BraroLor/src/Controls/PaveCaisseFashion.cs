@@ -199,8 +199,9 @@ namespace BraroLor.Controls
 
         /// <summary>
         /// Enables or disables the whole pad in one pass, then applies shop settings, then user
-        /// privileges. The order matters: each later step writes Enabled again, so a later step
-        /// wins over an earlier one for the buttons it touches.
+        /// privileges. The order matters: each later step can only clear Enabled, so a button
+        /// stays off once an earlier step turned it off. Only the admin button follows its right
+        /// alone outside preview mode.
         /// </summary>
         public void SetupUi(bool active, Parametres parametres)
         {
@@ -245,10 +246,11 @@ namespace BraroLor.Controls
         }
 
         /// <summary>
-        /// Privilege results are assigned directly to Enabled, so a granted privilege sets the
-        /// button to true whatever the earlier steps chose, and a missing one sets it to false.
-        /// Credit ends up following CREA_VENTE_CREDIT here even when the shop setting cleared it in
-        /// SetupUi.
+        /// Privilege results are combined with the current Enabled state, so a missing privilege
+        /// sets the button to false and a granted one keeps what the earlier steps chose.
+        /// Credit stays off here when the shop setting cleared it in SetupUi. The admin button is
+        /// the exception: a closed register still reaches the administration, where its float is
+        /// declared, so only preview mode turns it off.
         /// </summary>
         private void SetupPrivileges()
         {
@@ -258,14 +260,14 @@ namespace BraroLor.Controls
             bool hasAdminPrivilege = Utilisateur.ConnectedUser.GetPrivilege("ACC_ADMIN");
             bool hasReturnPrivilege = Utilisateur.ConnectedUser.GetPrivilege("CREA_RETOUR_VENTE");
 
-            btnDiscount.Enabled = hasOffreRemisePrivilege;
-            btnCredit.Enabled = hasVenteCreditPrivilege;
-            btnEditPrice.Enabled = hasPrixPrivilege;
-            btnAdmin.Enabled = hasAdminPrivilege;
-            btnReturnProduct.Enabled = hasReturnPrivilege;
+            btnDiscount.Enabled = btnDiscount.Enabled && hasOffreRemisePrivilege;
+            btnCredit.Enabled = btnCredit.Enabled && hasVenteCreditPrivilege;
+            btnEditPrice.Enabled = btnEditPrice.Enabled && hasPrixPrivilege;
+            btnAdmin.Enabled = !m_previewMode && hasAdminPrivilege;
+            btnReturnProduct.Enabled = btnReturnProduct.Enabled && hasReturnPrivilege;
             // Both return buttons share the same privilege, so a user can use either both or
             // neither.
-            btnReturnReason.Enabled = hasReturnPrivilege;
+            btnReturnReason.Enabled = btnReturnReason.Enabled && hasReturnPrivilege;
         }
 
         #region Events
@@ -479,7 +481,8 @@ namespace BraroLor.Controls
             if (OnRetourClicked != null)
                 OnRetourClicked();
 
-            ActionDoneCallback();
+            if (ActionDoneCallback != null)
+                ActionDoneCallback();
         }
 
         private void btnReturnReason_Click(object sender, EventArgs e)
@@ -523,7 +526,8 @@ namespace BraroLor.Controls
             if (OnVersementClientClicked != null)
                 OnVersementClientClicked();
 
-            ActionDoneCallback();
+            if (ActionDoneCallback != null)
+                ActionDoneCallback();
         }
 
         private void btnOpenDrawer_Click(object sender, EventArgs e)
@@ -531,7 +535,8 @@ namespace BraroLor.Controls
             if (OnOuvrirTiroirClicked != null)
                 OnOuvrirTiroirClicked();
 
-            ActionDoneCallback();
+            if (ActionDoneCallback != null)
+                ActionDoneCallback();
         }
 
         /// <summary>
