@@ -59,7 +59,7 @@ namespace BraroLor.Controls
         }
 
         /// <summary>
-        /// Keys not listed here are ignored. Only S, D, X and C check the matching button's Enabled
+        /// Keys not listed here are ignored. Only S, D, W, X and C check the matching button's Enabled
         /// and Visible state before raising their event. All other keys raise their event whatever
         /// state the buttons are in.
         /// </summary>
@@ -108,7 +108,10 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.W:
-                    OnReglerClicked?.Invoke();
+                    if (btnRegler.Enabled && btnRegler.Visible)
+                    {
+                        OnReglerClicked?.Invoke();
+                    }
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.X:
@@ -119,9 +122,8 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.C:
-                    // The drawer button's Enabled state depends on preview mode, not on the active
-                    // flag. When the drawer setting is off, the button stays enabled, so the C key
-                    // can still raise OnOuvrirTiroirClicked.
+                    // The drawer button's Enabled state depends on preview mode and the drawer
+                    // setting, not on the active flag.
                     if (btnOuvrTiroir.Enabled && btnOuvrTiroir.Visible)
                     {
                         OnOuvrirTiroirClicked?.Invoke();
@@ -183,6 +185,7 @@ namespace BraroLor.Controls
                 btnOuvrTiroir.Click -= btnOuvrTiroir_Click;
                 btnOuvrTiroir.Image = null;
                 btnOuvrTiroir.Text = "";
+                btnOuvrTiroir.Enabled = false;
             }
             if (!parametres.AutoriserVenteCredit)
             {
@@ -195,7 +198,7 @@ namespace BraroLor.Controls
             btnEnvCuisine.Enabled = active;
             btnTicket.Enabled = active;
             btnRegler.Enabled = active;
-            btnCredit.Enabled = active;
+            btnCredit.Enabled = active && parametres.AutoriserVenteCredit;
             btnAnnulerTicket.Enabled = active;
             btnEditer.Enabled = active;
             btnRemise.Enabled = active;
