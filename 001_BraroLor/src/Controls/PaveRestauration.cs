@@ -365,7 +365,8 @@ namespace BraroLor.Controls
         /// <summary>
         /// Applies the shop settings and the connected user's rights to the pad. The steps run in
         /// order: the global active flag first, then the settings, then the user rights, and each
-        /// step can overwrite the Enabled value set by the one before.
+        /// later step can only disable a button that the one before left enabled. The
+        /// administration button alone follows the user's right outside preview mode.
         /// </summary>
         public void SetupUi(bool active, VelvaTor.Code.Parametres parametres)
         {
@@ -415,7 +416,8 @@ namespace BraroLor.Controls
         /// <summary>
         /// Sets Enabled on the five buttons tied to a privilege, from the connected user's rights.
         /// This assumes a user is logged in when it runs. The returns button and the return-reason
-        /// button share one right.
+        /// button share one right. A closed register still reaches the administration, where its
+        /// float is declared, so only preview mode turns that button off.
         /// </summary>
         void SetupPrivileges()
         {
@@ -425,12 +427,12 @@ namespace BraroLor.Controls
             var isEditPrice = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("ACC_GEST_PRIX");
             var isAdmin = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("ACC_ADMIN");
             var isReturn = VelvaTor.Code.Utilisateur.ConnectedUser.GetPrivilege("CREA_RETOUR_VENTE");
-            btnDiscount.Enabled = isDiscount;
-            btnCredit.Enabled = isCredit;
-            btnEditPrice.Enabled = isEditPrice;
-            btnAdministration.Enabled = isAdmin;
-            btnProductReturn.Enabled = isReturn;
-            btnReturnReason.Enabled = isReturn;
+            btnDiscount.Enabled &= isDiscount;
+            btnCredit.Enabled &= isCredit;
+            btnEditPrice.Enabled &= isEditPrice;
+            btnAdministration.Enabled = !m_previewMode && isAdmin;
+            btnProductReturn.Enabled &= isReturn;
+            btnReturnReason.Enabled &= isReturn;
         }
 
         /// <summary>
