@@ -96,10 +96,11 @@ namespace BraroLor.Controls
                 {
                     if (this.textBoxExt1.SelectionStart > 0)
                     {
-                        this.textBoxExt1.Text = this.textBoxExt1.Text.Remove(this.textBoxExt1.SelectionStart - 1, 1);
+                        int count = (position > 1 && this.textBoxExt1.Text[position - 1] == '\n' && this.textBoxExt1.Text[position - 2] == '\r') ? 2 : 1;
+                        this.textBoxExt1.Text = this.textBoxExt1.Text.Remove(this.textBoxExt1.SelectionStart - count, count);
                         if (this.m_textBox != null) this.m_textBox.Text = this.textBoxExt1.Text;
                         this.textBoxExt1.Focus();
-                        this.textBoxExt1.SelectionStart = position - 1;
+                        this.textBoxExt1.SelectionStart = position - count;
                         this.textBoxExt1.SelectionLength = 0;
                         this.textBoxExt1.ScrollToCaret();
                         return;
@@ -122,13 +123,14 @@ namespace BraroLor.Controls
                     else
                     {
                         var lignes = textBoxExt1.Lines.ToList();
-                        var firstChar = textBoxExt1.GetFirstCharIndexOfCurrentLine();
-                        var line = textBoxExt1.GetLineFromCharIndex(firstChar);
+                        if (lignes.Count == 0) lignes.Add("");
+                        var firstChar = position > 0 ? textBoxExt1.Text.LastIndexOf('\n', position - 1) + 1 : 0;
+                        var line = textBoxExt1.Text.Substring(0, firstChar).Count(ch => ch == '\n');
                         // Offset of the caret within its line. For "abcd" with the caret at 2,
                         // this is 2 and the line splits into "ab" and "cd".
                         double column = textBoxExt1.SelectionStart - firstChar;
-                        String restLine = textBoxExt1.Lines[line].Substring((int) column,
-                            textBoxExt1.Lines[line].Length - (int) column);
+                        String restLine = lignes[line].Substring((int) column,
+                            lignes[line].Length - (int) column);
                         if (firstChar == 0 && line == 0 && column == 0 && restLine == "")
                         {
                             lignes.Insert(0, "");
@@ -144,12 +146,15 @@ namespace BraroLor.Controls
                             lignes.Insert(line + 1, "");
                         }
 
-                        textBoxExt1.Lines = lignes.ToArray();
+                        // Pour Mono : Lines joins the lines with "\n" and drops a last empty line, so
+                        // Enter at the end of the text added nothing; the text takes the platform's
+                        // line break, as Lines does on Windows.
+                        textBoxExt1.Text = string.Join(Environment.NewLine, lignes);
                         m_textBox.Text = this.textBoxExt1.Text;
                         this.textBoxExt1.Focus();
                         // In every branch the new line is line + 1, so the caret goes to its first
                         // character.
-                        this.textBoxExt1.SelectionStart = this.textBoxExt1.GetFirstCharIndexFromLine(line + 1);
+                        this.textBoxExt1.SelectionStart = lignes.Take(line + 1).Sum(l => l.Length + Environment.NewLine.Length);
                         this.textBoxExt1.SelectionLength = 0;
                         this.textBoxExt1.ScrollToCaret();
                         return;
