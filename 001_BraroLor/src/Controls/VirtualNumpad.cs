@@ -82,15 +82,16 @@ namespace BraroLor.Controls
         {
             if (m_integerMode)
             {
-                // The cast drops the fraction toward zero, so 12.9 gives "12". SetValue appends to
-                // whatever is already typed rather than replacing it.
+                // The cast drops the fraction toward zero, so 12.9 gives "12". SetValue replaces
+                // whatever is already typed.
+                Reset();
                 ComposeNumber(((int)value).ToString());
             }
             else
             {
-                // decimal.ToString uses the current culture, so the separator it writes may not be
-                // the '.' that ComposeNumber checks for.
-                ComposeNumber(value.ToString());
+                // The invariant culture writes '.', the separator that ComposeNumber checks for.
+                Reset();
+                ComposeNumber(value.ToString(CultureInfo.InvariantCulture));
             }
         }
 
@@ -101,17 +102,14 @@ namespace BraroLor.Controls
 
         private void ComposeNumber(string number)
         {
-            string decimalSeparator = CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
-
             if (number == ".")
             {
                 if (m_integerMode)
                 {
                     return;
                 }
-                // This test uses the culture's separator, but the buffer only ever receives '.',
-                // so it catches a repeated point only where the culture's separator is also '.'.
-                if (m_numStr.Contains(decimalSeparator))
+                // The buffer only ever receives '.', so a repeated point is caught by testing for it.
+                if (m_numStr.Contains("."))
                 {
                     return;
                 }
@@ -148,10 +146,9 @@ namespace BraroLor.Controls
             else
             {
                 double tmpValue = 0.0;
-                // double.TryParse reads the buffer with the current culture, so "12.5" parses as
-                // 12.5 only where '.' is the decimal or group sign; if parsing fails the display
-                // keeps its last value.
-                if (double.TryParse(m_numStr, out tmpValue))
+                // double.TryParse reads the buffer with the invariant culture, so "12.5" parses as
+                // 12.5; if parsing fails the display keeps its last value.
+                if (double.TryParse(m_numStr, NumberStyles.Float, CultureInfo.InvariantCulture, out tmpValue))
                 {
                     txtInput.Value = tmpValue;
                 }
@@ -220,7 +217,7 @@ namespace BraroLor.Controls
             else
             {
                 double tmpValue = 0.0;
-                if (double.TryParse(m_numStr, out tmpValue))
+                if (double.TryParse(m_numStr, NumberStyles.Float, CultureInfo.InvariantCulture, out tmpValue))
                 {
                     txtInput.Value = tmpValue;
                 }
