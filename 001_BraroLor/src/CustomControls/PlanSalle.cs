@@ -165,7 +165,7 @@ namespace BraroLor.CustomControls
 
             this.SizeChanged += new EventHandler(PlanSalle_SizeChanged);
 
-            m_updateTimer = new Timer();
+            m_updateTimer = new Timer(components);
             m_updateTimer.Tick += new EventHandler(M_updateTimer_Tick);
             // Every 2000 ms each table's bill is reloaded, with one database lookup per table per
             // tick.
@@ -265,7 +265,7 @@ namespace BraroLor.CustomControls
                             // Tables are numbered one above the highest existing number, starting
                             // at 1. Labels and walls use negative numbers, so they never raise
                             // this value.
-                            table.Numero = m_tables.Count == 0 ? 1 : m_tables.Max(o => o.Numero) + 1;
+                            table.Numero = m_tables.Count == 0 ? 1 : Math.Max(0, m_tables.Max(o => o.Numero)) + 1;
                             // Puts the click point roughly at the centre of the new table's
                             // 64-pixel default size.
                             table.Position = new Point(e.Location.X - 32, e.Location.Y - 32);
@@ -517,17 +517,25 @@ namespace BraroLor.CustomControls
                 m_resizeMode = ResizeMode.None;
                 m_leftMouseDown = false;
 
-                // Each left release in wall mode tries to create a wall, even when the press
-                // selected an item. In that case m_grabPoint still holds the grab offset, not a
-                // wall corner.
-                if (m_creationMode == CreationMode.Wall && TableCreationRequested != null)
+                if (m_selectedTable != null)
+                {
+                    // A resize dragged past the opposite edge leaves a negative size; turn it back into a positive rectangle.
+                    Rectangle r = new Rectangle(m_selectedTable.Position.X, m_selectedTable.Position.Y, m_selectedTable.Width, m_selectedTable.height);
+                    m_selectedTable.Position = new Point(Math.Min(r.Left, r.Right), Math.Min(r.Top, r.Bottom));
+                    m_selectedTable.Width = Math.Abs(r.Width);
+                    m_selectedTable.height = Math.Abs(r.Height);
+                }
+
+                // A left release in wall mode creates a wall only in Creation, when the press
+                // missed every item and m_grabPoint holds a wall corner.
+                if (m_creationMode == CreationMode.Wall && TableCreationRequested != null && m_editorType == EditorType.Creation && m_selectedTable == null && m_grabPoint != new Point(-1, -1))
                 {
                     Table table = new Table();
-                    table.Position = m_grabPoint;
+                    table.Position = new Point(Math.Min(m_grabPoint.X, e.X), Math.Min(m_grabPoint.Y, e.Y));
                     // Size is taken from the start corner to the release point. Dragging up or
-                    // left gives a negative width or height, and the wall is kept that way.
-                    table.Width = e.Location.X - table.Position.X;
-                    table.height = e.Location.Y - table.Position.Y;
+                    // left moves the position so the width and height stay positive.
+                    table.Width = Math.Abs(e.Location.X - m_grabPoint.X);
+                    table.height = Math.Abs(e.Location.Y - m_grabPoint.Y);
                     table.TypeTable = Table.TableType.Mur;
                     // Walls share the negative numbering with labels.
                     table.Numero = m_tables.Count == 0 ? -1 : m_tables.Min(o => o.Numero) - 1;
@@ -537,8 +545,8 @@ namespace BraroLor.CustomControls
                     {
                         AddTable(table);
                     }
-                    m_grabPoint = new Point(-1, -1);
                 }
+                m_grabPoint = new Point(-1, -1);
 
 
             }
