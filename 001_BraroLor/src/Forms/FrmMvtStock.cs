@@ -260,6 +260,7 @@ namespace BraroLor.Forms
                         // default, discarding any unit chosen before.
                         m_produit = selecteur.SelectedProduit;
                         m_row.IdProduit = m_produit.Id;
+                        m_row.Produit = m_produit.Designation;
                         txtUniteStock.Tag = m_produit.IdUniteStockageAchat;
                         txtUniteStock.Text = m_produit.UniteStockageAchat;
                         m_row.IdUniteStock = m_produit.IdUniteStockageAchat;
