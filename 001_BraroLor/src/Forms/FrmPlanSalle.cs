@@ -14,8 +14,8 @@ namespace BraroLor.Forms
         #region Enums
 
         /// <summary>
-        /// The first member is also the default value of m_editorMode, so the form is in this mode
-        /// until a tool button sets another one, even when it is not opened for selection.
+        /// The first member is also the default value of m_editorMode. The constructor sets
+        /// EditMode when the form is not opened for selection.
         /// </summary>
         enum EditorMode
         {
@@ -71,6 +71,10 @@ namespace BraroLor.Forms
             if (selectionMode)
             {
                 this.m_editorMode = EditorMode.SelectionMode;
+            }
+            else
+            {
+                this.m_editorMode = EditorMode.EditMode;
             }
 
             this.btnTable2Couverts.Visible = !selectionMode;
@@ -769,11 +773,25 @@ namespace BraroLor.Forms
         {
             if (m_currentTableBtn != null)
             {
-                // This only swaps the button's width and height. Longueur and Largeur on the Tag
-                // are left as they are.
+                // This swaps the button's width and height, and Longueur and Largeur on the Tag.
                 int Tmp = m_currentTableBtn.Width;
                 m_currentTableBtn.Width = m_currentTableBtn.Height;
                 m_currentTableBtn.Height = Tmp;
+
+                if (m_currentTableBtn.Tag.GetType() == typeof(PlanSalleMur))
+                {
+                    PlanSalleMur mur = (PlanSalleMur)m_currentTableBtn.Tag;
+                    var tmpLongueur = mur.Longueur;
+                    mur.Longueur = mur.Largeur;
+                    mur.Largeur = tmpLongueur;
+                }
+                else
+                {
+                    Table table = (Table)m_currentTableBtn.Tag;
+                    var tmpLongueur = table.Longueur;
+                    table.Longueur = table.Largeur;
+                    table.Largeur = tmpLongueur;
+                }
             }
         }
 
