@@ -416,8 +416,8 @@ namespace BraroLor.Forms
 
         /// <summary>
         /// Design mode locks floor and section switching and their buttons, so the plan cannot be
-        /// reloaded while items are being placed. Leaving design mode re-enables these buttons
-        /// without checking rights again.
+        /// reloaded while items are being placed. Leaving design mode sets these buttons from the
+        /// user's rights again.
         /// </summary>
         private void btnDesign_Click(object sender, EventArgs e)
         {
@@ -435,6 +435,8 @@ namespace BraroLor.Forms
             btnAjoutSection.Enabled = !m_designMode;
             btnEditSection.Enabled = !m_designMode;
             btnSuppSection.Enabled = !m_designMode;
+            if (!m_designMode)
+                SetupPrivileges();
 
             lblEditMode1.Visible = m_designMode;
             lblEditMode2.Visible = m_designMode;
@@ -451,6 +453,12 @@ namespace BraroLor.Forms
         /// </summary>
         private void planSalle1_TableCreationRequested(BraroLor.CustomControls.Table table, ref bool canceled)
         {
+            if (etagesBS.Current == null || sectionsBS.Current == null)
+            {
+                canceled = true;
+                return;
+            }
+
             // A wall is saved straight away with its pixel size and no properties dialog.
             if (table.TypeTable == BraroLor.CustomControls.Table.TableType.Mur)
             {
@@ -458,8 +466,7 @@ namespace BraroLor.Forms
                 Section section = (Section)sectionsBS.Current;
 
                 VelvaTor.Code.Table tble = new VelvaTor.Code.Table();
-                // This assumes both a current floor and a current section. With an empty section
-                // list, section is null and this line throws.
+                // A current floor and section were checked at the start of this handler.
                 tble.IdEtage = etage.Id;
                 tble.IdSection = section.Id;
                 tble.Largeur = table.height;
