@@ -138,7 +138,7 @@ namespace BraroLor.Forms
             {
                 // The delta is added first and the rounding is then applied to the resulting
                 // price, so each tariff is rounded on its own.
-                newPrix = ArrondiMontant(dec.PrixVenteTTC + delta);
+                newPrix = Math.Max(0M, ArrondiMontant(dec.PrixVenteTTC + delta));
                 msg = new OutputMessage(msgTemplate.
                     Replace("{designation_tarif}", "Tarif: " + dec.DeclinaisonTaille + " " + dec.DeclinaisonCouleur).
                     Replace("{ancien_tarif}", string.Format("{0:c}", dec.PrixVenteTTC)).
@@ -150,7 +150,7 @@ namespace BraroLor.Forms
             //tarfis unité de stock
             foreach (VelvaTor.Code.ProduitTarifsUnitesStock us in prod.TarifsUnitesStocks)
             {
-                newPrix = ArrondiMontant(us.PrixVenteUTTC + delta);
+                newPrix = Math.Max(0M, ArrondiMontant(us.PrixVenteUTTC + delta));
                 msg = new OutputMessage(msgTemplate.
                     Replace("{designation_tarif}", us.UniteStock).
                     Replace("{ancien_tarif}", string.Format("{0:c}", us.PrixVenteUTTC)).
@@ -159,7 +159,7 @@ namespace BraroLor.Forms
                 us.PrixVenteUTTC = newPrix;
             }
             //tarif normal non déclinaison
-            newPrix = ArrondiMontant(prod.PrixVenteTtc + delta);
+            newPrix = Math.Max(0M, ArrondiMontant(prod.PrixVenteTtc + delta));
             msg = new OutputMessage(msgTemplate.
                 Replace("{designation_tarif}", "Tarif principal").
                 Replace("{ancien_tarif}", string.Format("{0:c}", prod.PrixVenteTtc)).
