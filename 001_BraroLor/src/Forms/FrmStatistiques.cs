@@ -67,8 +67,7 @@ namespace BraroLor.Forms
 			try
 			{
 				// Each button is enabled only when the connected user holds the matching privilege
-				// code; a failure part way leaves the remaining buttons in their designer state,
-				// which is enabled.
+				// code; a failure part way disables every report button.
 				btnChiffreAffaires.Enabled = ConnectedUser.GetPrivilege("CONS_STATS_CA");
 				btnTopNVentes.Enabled = ConnectedUser.GetPrivilege("CONS_STATS_TOP_N_VTES");
 				btnRetoursProduits.Enabled = ConnectedUser.GetPrivilege("CONS_STATS_RET_PRODS");
@@ -82,6 +81,8 @@ namespace BraroLor.Forms
 			}
 			catch (System.Exception ex)
 			{
+				btnChiffreAffaires.Enabled = btnTopNVentes.Enabled = btnRetoursProduits.Enabled = btnMarges.Enabled = btnOfferts.Enabled = false;
+				btnRotationsProduits.Enabled = btnProduitsPerimes.Enabled = btnProduitsNonVendus.Enabled = btnRemises.Enabled = btnPertes.Enabled = false;
 				MainForm.Instance.HandleException("Erreur de contrôle", ex);
 			}
 		}
