@@ -175,8 +175,8 @@ namespace BraroLor.Views {
         private void txtCodeBarre_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
                 var alldata = codeBarreGenBindingSource.Cast<CodeBarreGen>().ToList();
-                // The match is exact. SingleOrDefault throws if two rows share the scanned code.
-                var cb = alldata.Where(o => o.CodeBarre == txtCodeBarre.Text).SingleOrDefault();
+                // The match is exact. If two rows share the scanned code, the first one is selected.
+                var cb = alldata.Where(o => o.CodeBarre == txtCodeBarre.Text).FirstOrDefault();
                 if (cb != null) {
                     // The index is taken within the list the grid currently shows, so it still
                     // lands on the right row under a filter.
