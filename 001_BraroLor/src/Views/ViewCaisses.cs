@@ -86,13 +86,34 @@ namespace BraroLor.Views
                 if (!MainForm.Instance.AsYesNoQuestion("Confirmation requise", "Les modifications non enregistrées seront perdues !\r\nSouhaitez-vous poursuivre ?", true))
                     return;
 
+                if (m_editMode)
+                {
+                    var caisse = (Caisse)caisseBindingSource.Current;
+                    if (caisse != null)
+                    {
+                        try
+                        {
+                            var original = Caisse.GetById(caisse.Id);
+                            caisseBindingSource[caisseBindingSource.Position] = original;
+                            // Pour Mono : l'indexeur de BindingSource ne lève pas ListChanged, les champs liés
+                            // gardaient les valeurs annulées ; ResetCurrentItem les fait relire (FormBase).
+                            caisseBindingSource.ResetCurrentItem();
+                            txtUtilisateur.Text = original.UtilisateurAssocie;
+                        }
+                        catch (Exception ex)
+                        {
+                            MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                            return;
+                        }
+                    }
+                }
+
                 // The back button shows the shutdown image when idle and the left arrow while
                 // editing.
                 btnRetour.Image = Resources.Resources.shutdown;
 
                 // Only in create mode is the current row the unsaved placeholder inserted at
-                // position 0, so it is removed; in edit mode the bound object keeps whatever was
-                // typed until the list is reloaded.
+                // position 0, so it is removed; in edit mode the record was reloaded above.
                 if (m_createMode)
                     caisseBindingSource.RemoveCurrent();
 
