@@ -212,10 +212,25 @@ namespace BraroLor.Views
                 if (m_createMode)
                 {
                     // In create mode the current row is the unsaved Client that btnNouv inserted
-                    // at position 0, so it is dropped from the list on cancel. In edit mode
-                    // nothing is reverted here: the bindings update on each property change, so
-                    // the edited values remain on the row object until the list is reloaded.
+                    // at position 0, so it is dropped from the list on cancel. In edit mode the
+                    // row is re-read from the store: the bindings update on each property change,
+                    // so the edited values are on the row object and must be replaced.
                     clientBindingSource.RemoveCurrent();
+                }
+                else
+                {
+                    try
+                    {
+                        Client item = (Client)clientBindingSource.Current;
+                        clientBindingSource[clientBindingSource.Position] = Client.GetById(item.Id);
+                        // Pour Mono : l'indexeur de BindingSource ne lève pas ListChanged, les champs liés
+                        // gardaient les valeurs annulées ; ResetCurrentItem les fait relire (FormBase).
+                        clientBindingSource.ResetCurrentItem();
+                    }
+                    catch (Exception ex)
+                    {
+                        MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                    }
                 }
 
                 // Both flags are cleared together, so the next press of btnRetour closes the form
