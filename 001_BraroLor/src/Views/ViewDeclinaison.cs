@@ -97,6 +97,7 @@ namespace BraroLor.Views
                     // Replaces the edited item with a fresh copy from storage, so renames and
                     // value edits made in memory are dropped rather than left on the bound object.
                     declinaisonBindingSource[declinaisonBindingSource.Position] = Declinaison.GetById(current.Id);
+                    RefreshSelection();
                 }
 
                 m_editionMode = false;
@@ -124,7 +125,7 @@ namespace BraroLor.Views
             {
                 // Empties the values grid before the keyboard opens, so the previous variant's
                 // values are not shown while a new one is typed.
-                declinaisonValeurBindingSource.Clear();
+                declinaisonValeurBindingSource.DataSource = typeof(DeclinaisonValeur);
 
                 var frm = new FrmVirtualKeyboard(null, "Saisir l'intitulé de la déclinaison", false, "");
                 if (frm.ShowDialog(this) == DialogResult.OK)
@@ -141,6 +142,13 @@ namespace BraroLor.Views
                     declinaisonBindingSource.Position = 0;
 
                     declinaisonValeurBindingSource.DataSource = newItem.Valeurs;
+                }
+                else
+                {
+                    m_creationMode = false;
+                    SetUiEnabled(true);
+                    this.btnRetour.Image = Resources.Resources.shutdown;
+                    RefreshSelection();
                 }
             }
             catch (Exception ex)
@@ -205,6 +213,7 @@ namespace BraroLor.Views
                 // Swaps the bound item for the stored version, so the grid shows what was actually
                 // saved and later edits start from it.
                 declinaisonBindingSource[declinaisonBindingSource.Position] = Declinaison.GetById(current.Id);
+                RefreshSelection();
 
                 m_creationMode = false;
                 m_editionMode = false;
