@@ -178,7 +178,7 @@ namespace BraroLor.Views
                     }
                     catch
                     {
-                        // ignored
+                        throw;
                     }
 
                 }
@@ -236,6 +236,14 @@ namespace BraroLor.Views
                     familleProduitBindingSource.RemoveCurrent();
                 }
 
+                // Mode modification, rechargement des données enregistrées
+                if (m_editMode)
+                {
+                    RefreshFamillesProduits();
+                }
+
+                // A photo picked before the cancel is not copied by a later save.
+                pictureBox1.Tag = null;
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
                 btnRetour.Image = Resources.Resources.shutdown;
