@@ -224,7 +224,7 @@ namespace BraroLor.Views
                                                                     FrmInputDateTime.InputDateTimeMode.DateMode);
                 if (frmDate.ShowDialog(this) == DialogResult.OK)
                 {
-                    dtpFin.Value = frmDate.SelectedDateTime;
+                    dtpFin.Value = frmDate.SelectedDateTime.Date.AddDays(1).AddSeconds(-1);
                 }
             }
             catch (Exception ex)
