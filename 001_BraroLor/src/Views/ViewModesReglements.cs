@@ -87,6 +87,23 @@ namespace BraroLor.Views
                     {
                         modeReglementBindingSource.RemoveCurrent();
                     }
+                    else
+                    {
+                        try
+                        {
+                            ModeReglement mode = (ModeReglement)modeReglementBindingSource.Current;
+                            if (mode != null)
+                            {
+                                modeReglementBindingSource[modeReglementBindingSource.Position] = ModeReglement.GetById(mode.Id);
+                                // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                                modeReglementBindingSource.ResetCurrentItem();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                        }
+                    }
                     m_editMode = m_createMode = false;
                     SetEdittingState(false);
                 }
