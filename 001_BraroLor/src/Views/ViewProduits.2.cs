@@ -215,11 +215,29 @@ namespace BraroLor.Views
                     return;
 
                 // In create mode the current row is the unsaved blank product inserted at position
-                // zero, so it is removed on cancel; in edit mode the row stays with whatever
-                // values the bindings already wrote into it.
+                // zero, so it is removed on cancel; in edit mode the row is reloaded so the
+                // values the bindings already wrote into it are dropped.
                 if (m_createMode)
                     produitBindingSource.RemoveCurrent();
+                else if (produitBindingSource.Current != null)
+                {
+                    try
+                    {
+                        produitBindingSource[produitBindingSource.Position] = Code.Produit.GetById(((Code.Produit)produitBindingSource.Current).Id);
+                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                        produitBindingSource.ResetCurrentItem();
+                        // The copy read back is a new object: its rates, modifiers and compositions
+                        // are bound as when the row changes.
+                        produitBindingSource_CurrentChanged(this, EventArgs.Empty);
+                    }
+                    catch (Exception ex)
+                    {
+                        MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                    }
+                }
 
+                // A picture browsed during the cancelled edit is not copied by a later save.
+                pictureBox1.Tag = null;
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
                 btnRetour.Image = Resources.Resources.shutdown;
@@ -430,6 +448,7 @@ namespace BraroLor.Views
                         System.IO.File.Copy((string)pictureBox1.Tag, dest, true);
                     }
                     catch { }
+                    pictureBox1.Tag = null;
                 }
 
                 // An Id of zero or less marks a product never saved, such as the blank one
