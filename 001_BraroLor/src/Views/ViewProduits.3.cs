@@ -76,10 +76,9 @@ namespace BraroLor.Views
 		{
 			try
 			{
-				FrmInputNumber frm = new FrmInputNumber("Saisir le code barre principal", true);
-				if (frm.ShowDialog(this) == DialogResult.OK)
+				using (FrmVirtualKeyboard frm = new FrmVirtualKeyboard(txtCodeBarre1, "Saisir le code barre principal", false, ""))
 				{
-					txtCodeBarre1.Text = frm.IntegerValue.ToString();
+					frm.ShowDialog(this);
 				}
 			}
 			catch (Exception ex)
@@ -574,9 +573,9 @@ namespace BraroLor.Views
 						txtModificateurProd.Text = modif.Designation;
 						pm.IdModificateur = modif.Id;
 						pm.Modificateur = modif.Designation;
-						// Picking a modifier resets this row's Ordre to the last position,
-						// whatever slot the row holds in the list.
-						pm.Ordre = produitModificateurBindingSource.Count - 1;
+						// Picking a modifier sets this row's Ordre to the slot the row holds
+						// in the list.
+						pm.Ordre = produitModificateurBindingSource.IndexOf(pm);
 					}
 				}
 			}
