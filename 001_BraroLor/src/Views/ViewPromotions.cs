@@ -119,6 +119,23 @@ namespace BraroLor.Views
                 // Removing it keeps the grid free of a row that has no Id.
                 if (m_createMode)
                     this.promotionBindingSource.RemoveCurrent();
+                else if (this.promotionBindingSource.Current != null)
+                {
+                    try
+                    {
+                        // The bindings have already written the edits to the current object, so
+                        // the stored copy is read back to restore the row.
+                        VelvaTor.Code.Promotion current = (VelvaTor.Code.Promotion)this.promotionBindingSource.Current;
+                        this.promotionBindingSource[this.promotionBindingSource.Position] = VelvaTor.Code.Promotion.GetById(current.Id);
+                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                        this.promotionBindingSource.ResetCurrentItem();
+                        this.promotionBindingSource_PositionChanged(this, EventArgs.Empty);
+                    }
+                    catch (Exception ex)
+                    {
+                        MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                    }
+                }
 
                 m_editMode = m_createMode = false;
                 this.SetEdittingState(false);
@@ -420,9 +437,9 @@ namespace BraroLor.Views
                 // removed.
                 if (promo == null)
                     return;
-                if (promo.TypePromotion == 0)
+                if (promo.TypePromotion == 0 || promo.TypePromotion == 1)
                     this.tabControlAdv1.SelectedTab = tabRemise;
-                else if (promo.TypePromotion == 1)
+                else if (promo.TypePromotion == 2)
                     this.tabControlAdv1.SelectedTab = tabPromotion;
 
                 if (promo.IdDepartement != null)
