@@ -306,6 +306,9 @@ namespace BraroLor.Views
         {
             try
             {
+                if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                    return;
+
                 var depotStock = (DepotStock)depotStockBindingSource.Current;
                 if (depotStock == null)
                     return;
