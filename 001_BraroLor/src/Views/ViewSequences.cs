@@ -82,6 +82,15 @@ namespace BraroLor.Views
                     // scroll buttons are locked while editing.
                     sequenceBindingSource.RemoveCurrent();
                 }
+                else if (sequenceBindingSource.Current != null)
+                {
+                    // The edited row is replaced by a fresh copy read back by Id, restoring the
+                    // stored values in the fields and the grid.
+                    Sequence c = (Sequence)sequenceBindingSource.Current;
+                    sequenceBindingSource[sequenceBindingSource.Position] = Sequence.GetById(c.Id);
+                    // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                    sequenceBindingSource.ResetCurrentItem();
+                }
 
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
