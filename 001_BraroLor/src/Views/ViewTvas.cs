@@ -64,6 +64,13 @@ namespace BraroLor.Views {
                     // was never saved, so discarding it removes it from the list.
                     tvaBindingSource.RemoveCurrent();
                 }
+                else {
+                    // In edit mode the bound item already holds the changes, so the list is
+                    // reloaded to get back the stored values.
+                    int position = tvaBindingSource.Position;
+                    RefreshTvas();
+                    tvaBindingSource.Position = position;
+                }
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
             }
