@@ -76,9 +76,23 @@ namespace BraroLor.Views
                 if(m_createMode)
                 {
                     // In create mode the current row is the unsaved one inserted at position 0, so
-                    // removing it drops the draft; in edit mode the typed changes stay in the
-                    // bound object and are not reloaded.
+                    // removing it drops the draft; in edit mode the stored row is read again by Id
+                    // so the typed changes are dropped.
                     uniteModificateurBindingSource.RemoveCurrent();
+                }
+                else
+                {
+                    try
+                    {
+                        UniteModificateur unite = (UniteModificateur)uniteModificateurBindingSource.Current;
+                        uniteModificateurBindingSource[uniteModificateurBindingSource.Position] = UniteModificateur.GetById(unite.Id);
+                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
+                        uniteModificateurBindingSource.ResetCurrentItem();
+                    }
+                    catch (Exception ex)
+                    {
+                        MainForm.Instance.HandleException("Erreur de contrôle", ex);
+                    }
                 }
 
                 m_editMode = m_createMode = false;
