@@ -63,9 +63,15 @@ namespace BraroLor.Views
 
                 btnRetour.Image = Resources.Resources.shutdown;
                 // A new unit exists only in the binding list until saved, so cancelling creation
-                // drops it; a cancelled edit keeps the row as it now stands in the list.
+                // drops it; a cancelled edit reloads the list so the row shows the stored values.
                 if (m_createMode)
                     unitesStockagesBindingSource.RemoveCurrent();
+                else
+                {
+                    int position = unitesStockagesBindingSource.Position;
+                    RefreshUnitesStockages();
+                    unitesStockagesBindingSource.Position = position;
+                }
                 // Both flags are cleared together so the next Retour press closes the form.
                 this.m_editMode = this.m_createMode = false;
                 SetEdittingState(false);
