@@ -118,6 +118,11 @@ namespace BraroLor.Views
                 // grid stays disabled while editing, so the selection cannot have moved off it.
                 if(m_createMode)
                     utilisateurBindingSource.RemoveCurrent();
+                else
+                {
+                    RefreshUtilisateurs();
+                    utilisateurBindingSource_PositionChanged(this, EventArgs.Empty);
+                }
                 // Both flags are reset together, because btnRetour_Click checks either one to
                 // decide between cancelling and closing.
                 m_editMode = m_createMode = false;
@@ -483,6 +488,17 @@ namespace BraroLor.Views
                         var privList = (List<Privilege>)privilegeBindingSource.DataSource;
                         // The copy replaces the current user's assigned privileges rather than
                         // merging with them.
+                        foreach(UtilisateurPrivileges oldpriv in utilisateurPrivilegesBindingSource)
+                            privList.Add(new Privilege
+                            {
+                                Id = oldpriv.IdPrivilege,
+                                Code = oldpriv.Code,
+                                CodeParent = oldpriv.CodeParent,
+                                Description = oldpriv.Description,
+                                IdParent = oldpriv.IdParent,
+                                Intitule = oldpriv.Intitule,
+                                Parent = oldpriv.Parent
+                            });
                         utilisateurPrivilegesBindingSource.Clear();
                         foreach(var priv in userpriv)
                         {
