@@ -18,17 +18,20 @@ namespace SqlQueryGenerator
                     if (whereFilters != "")
                         whereFilters += " AND ";
 
+                    string paramName = "@" + filter.FieldName.Replace(".", "_");
+                    while (comm.Parameters.Contains(paramName) || comm.Parameters.Contains(paramName + "_1") || comm.Parameters.Contains(paramName + "_2"))
+                        paramName += "_" + comm.Parameters.Count;
                     if (filter.Operator == "=" || filter.Operator == "!=" || filter.Operator == ">" || filter.Operator == "<" || filter.Operator == ">=" || filter.Operator == "<=" || filter.Operator == "LIKE")
                     {
-                        whereFilters += filter.FieldName + " " + filter.Operator + " @" + filter.FieldName;
-                        comm.Parameters.AddWithValue("@" + filter.FieldName, filter.Value);
+                        whereFilters += filter.FieldName + " " + filter.Operator + " " + paramName;
+                        comm.Parameters.AddWithValue(paramName, filter.Value);
                     }
                     else if (filter.Operator == "BETWEEN")
                     {
-                        whereFilters += filter.FieldName + " BETWEEN @" + filter.FieldName + "_1 AND @" + filter.FieldName + "_2";
+                        whereFilters += filter.FieldName + " BETWEEN " + paramName + "_1 AND " + paramName + "_2";
                         Tuple<object, object> c = (Tuple<object, object>)filter.Value;
-                        comm.Parameters.AddWithValue("@" + filter.FieldName + "_1", c.Item1);
-                        comm.Parameters.AddWithValue("@" + filter.FieldName + "_2", c.Item2);
+                        comm.Parameters.AddWithValue(paramName + "_1", c.Item1);
+                        comm.Parameters.AddWithValue(paramName + "_2", c.Item2);
                     }
                 }
             //order
@@ -43,6 +46,8 @@ namespace SqlQueryGenerator
             if (offset >= 0 && count > 0)
             {
                 limitFilters = " OFFSET " + offset + " ROWS FETCH NEXT " + count + " ROWS ONLY";
+                if (orderFilters == "")
+                    orderFilters = "(SELECT NULL)";
             }
             if (whereFilters != "")
                 whereFilters = " WHERE " + whereFilters;
@@ -84,7 +89,7 @@ namespace SqlQueryGenerator
                         joinType = "LEFT JOIN";
                         break;
                     case SqlQueryJoins.JoinTypes.LeftInnerJoin:
-                        joinType = "LEFT INNER JOIN";
+                        joinType = "INNER JOIN";
                         break;
                     case SqlQueryJoins.JoinTypes.LeftOuterJoin:
                         joinType = "LEFT OUTER JOIN";
@@ -93,7 +98,7 @@ namespace SqlQueryGenerator
                         joinType = "RIGHT JOIN";
                         break;
                     case SqlQueryJoins.JoinTypes.RightInnerJoin:
-                        joinType = "RIGHT INNER JOIN";
+                        joinType = "INNER JOIN";
                         break;
                     case SqlQueryJoins.JoinTypes.RightOuterJoin:
                         joinType = "RIGHT OUTER JOIN";
@@ -102,7 +107,7 @@ namespace SqlQueryGenerator
                         joinType = "FULL JOIN";
                         break;
                 }
-                string request = "[{LeftTableName}] " + (string.IsNullOrEmpty(join.LeftTableAlias) ? "" : "[{LeftTableAlias}]") + " {join} [{RightTableName}] ON {JoinCondition}";
+                string request = (requestFrom == "" ? "[{LeftTableName}] " + (string.IsNullOrEmpty(join.LeftTableAlias) ? "" : "[{LeftTableAlias}]") : "") + " {join} [{RightTableName}] ON {JoinCondition}";
                 request = request.Replace("{LeftTableName}", join.LeftTableName).Replace("{LeftTableAlias}", join.LeftTableAlias)
                                  .Replace("{join}", joinType)
                                  .Replace("{RightTableName}", join.RightTableName)
@@ -110,7 +115,7 @@ namespace SqlQueryGenerator
                 requestFrom += request;
             }
 
-            string sql = "@SELECT @FROM @WHERE @ORDERBY @LIMIT";
+            string sql = "SELECT @SELECT FROM @FROM @WHERE @ORDERBY @LIMIT";
             sql = sql.Replace("@SELECT", requestSelect).Replace("@FROM", requestFrom);
             SqlCommand comm = new SqlCommand();
             comm.CommandText = BuildQueryCommand(comm, sql, filters, orders, offset, count);
