@@ -34,8 +34,8 @@ namespace VelvaTor.Code {
         }
 
         public static ApplicationLevelParameters Get() {
-            // CreateSubKey creates the key when absent, so reading can also write to the registry.
-            using (RegistryKey settings = Registry.LocalMachine.CreateSubKey("SOFTWARE\\MivoVan\\FennorioPOS")) {
+            // OpenSubKey opens the key read-only and returns null when it is absent.
+            using (RegistryKey settings = Registry.LocalMachine.OpenSubKey("SOFTWARE\\MivoVan\\FennorioPOS")) {
                 if (settings == null) return new ApplicationLevelParameters();
                 ApplicationLevelParameters reader = new ApplicationLevelParameters();
 
