@@ -45,9 +45,9 @@ namespace VelvaTor.Code {
                             cloture.IdCaisse = idCaisse;
                             cloture.Caisse = caisse.Intitule;
                             cloture.FondCaisse = fondCaisse;
-                            // A null date falls back to DateTime.MinValue, and the same-day check
-                            // then compares against that date.
-                            cloture.DateOuverture = dateApplication == null ? DateTime.MinValue : dateApplication.Value;
+                            // A null date falls back to the current date and time, and the same-day
+                            // check then compares against that date.
+                            cloture.DateOuverture = dateApplication == null ? DateTime.Now : dateApplication.Value;
                             // Only the date part is compared, so opening twice on the same day
                             // fails even if the first closure is already closed.
                             SqlCommand comm = new SqlCommand() { Connection = conn, CommandText = "SELECT COUNT(*) FROM cloture_z WHERE id_caisse = @id_caisse AND convert(Date, date_ouverture, 111) = @date_ouverture" };
