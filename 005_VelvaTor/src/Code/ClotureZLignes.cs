@@ -25,19 +25,16 @@ namespace VelvaTor.Code
             SqlCommand comm = new SqlCommand();
             comm.Connection = conn;
             comm.Transaction = trans;
-            comm.CommandText = "INSERT INTO cloture_z_lignes (id_cloture_z, id_mode_paiement, montant) VALUES (@id_cloture_z, @id_mode_paiement, @montant)";
+            comm.CommandText = "INSERT INTO cloture_z_lignes (id_cloture_z, id_mode_paiement, montant) VALUES (@id_cloture_z, @id_mode_paiement, @montant); SELECT CAST(SCOPE_IDENTITY() AS int)";
             comm.Parameters.AddWithValue("@id_cloture_z", row.IdClotureZ);
             comm.Parameters.AddWithValue("@id_mode_paiement", row.IdModePaiement);
             comm.Parameters.AddWithValue("@montant", row.Montant);
 
-            comm.ExecuteNonQuery();
+            object newId = comm.ExecuteScalar();
 
-            // The new id is taken as the highest id in the table, not the row just inserted, so a
-            // concurrent insert from another connection can hand this row someone else's id.
-            comm.CommandText = "SELECT MAX(id) FROM cloture_z_lignes";
-            // ExecuteScalar returns DBNull if the table is empty, and the cast would then throw;
-            // after a successful insert the table holds at least this row.
-            row.Id = (int)comm.ExecuteScalar();
+            // The new id is read in the same batch and scope as the insert, so it is the id of the
+            // row just inserted by this command.
+            row.Id = (int)newId;
         }
 
         /// <summary>
