@@ -55,14 +55,11 @@ namespace VelvaTor.Code
                         comm.Connection = conn;
                         comm.Transaction = trans;
 
-                        comm.CommandText = "INSERT INTO declinaison (intitule, type_declinaison) VALUES(@intitule, @type_declinaison)";
+                        comm.CommandText = "INSERT INTO declinaison (intitule, type_declinaison) VALUES(@intitule, @type_declinaison); SELECT CAST(SCOPE_IDENTITY() AS int)";
                         comm.Parameters.AddWithValue("@intitule", row.Intitule);
                         comm.Parameters.AddWithValue("@type_declinaison", row.TypeDeclin);
-                        comm.ExecuteNonQuery();
-
-                        // Id comes from MAX(id), so a concurrent insert can give this row
-                        // another's id; the values below are attached to that id.
-                        comm.CommandText = "SELECT MAX(id) FROM declinaison";
+                        // Id comes from SCOPE_IDENTITY() in the same batch as the insert; the
+                        // values below are attached to that id.
                         row.Id = (int)comm.ExecuteScalar();
 
                         foreach (DeclinaisonValeur dv in row.Valeurs)
