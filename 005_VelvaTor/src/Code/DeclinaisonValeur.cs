@@ -27,16 +27,13 @@ namespace VelvaTor.Code
             comm.Transaction = trans;
             comm.CommandText = "INSERT INTO declinaison_valeurs " +
                     "(valeur, id_declinaison) " +
-                    "VALUES (@valeur, @id_declinaison)";
+                    "VALUES (@valeur, @id_declinaison); " +
+                    "SELECT CAST(SCOPE_IDENTITY() AS int)";
             comm.Parameters.AddWithValue("@valeur", row.Valeur);
             comm.Parameters.AddWithValue("@id_declinaison", row.IdDeclinaison);
-            comm.ExecuteNonQuery();
-            // The new key is read back as the largest id in the table, so this holds only while no
-            // other insert lands in between. The same command is reused, so its parameters stay
-            // attached but go unused.
-            comm.CommandText = "SELECT MAX(id) FROM declinaison_valeurs";
-            // The cast assumes the id column is int; an empty table would return DBNull here, but
-            // the insert just above makes that impossible.
+            // The new key is read back in the same batch as the insert, as the identity generated
+            // in this scope, so inserts made by other connections cannot be taken for it.
+            // The cast assumes the id column is an int identity.
             row.Id = (int)comm.ExecuteScalar();
         }
 
