@@ -76,7 +76,8 @@ namespace VelvaTor.Code
             cmd.Connection = conn;
             cmd.Transaction = trans;
             cmd.CommandText = @"INSERT INTO depot_stock (id_produit, stock_actuel, id_depot, no_lot, date_peremp, proche_peremp, qte_lot, id_taille, id_couleur) VALUES 
-                                                (@id_produit, @stock_actuel, @id_depot, @no_lot, @date_peremp, @proche_peremp, @qte_lot, @id_taille, @id_couleur)";
+                                                (@id_produit, @stock_actuel, @id_depot, @no_lot, @date_peremp, @proche_peremp, @qte_lot, @id_taille, @id_couleur);
+                                SELECT CAST(SCOPE_IDENTITY() AS int)";
             cmd.Parameters.AddWithValue("@id_produit", row.IdProduit);
             cmd.Parameters.AddWithValue("@stock_actuel", row.StockActuel);
             cmd.Parameters.AddWithValue("@id_depot", row.IdDepot);
@@ -88,10 +89,8 @@ namespace VelvaTor.Code
             cmd.Parameters.AddWithValue("@qte_lot", row.QteLot != null ? row.QteLot.GetValueOrDefault() : (object)DBNull.Value);
             cmd.Parameters.AddWithValue("@id_taille", row.IdTaille != null ? row.IdTaille.GetValueOrDefault() : (object)DBNull.Value);
             cmd.Parameters.AddWithValue("@id_couleur", row.IdCouleur != null ? row.IdCouleur.GetValueOrDefault() : (object)DBNull.Value);
-            cmd.ExecuteNonQuery();
-            // The new id is read back as the highest id in depot_stock, on the same connection and
-            // transaction as the insert.
-            cmd.CommandText = "SELECT MAX(id) FROM depot_stock";
+            // The new id is read back with SCOPE_IDENTITY in the same batch as the insert, on the
+            // same connection and transaction.
             row.Id = (int)cmd.ExecuteScalar();
         }
         #endregion
