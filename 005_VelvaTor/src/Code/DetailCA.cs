@@ -39,10 +39,10 @@ namespace VelvaTor.Code
             // margin 400 and a rate of 40%.
             ca.MargeGeneree = ca.CA - ca.ValeurMarchVendue;
             ca.MargeGenereeCump = ca.CA - ca.ValeurMarchVendueCump;
-            // A till with CA of zero throws DivideByZeroException here, because decimal division
+            // A till with CA of zero gets a rate of zero, because decimal division by zero
             // does not produce infinity.
-            ca.PcntMargeGeneree = ca.MargeGeneree / ca.CA * 100.0M;
-            ca.PcntMargeGenereeCump = ca.MargeGenereeCump / ca.CA * 100.0M;
+            ca.PcntMargeGeneree = ca.CA != 0 ? ca.MargeGeneree / ca.CA * 100.0M : 0M;
+            ca.PcntMargeGenereeCump = ca.CA != 0 ? ca.MargeGenereeCump / ca.CA * 100.0M : 0M;
             return ca;
         }
 
@@ -141,10 +141,10 @@ namespace VelvaTor.Code
                                         FROM dbo.ticket_entete
                                         WHERE (annulation_ticket = 0) AND (date_ticket BETWEEN @debut AND @fin)";
                     mine.NbreCouvertsServis = (int)comm.ExecuteScalar();
-                    // Unlike the two counts above, this sum does not filter out cancelled tickets.
+                    // Like the two counts above, this sum filters out cancelled tickets.
                     comm.CommandText = @"SELECT        COALESCE(SUM(total_ht), 0) AS nbre_tickets
                                         FROM dbo.ticket_entete
-                                        WHERE (date_ticket BETWEEN @debut AND @fin)";
+                                        WHERE (annulation_ticket = 0) AND (date_ticket BETWEEN @debut AND @fin)";
                     decimal ca = Convert.ToDecimal(comm.ExecuteScalar());
                     // This counts every table defined, not the tables used in the period. For
                     // example, 1500 over 30 tables gives 50.
