@@ -77,7 +77,8 @@ namespace VelvaTor.Code
                         // Insère la nouvelle famille de produit
 
                         command.CommandText = @"INSERT INTO famille_produit (designation, description, ordre_clavier, chemin_image, id_departement, afficher_clavier)
-                        VALUES (@designation, @description, @ordre_clavier, @chemin_image, @id_departement, @afficher_clavier)";
+                        VALUES (@designation, @description, @ordre_clavier, @chemin_image, @id_departement, @afficher_clavier);
+                        SELECT CAST(SCOPE_IDENTITY() AS int)";
 
                         command.Parameters.AddWithValue("@designation", row.Designation);
                         // A null description or image path is stored as SQL NULL. AddWithValue
@@ -88,13 +89,10 @@ namespace VelvaTor.Code
                         command.Parameters.AddWithValue("@id_departement", row.IdDepartement);
                         command.Parameters.AddWithValue("@afficher_clavier", row.AfficherSurCaisse);
 
-                        command.ExecuteNonQuery();
-
                         // Récupère l’id généré
 
-                        command.CommandText = "SELECT MAX(id) FROM famille_produit";
-                        // The highest id, read inside the transaction, is taken as the id of the
-                        // row just inserted.
+                        // The id comes from the same batch as the insert, so it is the id of this
+                        // session's row.
                         row.Id = (int)command.ExecuteScalar();
 
                         transaction.Commit();
