@@ -22,6 +22,16 @@ namespace System.Data.SqlClient
             get { return m_rows.Count > 0; }
         }
 
+        public int FieldCount
+        {
+            get { return m_names.Length; }
+        }
+
+        public string GetName(int i)
+        {
+            return m_names[i];
+        }
+
         public bool Read()
         {
             m_current++;

@@ -69,7 +69,8 @@ namespace VelvaTor.Code
                             sqlComm.Connection = conn; sqlComm.Transaction = objTrans;
                             sqlComm.CommandText =
 @" INSERT INTO fournisseur (raison_sociale, rue, ville, cp, pays, tel_fixe, tel_mob, email, fax, solde, nif, nis, art, rc, id_cree_par, cree_le) VALUES
-                            (@raison_sociale, @rue, @ville, @cp, @pays, @tel_fixe, @tel_mob, @email, @fax, @solde, @nif, @nis, @art, @rc,  @id_cree_par, @cree_le)
+                            (@raison_sociale, @rue, @ville, @cp, @pays, @tel_fixe, @tel_mob, @email, @fax, @solde, @nif, @nis, @art, @rc,  @id_cree_par, @cree_le);
+                            SELECT CAST(SCOPE_IDENTITY() AS int)
                             ";
                             sqlComm.Parameters.AddWithValue("@raison_sociale", row.RaisonSociale);
                             sqlComm.Parameters.AddWithValue("@rue", row.Rue == null ? DBNull.Value : (object)row.Rue);
@@ -87,10 +88,8 @@ namespace VelvaTor.Code
                             sqlComm.Parameters.AddWithValue("@rc", row.Rc == null ? DBNull.Value : (object)row.Rc);
                             sqlComm.Parameters.AddWithValue("@cree_le", row.CreeLe);
                             sqlComm.Parameters.AddWithValue("@id_cree_par", row.IdCreePar);
-                            sqlComm.ExecuteNonQuery();
-                            // The insert and this read run on the same connection and transaction,
-                            // which is why both use one command object.
-                            sqlComm.CommandText = "SELECT MAX(id) FROM fournisseur";
+                            // The insert and the read of its key run in one batch on the same
+                            // connection and transaction, which is why both use one command object.
                             // The new key is read back inside the same transaction, before Commit,
                             // so Id is set only when the insert is kept.
                             row.Id = (int)sqlComm.ExecuteScalar();
@@ -202,7 +201,18 @@ namespace VelvaTor.Code
             row.Nis = reader["nis"].GetType() == typeof(DBNull) ? null : (String)reader["nis"];
             row.Art = reader["art"].GetType() == typeof(DBNull) ? null : (String)reader["art"];
             row.Rc = reader["rc"].GetType() == typeof(DBNull) ? null : (String)reader["rc"];
+            row.CreePar = HasColumn(reader, "cree_par") && !(reader["cree_par"] is DBNull) ? (String)reader["cree_par"] : null;
+            row.ModifPar = HasColumn(reader, "modif_par") && !(reader["modif_par"] is DBNull) ? (String)reader["modif_par"] : null;
             return row;
+        }
+
+        private static bool HasColumn(SqlDataReader reader, string name)
+        {
+            for (int i = 0; i < reader.FieldCount; i++)
+            {
+                if (String.Equals(reader.GetName(i), name, StringComparison.OrdinalIgnoreCase)) return true;
+            }
+            return false;
         }
 
         /// <summary>
