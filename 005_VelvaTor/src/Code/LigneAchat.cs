@@ -258,7 +258,7 @@ namespace VelvaTor.Code
                                                 total_ht, total_tva, id_unite_stock, total_ttc, no_lot, date_peremp, proche_peremp, id_depot, id_cree_par, id_modif_par, cree_le, modif_le) VALUES 
                                                 (@date_achat, @reference, @no_facture, @id_fournisseur, @id_produit, @id_taille, @id_couleur, @qte, @pu_ht, @pcnt_tva, @total_ht, @total_tva, 
                                                 @id_unite_stock, @total_ttc, @no_lot, 
-                                                @date_peremp, @proche_peremp, @id_depot, @id_cree_par, @id_modif_par, @cree_le, @modif_le)";
+                                                @date_peremp, @proche_peremp, @id_depot, @id_cree_par, @id_modif_par, @cree_le, @modif_le); SELECT CAST(SCOPE_IDENTITY() AS int)";
                 cmd.Parameters.AddWithValue("@date_achat", row.DateAchat);
                 cmd.Parameters.AddWithValue("@reference", row.Reference ?? (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("@no_facture", row.NoFacture ?? (object)DBNull.Value);
@@ -281,10 +281,7 @@ namespace VelvaTor.Code
                 cmd.Parameters.AddWithValue("@id_modif_par", row.IdModifPar ?? (object)DBNull.Value);
                 cmd.Parameters.AddWithValue("@cree_le", row.CreeLe);
                 cmd.Parameters.AddWithValue("@modif_le", row.ModifLe ?? (object)DBNull.Value);
-                cmd.ExecuteNonQuery();
-
-                cmd.CommandText = @"SELECT MAX(id) FROM ligne_achat";
-                // Reads back the new line's key as the largest id in ligne_achat; the Id is then
+                // The insert batch returns the new line's key from SCOPE_IDENTITY; the Id is then
                 // used in the stock movement label and reset to 0 if anything later fails.
                 row.Id = (int)cmd.ExecuteScalar();
 
@@ -399,10 +396,9 @@ namespace VelvaTor.Code
             Produit p = VelvaTor.Code.Produit.GetById(la.IdProduit, conn, trans);
             if (p.GererStock)
             {
-                // The old movement is cancelled only when quantity, lot number or product changed;
-                // a change to price, date or depot alone posts no cancelling movement, while the
-                // modification movement further down is always posted for stocked products.
-                if (row.Qte != la.Qte || row.NoLot != la.NoLot || row.IdProduit != la.IdProduit)
+                // The old movement is cancelled on every edit, since the modification movement
+                // further down is always posted for stocked products.
+                if (la.Qte != 0.0M)
                 {
                     // Reverses the stored line's effect on the weighted average cost by passing
                     // its old unit price with a negated quantity, before the line is overwritten;
@@ -458,17 +454,19 @@ namespace VelvaTor.Code
             cmd.Parameters.AddWithValue("@id", row.Id);
             cmd.ExecuteNonQuery();
 
+            // The supplier balance loses the stored total and gains the edited one.
+            if (la.IdFournisseur != null)
+                VelvaTor.Code.Fournisseur.IncrementerSolde(la.IdFournisseur.Value, -la.TotalTTC, conn, trans);
+            VelvaTor.Code.Fournisseur.IncrementerSolde(row.IdFournisseur.Value, row.TotalTTC, conn, trans);
+
             // Still tests the product read from the stored line, so a line moved to another
             // product follows the stock rule of its former product.
             if (p.GererStock)
             {
-                // Recomputes the weighted average cost from the product as it was read before the
-                // update, adding the new quantity at the new unit price.
-                decimal cump = VelvaTor.Code.Produit.CalculerCUMP(p.Cump, row.PuHT, p.StockActuel, row.Qte);
-
-                // The first argument carries the new unit price and the second the recomputed
-                // average; the not-stocked branch below passes the unit price for both.
-                VelvaTor.Code.Produit.MajCUMP(row.PuHT, cump, row.IdProduit, conn, trans);
+                // The product is re-read after the reversal; the modification movement adds the
+                // new quantity at the new unit price to the weighted average cost, as a purchase
+                // does in Post.
+                p = VelvaTor.Code.Produit.GetById(row.IdProduit, conn, trans);
                 MvtStock.Post(new MvtStock()
                 {
                     IdDepot = row.IdDepot,
@@ -482,7 +480,7 @@ namespace VelvaTor.Code
                     PrixVenteHT = p.PrixVenteHt,
                     ProchePeremption = row.ProchePeremption,
                     QteMvt = row.Qte,
-                    Cump = cump,
+                    Cump = p.Cump,
                     DateMvt = row.DateAchat,
                     DatePeremption = row.DatePeremption
                 }, conn, trans);
@@ -625,7 +623,8 @@ namespace VelvaTor.Code
                     conn.Open();
                     // The generator builds the command from the filters, orders and paging; an
                     // offset or count of -1 is passed through as given.
-                    SqlCommand cmd = SqlQueryGenerator.SqlQueryGenerator.BuildSqlQuery("", filters, orders, offset, count);
+                    SqlCommand cmd = SqlQueryGenerator.SqlQueryGenerator.BuildSqlQuery("V_ligne_achat", filters, orders, offset, count);
+                    cmd.Connection = conn;
                     reader = cmd.ExecuteReader();
                     List<LigneAchat> rows = new List<LigneAchat>();
                     if (reader.HasRows)
@@ -764,6 +763,9 @@ namespace VelvaTor.Code
             }
             
             
+            if (row.IdFournisseur != null)
+                VelvaTor.Code.Fournisseur.IncrementerSolde(row.IdFournisseur.Value, -row.TotalTTC, conn, trans);
+
             // The line is deleted only after the cost and stock reversal, all on the caller's
             // connection and transaction, so a failure there leaves the row in place within that
             // transaction.
@@ -778,9 +780,13 @@ namespace VelvaTor.Code
                 conn.Open();
                 try
                 {
-                    // Runs without a transaction, so each statement inside Delete commits on its
-                    // own.
-                    LigneAchat.Delete(id, conn, null);
+                    // Runs in one transaction, so the statements inside Delete commit together or
+                    // not at all.
+                    using (var trans = conn.BeginTransaction())
+                    {
+                        LigneAchat.Delete(id, conn, trans);
+                        trans.Commit();
+                    }
                 }
                 catch (SqlException ex)
                 {
