@@ -142,6 +142,8 @@ namespace VelvaTor.Code
             {
                 //alimenter automatiquement le prix d'achat
                 row.PrixAchatHT = prod.PrixAchatHt;
+                if (row.IdUniteStock.HasValue && row.QteMvt > 0 && !row.Retour)
+                    row.PrixAchatHT = row.PrixAchatHT * UnitesStockages.GetById(row.IdUniteStock.Value, conn, trans).Multiplicateur;
             }
 
             if (row.Cump == 0)
@@ -309,12 +311,12 @@ namespace VelvaTor.Code
                         // average, so the weighted calculation does not blend in a zero.
                         if (prod.Cump == 0)
                         {
-                            prod.Cump = row.PrixAchatHT;
+                            prod.Cump = prod.PrixAchatHt;
                         }
 
                         // The new average is weighted by the stock already held and the quantity
                         // entered, as computed in CalculerCUMP.
-                        prod.Cump = VelvaTor.Code.Produit.CalculerCUMP(prod.Cump, row.PrixAchatHT, prod.StockActuel, row.QteMvt);
+                        prod.Cump = VelvaTor.Code.Produit.CalculerCUMP(prod.Cump, prod.PrixAchatHt, prod.StockActuel, qte);
 
                         SqlCommand commPa = new SqlCommand()
                         {
@@ -341,6 +343,7 @@ namespace VelvaTor.Code
                             row.NoLot = InputDialogService.InputString("Saisie du N° de lot (" + prod.Designation + ")", "Saisir le N° de lot (" + prod.Designation + ")", false);
                             if (string.IsNullOrEmpty(row.NoLot) || string.IsNullOrWhiteSpace(row.NoLot))
                                 throw new MvtStockException(4);
+                            row.LotInitial = GetLot(row.NoLot, row.IdProduit, conn, trans) == null;
                         }
 
                         if (prod.GererDeclinaisons)
@@ -364,19 +367,33 @@ namespace VelvaTor.Code
                                 }
 
                                 MvtStock mvtInitial = GetLot(row.NoLot, row.IdProduit, row.IdTaille.Value, row.IdCouleur.Value, conn, trans);
-                                // The cap uses the unit multiplier of the initial entry, not the
-                                // multiplier of this movement.
-                                multiplicateur = mvtInitial.MultiplicateurUniteStock != null ? mvtInitial.MultiplicateurUniteStock.Value : 1;
-                                // Expiry dates always come from the initial lot row, so every
-                                // entry of a lot shares the same dates.
-                                row.DatePeremption = mvtInitial.DatePeremption;
-                                row.ProchePeremption = mvtInitial.ProchePeremption;
-
-                                // This stock reading takes no depot argument, unlike the outgoing
-                                // checks, which pass IdDepot.
-                                if (DepotStock.GetStockActuel(row.IdProduit, row.NoLot, row.IdTaille.Value, row.IdCouleur.Value, conn, trans) + qte > (mvtInitial.QteMvt * multiplicateur))
+                                if (mvtInitial == null)
                                 {
-                                    throw new MvtStockException(5, string.Format("Le stock initial du lot N°'{0}' du produit '{1}' ne peut pas être dépassé (Stock initial: {2:n2})", row.NoLot, prod.Designation, mvtInitial.QteMvt * multiplicateur));
+                                    //premiere entree de cette taille et couleur dans un lot existant
+                                    row.LotInitial = true;
+                                    MvtStock mvtLot = GetLot(row.NoLot, row.IdProduit, conn, trans);
+                                    if (mvtLot != null)
+                                    {
+                                        row.DatePeremption = mvtLot.DatePeremption;
+                                        row.ProchePeremption = mvtLot.ProchePeremption;
+                                    }
+                                }
+                                else
+                                {
+                                    // The cap uses the unit multiplier of the initial entry, not the
+                                    // multiplier of this movement.
+                                    multiplicateur = mvtInitial.MultiplicateurUniteStock != null ? mvtInitial.MultiplicateurUniteStock.Value : 1;
+                                    // Expiry dates always come from the initial lot row, so every
+                                    // entry of a lot shares the same dates.
+                                    row.DatePeremption = mvtInitial.DatePeremption;
+                                    row.ProchePeremption = mvtInitial.ProchePeremption;
+
+                                    // This stock reading takes no depot argument, unlike the outgoing
+                                    // checks, which pass IdDepot.
+                                    if (DepotStock.GetStockActuel(row.IdProduit, row.NoLot, row.IdTaille.Value, row.IdCouleur.Value, conn, trans) + qte > (mvtInitial.QteMvt * multiplicateur))
+                                    {
+                                        throw new MvtStockException(5, string.Format("Le stock initial du lot N°'{0}' du produit '{1}' ne peut pas être dépassé (Stock initial: {2:n2})", row.NoLot, prod.Designation, mvtInitial.QteMvt * multiplicateur));
+                                    }
                                 }
                             }
 
@@ -480,7 +497,9 @@ namespace VelvaTor.Code
                         // Perishable components are drawn lot by lot in the FEFO order returned by
                         // GetByFEFO. For example, needing 10 with lots holding 4 and 8 gives −4 on
                         // the first lot and −6 on the second.
-                        decimal qteRestante = Math.Abs(row.QteMvt * compo.Qte);
+                        int? idUniteCompo = compo.IdUniteStockage;
+                        decimal multCompo = idUniteCompo.HasValue ? UnitesStockages.GetById(idUniteCompo.Value, conn, trans).Multiplicateur : 1;
+                        decimal qteRestante = Math.Abs(row.QteMvt * compo.Qte * multCompo);
 
                         if (composant.GererDeclinaisons)
                         {
@@ -525,7 +544,7 @@ namespace VelvaTor.Code
                                     IdFamille = composant.IdFamille,
                                     IdProduit = composant.Id,
                                     IdTicketLigne = row.IdTicketLigne,
-                                    IdUniteStock = compo.IdUniteStockage,
+                                    IdUniteStock = null,
                                     IdUtilisateur = row.IdUtilisateur,
                                     Libelle = row.Libelle,
                                     Perte = row.Perte,
@@ -559,7 +578,7 @@ namespace VelvaTor.Code
                                             IdUniteStockage = compo.IdUniteStockage,
                                             NoLot = mvtCompo.NoLot,
                                             ProchePeremption = mvtCompo.ProchePeremption,
-                                            Qte = mvtCompo.QteMvt * signe
+                                            Qte = mvtCompo.QteMvt * signe / multCompo
                                         }, conn, trans);
                                 }
 
@@ -590,7 +609,7 @@ namespace VelvaTor.Code
                                         IdUniteStockage = compo.IdUniteStockage,
                                         NoLot = mvtCompo.NoLot,
                                         ProchePeremption = mvtCompo.ProchePeremption,
-                                        Qte = mvtCompo.QteMvt * signe
+                                        Qte = mvtCompo.QteMvt * signe / multCompo
                                     }, conn, trans);
                                 }
                             }
