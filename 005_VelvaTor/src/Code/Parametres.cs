@@ -18,10 +18,9 @@ namespace VelvaTor.Code
                 // ResetInstance, Post or Put replaces it.
                 if (m_instance == null)
                 {
-                    // Only the row with id 1 is read here, so settings saved under any other id
-                    // are never picked up at startup.
-                    m_instance = GetById(1);
-                    // No row with id 1 exists yet. The defaults come from the property initial
+                    // The row with the highest id is read here, whatever id the database gave it.
+                    m_instance = GetLatest();
+                    // No settings row exists yet. The defaults come from the property initial
                     // values: false, 0, null, ModeVente 0, and no loyalty reset date or frequency.
                     if (m_instance == null)
                     {
@@ -536,6 +535,27 @@ namespace VelvaTor.Code
                         reader.Read();
                         return GetReader(reader);                        
                     }
+                }
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Returns the settings row with the highest id, or null when the table is empty.
+        /// </summary>
+        private static Parametres GetLatest()
+        {
+            using (SqlConnection connection = new SqlConnection(Common.ConnectionString))
+            {
+                connection.Open();
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = connection;
+                cmd.CommandText = "SELECT TOP 1 * FROM parametres ORDER BY id DESC";
+                using (SqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (reader.Read())
+                        return GetReader(reader);
                 }
 
                 return null;
