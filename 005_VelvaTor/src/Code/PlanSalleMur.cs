@@ -32,7 +32,8 @@ namespace VelvaTor.Code
                         cmd.Transaction = sqlTran;
 
                         cmd.CommandText = @"INSERT INTO plan_salle_mur (pos_x, pos_y, longueur, largeur, id_etage, id_section) VALUES 
-                                        (@pos_x, @pos_y, @longueur, @largeur, @id_etage, @id_section)";
+                                        (@pos_x, @pos_y, @longueur, @largeur, @id_etage, @id_section);
+                                        SELECT CAST(SCOPE_IDENTITY() AS int)";
 
                         cmd.Parameters.AddWithValue("@pos_x", row.PosX);
                         cmd.Parameters.AddWithValue("@pos_y", row.PosY);
@@ -40,14 +41,8 @@ namespace VelvaTor.Code
                         cmd.Parameters.AddWithValue("@largeur", row.Largeur);
                         cmd.Parameters.AddWithValue("@id_etage", row.IdEtage);
                         cmd.Parameters.AddWithValue("@id_section", row.IdSection);
-                        cmd.ExecuteNonQuery();
-
-                        // Reads the highest id in the table instead of the id of the row just
-                        // inserted, so the value is only that row's id if no other insert has
-                        // produced a larger id before this read.
-                        cmd.CommandText = "SELECT MAX(id) FROM plan_salle_mur";
-                        // ExecuteScalar returns DBNull when the table is empty, so this cast
-                        // relies on the insert above having added a row.
+                        // Reads the id of the row just inserted, taken in the same batch as
+                        // the insert.
                         row.Id = (int)cmd.ExecuteScalar();
 
                         sqlTran.Commit();
