@@ -248,7 +248,8 @@ namespace VelvaTor.Code
                                                 @id_unite_stock, @id_unite_stock_offerte,
                                                 @id_produit_offert, 
                                                 @qte_achetee, @qte_offerte, @reduction_offerte, @active, @limitee, @date_debut, @date_fin, 
-                                                @id_cree_par, @cree_le, @id_modif_par, @modif_le)";
+                                                @id_cree_par, @cree_le, @id_modif_par, @modif_le);
+                                        SELECT CAST(SCOPE_IDENTITY() AS int)";
 
                         comm.Parameters.AddWithValue("@designation", row.Designation ?? (object)DBNull.Value);
                         comm.Parameters.AddWithValue("@type_promo", row.TypePromotion);
@@ -271,10 +272,7 @@ namespace VelvaTor.Code
                         comm.Parameters.AddWithValue("@id_modif_par", row.IdModifieePar.HasValue ? (object)row.IdModifieePar.Value : DBNull.Value);
                         comm.Parameters.AddWithValue("@modif_le", row.ModifieeLe.HasValue ? (object)row.ModifieeLe.Value : DBNull.Value);
 
-                        comm.ExecuteNonQuery();
-
                         // The new Id is read back on the same transaction before the commit.
-                        comm.CommandText = "SELECT MAX(id) FROM promotions";
                         row.Id = (int)comm.ExecuteScalar();
 
                         trans.Commit();
