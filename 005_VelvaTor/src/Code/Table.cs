@@ -97,7 +97,8 @@ namespace VelvaTor.Code
             comm.CommandText = "INSERT INTO tables (no_table, pos_x, pos_y, largeur, longueur, vip, type_structure, etat, nbre_couverts, appreciation, " +
                                     @"date_heure_occupation, date_heure_dern_service, id_etage, id_section, libelle)
                                             VALUES (@no_table, @pos_x, @pos_y, @largeur, @longueur, @vip, @type_structure, @etat, @nbre_couverts, @appreciation, 
-                                            @date_heure_occupation, @date_heure_dern_service, @id_etage, @id_section, @libelle)";
+                                            @date_heure_occupation, @date_heure_dern_service, @id_etage, @id_section, @libelle);
+                                            SELECT CAST(SCOPE_IDENTITY() AS INT)";
 
             comm.Parameters.AddWithValue("@no_table", row.NoTable);
             comm.Parameters.AddWithValue("@pos_x", row.PosX);
@@ -115,11 +116,8 @@ namespace VelvaTor.Code
             comm.Parameters.AddWithValue("@id_section", row.IdSection);
             comm.Parameters.AddWithValue("@libelle", row.Libelle ?? (object)DBNull.Value);
 
-            comm.ExecuteNonQuery();
-
-            // The new id is taken as the highest id in the table, which holds only while no other
-            // insert commits between these two statements.
-            comm.CommandText = "SELECT MAX(id) FROM tables";
+            // The new id is read in the same batch as the insert, from the identity generated in
+            // this scope.
             row.Id = (Int32)comm.ExecuteScalar();
         }
 
