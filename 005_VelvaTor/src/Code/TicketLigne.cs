@@ -300,7 +300,7 @@ namespace VelvaTor.Code
             get
             {
                 return Offert ? Produit + (IdUniteStockage.HasValue ? " \r\n" + UniteStockage : "") + " (Offert)" :
-                    (MontantRemise.HasValue && MontantRemise.Value > 0.0M) ? Produit + (IdUniteStockage.HasValue ? " \r\n" + UniteStockage : "") + " (Remise " + string.Format("{0:N2}", PcntRemise.Value) + "%)" : Produit + (IdUniteStockage.HasValue ? " \r\n" + UniteStockage : "");
+                    (MontantRemise.HasValue && MontantRemise.Value > 0.0M) ? Produit + (IdUniteStockage.HasValue ? " \r\n" + UniteStockage : "") + " (Remise " + string.Format("{0:N2}", PcntRemise) + "%)" : Produit + (IdUniteStockage.HasValue ? " \r\n" + UniteStockage : "");
             }
         }
         #endregion
@@ -408,15 +408,15 @@ namespace VelvaTor.Code
         }
         /// <summary>
         /// Formats an elapsed time for the product label. TimeSpan text has the form
-        /// [d.]hh:mm:ss[.fffffff]. With no days, the two parts keep "hh:mm:ss". With days, the
-        /// three parts give "dJ hh:mm:ss" and the fraction of a second is dropped.
+        /// [d.]hh:mm:ss[.fffffff]. With no days, the first part keeps "hh:mm:ss". With days, the
+        /// first two parts give "dJ hh:mm:ss" and the fraction of a second is dropped.
         /// </summary>
         static string GetDuration(TimeSpan span)
         {
             var d = span.ToString().Split('.');
             var str = "";
 
-            if (d.Length == 2)
+            if (span.Days == 0)
                 str = d[0];
             else
                 str = d[0] + "J " + d[1];
@@ -524,7 +524,8 @@ namespace VelvaTor.Code
                                             "@net_ht, @pcnt_tva, @montant_tva, @total_ttc, @total_ttc_arrondi, @id_caissier, @id_tva, @id_depot, @offert, " +
                                             "@debut, @fin, @base_ht, " +
                                             "@type_remise, @montant_remise, @pcnt_remise, @retour, @annule, @id_caisse, @id_unite_stock, " +
-                                            "@menu, @menu_element, @modifie, @modificateur, @motif)";
+                                            "@menu, @menu_element, @modifie, @modificateur, @motif); " +
+                                            "SELECT CAST(SCOPE_IDENTITY() AS int)";
 
                 cmd.Parameters.AddWithValue("@id_ticket", row.IdTicket);
                 cmd.Parameters.AddWithValue("@id_produit", row.IdProduit.HasValue ? (object)row.IdProduit.Value : DBNull.Value);
@@ -586,11 +587,8 @@ namespace VelvaTor.Code
                         cmd.Parameters.AddWithValue("@base_ht", Math.Abs(row.BaseHT));
                     }
 
-                cmd.ExecuteNonQuery();
-
-                // The new Id is read as the highest Id, on the same connection and transaction as
-                // the insert. The modifiers need this Id before they can be saved.
-                cmd.CommandText = "SELECT MAX(id) FROM ticket_ligne";
+                // The new Id is returned by the insert itself, in the same scope as the insert.
+                // The modifiers need this Id before they can be saved.
                 row.Id = (int)cmd.ExecuteScalar();
 
                 if(row.Modificateurs != null)
@@ -685,7 +683,7 @@ namespace VelvaTor.Code
                 cmd.Parameters.AddWithValue("@offert", row.Offert);
                 cmd.Parameters.AddWithValue("@debut", row.Debut == null ? DBNull.Value : (object)row.Debut);
                 cmd.Parameters.AddWithValue("@fin", row.Fin == null ? DBNull.Value : (object)row.Fin);
-                cmd.Parameters.AddWithValue("@base_ht", row.BaseHT * Math.Sign(qte));
+                cmd.Parameters.AddWithValue("@base_ht", Math.Abs(row.BaseHT) * Math.Sign(qte));
                 cmd.Parameters.AddWithValue("@type_remise", row.TypeRemise.HasValue ? (object)row.TypeRemise : DBNull.Value);
                 cmd.Parameters.AddWithValue("@montant_remise", row.MontantRemise.HasValue ? (object)row.MontantRemise : DBNull.Value);
                 cmd.Parameters.AddWithValue("@pcnt_remise", row.PcntRemise.HasValue ? (object)row.PcntRemise : DBNull.Value);
