@@ -36,7 +36,8 @@ namespace VelvaTor.Code
             comm.CommandText = @"INSERT INTO ticket_ligne_compositions (id_ticket_ligne, id_produit_composant, qte, 
                                 id_taille, id_couleur, id_unite_stockage, no_lot, date_peremption, proche_peremption) 
                         VALUES (@id_ticket_ligne, @id_produit_composant, @qte, @id_taille, @id_couleur, @id_unite_stockage, 
-                            @no_lot, @date_peremption, @proche_peremption)";
+                            @no_lot, @date_peremption, @proche_peremption);
+                        SELECT CAST(SCOPE_IDENTITY() AS int)";
             comm.Parameters.AddWithValue("@id_ticket_ligne", row.IdTicketLigne);
             comm.Parameters.AddWithValue("@id_produit_composant", row.IdProduitComposant);
             comm.Parameters.AddWithValue("@qte", row.Qte);
@@ -48,12 +49,8 @@ namespace VelvaTor.Code
             comm.Parameters.AddWithValue("@no_lot", row.NoLot == null ? (object)DBNull.Value : row.NoLot);
             comm.Parameters.AddWithValue("@date_peremption", row.DatePeremption.HasValue ? (object)row.DatePeremption.Value : DBNull.Value);
             comm.Parameters.AddWithValue("@proche_peremption", row.ProchePeremption.HasValue ? (object)row.ProchePeremption.Value : DBNull.Value);
-            comm.ExecuteNonQuery();
-
-            // MAX(id) is taken as the id of the row just inserted. This only holds while no other
-            // session inserts into the table between the two statements. If the table is empty the
-            // cast to int throws.
-            comm.CommandText = "SELECT MAX(id) FROM ticket_ligne_compositions";
+            // SCOPE_IDENTITY() in the same batch gives the id of the row just inserted by this
+            // statement, whatever other sessions insert meanwhile.
             row.Id = (int)comm.ExecuteScalar();
         }
 
