@@ -26,17 +26,13 @@ namespace VelvaTor.Code
                 var comm = new SqlCommand();
                 comm.Connection = conn;
                 comm.Transaction = trans;
-                comm.CommandText = "INSERT INTO ticket_ligne_lot_info (id_ligne, no_lot, qte) VALUES (@id_ligne, @no_lot, @qte)";
+                comm.CommandText = "INSERT INTO ticket_ligne_lot_info (id_ligne, no_lot, qte) VALUES (@id_ligne, @no_lot, @qte); SELECT CAST(SCOPE_IDENTITY() AS int)";
                 comm.Parameters.AddWithValue("@id_ligne", row.IdLigne);
                 // NoLot is not mapped to DBNull. A null lot number therefore leaves the parameter
                 // out of the command and the insert fails.
                 comm.Parameters.AddWithValue("@no_lot", row.NoLot);
                 comm.Parameters.AddWithValue("@qte", row.Qte);
-                comm.ExecuteNonQuery();
-
-                // Same MAX(id) step as the other inserts. It relies on no concurrent insert
-                // landing between the two statements.
-                comm.CommandText = "SELECT MAX(id) FROM ticket_ligne_lot_info";
+                // The id is read in the same batch as the insert, so it belongs to this row.
                 row.Id = (int)comm.ExecuteScalar();
             }
             catch (Exception ex)
