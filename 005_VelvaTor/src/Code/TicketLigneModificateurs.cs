@@ -42,17 +42,15 @@ namespace VelvaTor.Code
             comm.CommandText = @"INSERT INTO ticket_ligne_modificateurs 
                         (id_ticket_ligne, id_modificateur_ligne, qte, repartition_nom, repartition_denom) 
                         VALUES 
-                        (@id_ticket_ligne, @id_modificateur_ligne, @qte, @repartition_nom, @repartition_denom)";
+                        (@id_ticket_ligne, @id_modificateur_ligne, @qte, @repartition_nom, @repartition_denom);
+                        SELECT CAST(SCOPE_IDENTITY() AS int)";
             comm.Parameters.AddWithValue("@id_ticket_ligne", row.IdTicketLigne);
             comm.Parameters.AddWithValue("@id_modificateur_ligne", row.IdModificateurLigne);
             comm.Parameters.AddWithValue("@qte", row.Qte);
             comm.Parameters.AddWithValue("@repartition_nom", row.RepartitionNom.HasValue ? (object)row.RepartitionNom.Value : DBNull.Value);
             comm.Parameters.AddWithValue("@repartition_denom", row.RepartitionDenom.HasValue ? (object)row.RepartitionDenom.Value : DBNull.Value);
-            comm.ExecuteNonQuery();
 
-            // The new id is taken as MAX(id). A concurrent insert in another session between the
-            // two statements would give this row the wrong id.
-            comm.CommandText = "SELECT MAX(id) FROM ticket_ligne_modificateurs";
+            // The new id is taken from SCOPE_IDENTITY() in the same batch as the insert.
             row.Id = (int)comm.ExecuteScalar();
         }
 
