@@ -32,7 +32,7 @@ namespace VelvaTor.Code
         }
 
         /// <summary>
-        /// The insert and the MAX(id) read share one transaction. If either fails, Id goes back to
+        /// The insert and the id read share one transaction. If either fails, Id goes back to
         /// 0 and nothing is kept.
         /// </summary>
         public static void Post(Tva row)
@@ -53,12 +53,9 @@ namespace VelvaTor.Code
                             comm.Connection = conn;
                             comm.Transaction = tran;
 
-                            comm.CommandText = "INSERT INTO tva (intitule, taux) VALUES (@intitule, @taux)";
+                            comm.CommandText = "INSERT INTO tva (intitule, taux) VALUES (@intitule, @taux); SELECT CAST(SCOPE_IDENTITY() AS int)";
                             comm.Parameters.AddWithValue("@intitule", row.Intitule == null ? (object)DBNull.Value : row.Intitule);
                             comm.Parameters.AddWithValue("@taux", row.Taux);
-                            comm.ExecuteNonQuery();
-
-                            comm.CommandText = "SELECT MAX(id) FROM tva";
                             row.Id = (int)comm.ExecuteScalar();
 
                             tran.Commit();
