@@ -13,7 +13,7 @@ namespace VelvaTor.Code
         public string Designation { get; set; }
 
         /// <summary>
-        /// The insert and the MAX(id) read run in one transaction and are rolled back together on
+        /// The insert and the id read run in one transaction and are rolled back together on
         /// failure. Unlike Tva.Post, Id is not reset on failure.
         /// </summary>
         public static void Post(UniteModificateur row)
@@ -29,13 +29,10 @@ namespace VelvaTor.Code
                         comm.Connection = conn;
                         comm.Transaction = tran;
 
-                        comm.CommandText = "INSERT INTO unite_modificateur (designation) VALUES (@designation)";
+                        comm.CommandText = "INSERT INTO unite_modificateur (designation) VALUES (@designation); SELECT CAST(SCOPE_IDENTITY() AS int)";
                         // A null Designation leaves the parameter out of the command and makes the
                         // insert fail.
                         comm.Parameters.AddWithValue("@designation", row.Designation);
-                        comm.ExecuteNonQuery();
-
-                        comm.CommandText = "SELECT MAX(id) FROM unite_modificateur";
                         row.Id = (int)comm.ExecuteScalar();
 
                         tran.Commit();
