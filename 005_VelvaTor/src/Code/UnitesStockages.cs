@@ -94,7 +94,6 @@ namespace VelvaTor.Code
                         try
                         {
                             trans.Rollback();
-                            row.Id = 0;
                         }
                         catch { }
                         throw e;
