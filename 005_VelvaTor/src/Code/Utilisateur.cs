@@ -138,6 +138,11 @@ namespace VelvaTor.Code
                         reader.Read();
                         ConnectedUser = ReadUtilisateur(reader);
                         reader.Close();
+                        if (ConnectedUser.Actif == false)
+                        {
+                            ConnectedUser = null;
+                            throw new UtilisateurException(UtilisateurErrorCode.UserNotActive);
+                        }
                         ConnectedUser.Privileges = UtilisateurPrivileges.GetByUtilisateur(ConnectedUser.Id, conn, null);
                         if (ConnectedUser != null)
                             Caisse.CurrentCaisse = Caisse.GetByUser(ConnectedUser.Id);
