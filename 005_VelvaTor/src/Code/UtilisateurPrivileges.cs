@@ -21,11 +21,9 @@ namespace VelvaTor.Code
             SqlCommand cmd = new SqlCommand();
             cmd.Connection = conn;
             cmd.Transaction = trans;
-            cmd.CommandText = "INSERT INTO utilisateur_privileges (id_utilisateur, id_privilege) VALUES (@id_utilisateur, @id_privilege)";
+            cmd.CommandText = "INSERT INTO utilisateur_privileges (id_utilisateur, id_privilege) VALUES (@id_utilisateur, @id_privilege); SELECT CAST(SCOPE_IDENTITY() AS int)";
             cmd.Parameters.AddWithValue("@id_utilisateur", row.IdUtilisateur);
             cmd.Parameters.AddWithValue("@id_privilege", row.IdPrivilege);
-            cmd.ExecuteNonQuery();
-            cmd.CommandText = "SELECT MAX(id) FROM utilisateur_privileges";
             row.Id = (int)cmd.ExecuteScalar();
         }
                 
