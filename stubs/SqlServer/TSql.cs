@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: the translation of the T-SQL that the project sends into PostgreSQL's SQL.
-// Names: [x] and dbo.; functions: GETDATE, CONVERT(Date, x, n); TOP n; LIKE without case (SQL Server's
+// Names: [x] and dbo.; functions: GETDATE, CONVERT(Date, x, n), SCOPE_IDENTITY (the session's last identity); TOP n; LIKE without case (SQL Server's
 // default collation); bit columns compared with or set to 0/1; the DDL types of the schema scripts; a plain
 // SELECT * of one table or view comes back in id order, as SQL Server's scan of the clustered key gives it.
 using System;
@@ -23,6 +23,7 @@ namespace System.Data.SqlClient
             Rule(@"(\bdbo|""dbo"")\.", ""),
             Rule(@"\bsys\.databases\b", "(SELECT datname AS name FROM pg_database) AS databases"),
             Rule(@"\bGETDATE\s*\(\s*\)", "LOCALTIMESTAMP"),
+            Rule(@"\bSCOPE_IDENTITY\s*\(\s*\)", "lastval()"),
             Rule(@"\bCONVERT\s*\(\s*DATE\s*,\s*([^,()]+?)\s*,\s*\d+\s*\)", "CAST($1 AS DATE)"),
             Rule(@"\bLIKE\b", "ILIKE"),
             Rule(@"\bBIT(\s+NOT\s+NULL|\s+NULL)?\s+DEFAULT\s*(?:\(\(0\)\)|\(0\)|0)", "BOOLEAN$1 DEFAULT FALSE"),
