@@ -39,11 +39,9 @@ namespace VelvaTor.Code
                         SqlCommand cmd = new SqlCommand();
                         cmd.Connection = conn;
                         cmd.Transaction = trans;
-                        cmd.CommandText = "INSERT INTO unite_stockage (designation, multiplicateur) VALUES (@designation, @multiplicateur)";
+                        cmd.CommandText = "INSERT INTO unite_stockage (designation, multiplicateur) VALUES (@designation, @multiplicateur); SELECT CAST(SCOPE_IDENTITY() AS int)";
                         cmd.Parameters.AddWithValue("@designation", row.Designation);
                         cmd.Parameters.AddWithValue("@multiplicateur", row.Multiplicateur);
-                        cmd.ExecuteNonQuery();
-                        cmd.CommandText = "SELECT MAX(id) FROM unite_stockage";
                         row.Id = (int)cmd.ExecuteScalar();
                         trans.Commit();
                     }
