@@ -48,14 +48,9 @@ namespace VelvaTor.Code
                                 cmd.CommandText = "UPDATE depot SET principal = 0";
                                 cmd.ExecuteNonQuery();
                             }
-                            cmd.CommandText = "INSERT INTO depot (designation, principal) VALUES (@designation, @principal)";
+                            cmd.CommandText = "INSERT INTO depot (designation, principal) VALUES (@designation, @principal); SELECT CAST(SCOPE_IDENTITY() AS int)";
                             cmd.Parameters.AddWithValue("@designation", (object)row.Designation ?? DBNull.Value);
                             cmd.Parameters.AddWithValue("@principal", (object)row.Principal);
-                            cmd.ExecuteNonQuery();
-
-                            // Same newest-id read as for customers; concurrent inserts could
-                            // return another row's id.
-                            cmd.CommandText = "SELECT MAX(id) FROM depot";
                             row.Id = (int)cmd.ExecuteScalar();
 
                             trans.Commit();
