@@ -156,13 +156,10 @@ namespace VelvaTor.Code
                 var comm = new SqlCommand();
                 comm.Connection = conn;
                 row.DateCreation = DateTime.Now;
-                comm.CommandText = "INSERT INTO dossiers (intitule, nom_bdd, date_creation) VALUES (@intitule, @nom_bdd, @date_creation)";
+                comm.CommandText = "INSERT INTO dossiers (intitule, nom_bdd, date_creation) VALUES (@intitule, @nom_bdd, @date_creation); SELECT CAST(SCOPE_IDENTITY() AS int)";
                 comm.Parameters.AddWithValue("@intitule", row.Intitule);
                 comm.Parameters.AddWithValue("@nom_bdd", row.NomBdd);
                 comm.Parameters.AddWithValue("@date_creation", row.DateCreation);
-                comm.ExecuteNonQuery();
-
-                comm.CommandText = "SELECT MAX(id) FROM dossiers";
                 row.Id = (int)comm.ExecuteScalar();
             }
         }
