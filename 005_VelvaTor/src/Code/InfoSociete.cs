@@ -105,7 +105,7 @@ namespace VelvaTor.Code
                             cmd.Transaction = tr;
                             cmd.CommandText = "INSERT INTO info_societe \r\n" +
                                 "                                (raison_sociale, nom_commercial, date_etablissement, symbole_monetaire, nb_decimales_monetaire, nb_decimales_qte, nif, nis, art, rc) \r\n" +
-                                "                                VALUES (@raison_sociale, @nom_commercial, @date_etablissement, @symbole_monetaire, @nb_decimales_monetaire, @nb_decimales_qte, @nif, @nis, @art, @rc)";
+                                "                                VALUES (@raison_sociale, @nom_commercial, @date_etablissement, @symbole_monetaire, @nb_decimales_monetaire, @nb_decimales_qte, @nif, @nis, @art, @rc); SELECT CAST(SCOPE_IDENTITY() AS int)";
                             cmd.Parameters.AddWithValue("@raison_sociale", row.RaisonSociale ?? (object)DBNull.Value);
                             cmd.Parameters.AddWithValue("@nom_commercial", row.NomCommercial ?? (object)DBNull.Value);
                             cmd.Parameters.AddWithValue("@date_etablissement", row.DateEtablissement ?? (object)DBNull.Value);
@@ -118,11 +118,6 @@ namespace VelvaTor.Code
                             cmd.Parameters.AddWithValue("@nis", row.Nis ?? (object)DBNull.Value);
                             cmd.Parameters.AddWithValue("@art", row.Art ?? (object)DBNull.Value);
                             cmd.Parameters.AddWithValue("@rc", row.Rc ?? (object)DBNull.Value);
-                            cmd.ExecuteNonQuery();
-
-                            // The id is taken as the highest id inside the same transaction, which
-                            // assumes no other session inserted in between.
-                            cmd.CommandText = "SELECT MAX(id) FROM info_societe";
                             row.Id = (int)cmd.ExecuteScalar();
 
                             tr.Commit();
