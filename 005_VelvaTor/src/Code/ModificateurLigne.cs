@@ -37,7 +37,7 @@ namespace VelvaTor.Code
             cmd.Connection = conn;
             cmd.Transaction = trans;
             cmd.CommandText = @"INSERT INTO modificateur_ligne (designation, id_modificateur, id_produit, id_unite_stock, tarif, qte_consommee) 
-                VALUES (@designation, @id_modificateur, @id_produit, @id_unite_stock, @tarif, @qte_consommee)";
+                VALUES (@designation, @id_modificateur, @id_produit, @id_unite_stock, @tarif, @qte_consommee); SELECT CAST(SCOPE_IDENTITY() AS int)";
             cmd.Parameters.AddWithValue("@designation", row.Designation);
             cmd.Parameters.AddWithValue("@id_modificateur", row.IdModificateur);
             // A null IdProduit is sent as DBNull, because AddWithValue would otherwise drop a null
@@ -46,10 +46,6 @@ namespace VelvaTor.Code
             cmd.Parameters.AddWithValue("@qte_consommee", row.QteConsommee);
             cmd.Parameters.AddWithValue("@id_unite_stock", row.IdUniteStock != null ? (object)row.IdUniteStock : DBNull.Value);
             cmd.Parameters.AddWithValue("@tarif", row.Tarif);
-            cmd.ExecuteNonQuery();
-            // The line id is taken as MAX(id) inside the caller's transaction, assuming no
-            // concurrent inserts.
-            cmd.CommandText = "SELECT MAX(id) FROM modificateur_ligne";
             row.Id = (int)cmd.ExecuteScalar();
         }
         /// <summary>
