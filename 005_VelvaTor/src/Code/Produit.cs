@@ -1982,7 +1982,7 @@ namespace VelvaTor.Code
                                     @couleur_texte, @demander_prix, @demander_designation, 
                                     @perissable, @cump, @nb_jours_proche_peremp, @tarification_heure, @gerer_declinaisons, @id_declinaison_taille, 
                                     @id_declinaison_couleur,
-                                    @id_unite_stock_achat, @id_fournisseur_principal, @suspendu, @imprimante_cuisine, @vente_a_perte)";
+                                    @id_unite_stock_achat, @id_fournisseur_principal, @suspendu, @imprimante_cuisine, @vente_a_perte); SELECT CAST(SCOPE_IDENTITY() AS int)";
 
             command.Parameters.AddWithValue("@designation", row.Designation ?? (object)DBNull.Value);
             // The keyboard designation falls back to the designation. Put does not apply this
@@ -2026,11 +2026,6 @@ namespace VelvaTor.Code
             command.Parameters.AddWithValue("@suspendu", row.Suspendu);
             command.Parameters.AddWithValue("@imprimante_cuisine", row.ImprimanteCuisine ?? (object)DBNull.Value);
             command.Parameters.AddWithValue("@vente_a_perte", row.AutoriserVenteAPerte);
-            command.ExecuteNonQuery();
-
-            // Reads the new Id with MAX(id) on the same connection and transaction, assuming no
-            // other insert happens in between.
-            command.CommandText = "SELECT MAX(id) FROM produit";
             row.Id = (int)command.ExecuteScalar();
 
             // Insertion des prix de ventes
