@@ -39,7 +39,7 @@ namespace VelvaTor.Code
                 row.Ordre = (int)comm.ExecuteScalar() + 1;
 
             comm.CommandText = "INSERT INTO produit_modificateurs (id_produit, id_modificateur, obligatoir, ordre, max_autorise) " +
-                                "VALUES (@id_produit, @id_modificateur, @obligatoir, @ordre, @max_autorise)";
+                                "VALUES (@id_produit, @id_modificateur, @obligatoir, @ordre, @max_autorise); SELECT CAST(SCOPE_IDENTITY() AS int)";
             // Parameters must be cleared, since the INSERT reuses the same command and @id_produit
             // would otherwise be added twice.
             comm.Parameters.Clear();
@@ -48,11 +48,6 @@ namespace VelvaTor.Code
             comm.Parameters.AddWithValue("@obligatoir", row.Obligatoir);
             comm.Parameters.AddWithValue("@ordre", row.Ordre);
             comm.Parameters.AddWithValue("@max_autorise", row.MaxAutorise);
-            comm.ExecuteNonQuery();
-
-            // The new id is read as the table-wide maximum, so it is correct only when no
-            // concurrent insert happens.
-            comm.CommandText = "SELECT MAX(id) FROM produit_modificateurs";
             row.Id = (int)comm.ExecuteScalar();
         }
 
