@@ -34,16 +34,11 @@ namespace VelvaTor.Code
             comm.Connection = conn;
             comm.Transaction = trans;
             comm.CommandText = @"INSERT INTO produit_tarifs_unite_stock (id_produit, id_unite_stock, prix_vente_u_ttc, code_barre)
-                                VALUES (@id_produit, @id_unite_stock, @prix_vente_u_ttc, @code_barre)";
+                                VALUES (@id_produit, @id_unite_stock, @prix_vente_u_ttc, @code_barre); SELECT CAST(SCOPE_IDENTITY() AS int)";
             comm.Parameters.AddWithValue("@id_produit", row.IdProduit);
             comm.Parameters.AddWithValue("@id_unite_stock", row.IdUniteStock);
             comm.Parameters.AddWithValue("@prix_vente_u_ttc", row.PrixVenteUTTC);
             comm.Parameters.AddWithValue("@code_barre", row.CodeBarre ?? (object)DBNull.Value);
-            comm.ExecuteNonQuery();
-
-            // The new id is the table-wide MAX(id), so it is correct only without a concurrent
-            // insert between the two statements.
-            comm.CommandText = "SELECT MAX(id) FROM produit_tarifs_unite_stock";
             row.Id = (int)comm.ExecuteScalar();
         }
 
