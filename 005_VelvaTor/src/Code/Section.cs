@@ -59,14 +59,9 @@ namespace VelvaTor.Code
                             }
                         }
 
-                        cmd.CommandText = "INSERT INTO section (designation, id_etage) VALUES (@designation, @id_etage)";
+                        cmd.CommandText = "INSERT INTO section (designation, id_etage) VALUES (@designation, @id_etage); SELECT CAST(SCOPE_IDENTITY() AS int)";
                         cmd.Parameters.AddWithValue("@designation", row.Designation);
                         cmd.Parameters.AddWithValue("@id_etage", row.IdEtage);
-                        cmd.ExecuteNonQuery();
-
-                        // The new id is read as MAX(id) of section, which assumes this insert is
-                        // the latest row.
-                        cmd.CommandText = "SELECT MAX(id) FROM section";
                         row.Id = (int)cmd.ExecuteScalar();
 
                         trans.Commit();
