@@ -1044,7 +1044,7 @@ namespace VelvaTor.Code
                                             @total_ttc, @total_ttc_arrondi, @timbre, @solde_client, @net_a_payer, @imprime_cuisine, 
                                             @imprime_client, @regle, @nb_couverts, @recu, @recu_especes, @rendu, 
                                             @id_client, @id_caisse, @no_reservation_hotel, @ferme, @annule, @retour,
-                                            @type_remise, @remise_pcnt, @remise, @id_sequence)";
+                                            @type_remise, @remise_pcnt, @remise, @id_sequence); SELECT CAST(SCOPE_IDENTITY() AS int)";
                 sql.Parameters.AddWithValue("@no_ticket", row.NoTicket);
                 sql.Parameters.AddWithValue("@no_sequence", Common.DbNullify(row.NoSequence));
                 sql.Parameters.AddWithValue("@date_ticket", row.DateTicket);
@@ -1075,10 +1075,6 @@ namespace VelvaTor.Code
                 sql.Parameters.AddWithValue("@remise_pcnt", Common.DbNullify(row.PcntRemise));
                 sql.Parameters.AddWithValue("@remise", Common.DbNullify(row.Remise));
                 sql.Parameters.AddWithValue("@id_sequence", Common.DbNullify(row.IdSequence));
-                sql.ExecuteNonQuery();
-                // The new header id is read back as MAX(id) on the same connection and
-                // transaction, right after the insert.
-                sql.CommandText = "SELECT MAX(id) FROM ticket_entete";
                 row.Id = (int)sql.ExecuteScalar();
 
                 // A ticket on a table is linked to it once the ticket has an id.
