@@ -192,7 +192,8 @@ namespace VelvaTor.Code
                                                 @fidelite_activee, @fidelite_min_montant_vente, @fidelite_un_point_pour_chaque, @fidelite_max_points,
                                                 @fidelite_activer_raz_auto,
                                                 @fidelite_auto_reset_source, @fidelite_auto_reset_freq_in_months, 
-                                                @impr_ticket_cuisine_chgt_table, @nb_prods_hor, @nb_prods_ver, @forcer_motif_retour, @demander_sequence_chaque_ticket)";
+                                                @impr_ticket_cuisine_chgt_table, @nb_prods_hor, @nb_prods_ver, @forcer_motif_retour, @demander_sequence_chaque_ticket);
+                                                SELECT CAST(SCOPE_IDENTITY() AS int)";
                             cmd.Parameters.AddWithValue("@mode_vente", row.ModeVente);
                             // Null strings are sent as DBNull, because AddWithValue with a plain
                             // null would leave the parameter without a value and the command would
@@ -232,12 +233,7 @@ namespace VelvaTor.Code
                             cmd.Parameters.AddWithValue("@forcer_motif_retour", row.ForcerSaisieMotifRetour);
                             cmd.Parameters.AddWithValue("@demander_sequence_chaque_ticket", row.DemanderSequenceChaqueTicket);        
 
-                            cmd.ExecuteNonQuery();
-
                             // Après l'insertion on veut quand même récupérer l'id
-                            cmd.CommandText = "SELECT MAX(id) FROM parametres";
-                            // The cast throws if the table is empty, because MAX then returns
-                            // DBNull.
                             row.Id = (int)cmd.ExecuteScalar();
 
                             // m_instance is replaced only after a successful commit, so a failed
