@@ -190,14 +190,12 @@ namespace VelvaTor.Code
                                 throw new InvalidOperationException("La version gratuite de FENNORIO POS est limitée à 2 utilisateurs");
                         }
                         cmd.CommandText = "INSERT INTO utilisateur (identifiant, mot_de_passe, nom_prenom, code_barre, actif, administrateur)\r\n"
-                                        + "VALUES (@identifiant, @mot_de_passe, @nom_prenom, ' ', @actif, @administrateur)";
+                                        + "VALUES (@identifiant, @mot_de_passe, @nom_prenom, ' ', @actif, @administrateur); SELECT CAST(SCOPE_IDENTITY() AS int)";
                         cmd.Parameters.AddWithValue("@identifiant", row.Identifiant);
                         cmd.Parameters.AddWithValue("@mot_de_passe", Common.ToMD5(row.MotDePasse));
                         cmd.Parameters.AddWithValue("@nom_prenom", row.NomPrenom);
                         cmd.Parameters.AddWithValue("@actif", row.Actif);
                         cmd.Parameters.AddWithValue("@administrateur", row.Administrateur);
-                        cmd.ExecuteNonQuery();
-                        cmd.CommandText = "SELECT MAX(id) FROM utilisateur";
                         row.Id = (int)cmd.ExecuteScalar();
                         row.CodeBarre = GenCodeBarre(row.Id);
                         cmd.Parameters.Clear();
