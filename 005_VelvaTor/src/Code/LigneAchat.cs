@@ -402,8 +402,10 @@ namespace VelvaTor.Code
                 {
                     // Reverses the stored line's effect on the weighted average cost by passing
                     // its old unit price with a negated quantity, before the line is overwritten;
-                    // it uses the product of the stored line, not of the edited one.
-                    decimal cump = VelvaTor.Code.Produit.CalculerCUMP(p.Cump, la.PuHT, p.StockActuel, -la.Qte);
+                    // it uses the product of the stored line, not of the edited one. A line bought
+                    // in a storage unit is taken back in base units at the price of one base unit.
+                    decimal mult = la.IdUniteStockage.HasValue ? UnitesStockages.GetById(la.IdUniteStockage.Value, conn, trans).Multiplicateur : 1;
+                    decimal cump = VelvaTor.Code.Produit.CalculerCUMP(p.Cump, la.PuHT / mult, p.StockActuel, -la.Qte * mult);
                     VelvaTor.Code.Produit.MajCUMP(cump, cump, la.IdProduit, conn, trans);
                     MvtStock.Post(new MvtStock()
                     {
@@ -420,7 +422,8 @@ namespace VelvaTor.Code
                         QteMvt = -la.Qte,
                         Cump = cump,
                         DateMvt = la.DateAchat,
-                        DatePeremption = la.DatePeremption
+                        DatePeremption = la.DatePeremption,
+                        IdUniteStock = la.IdUniteStockage
                     }, conn, trans);
                 }
             }
@@ -482,7 +485,9 @@ namespace VelvaTor.Code
                     QteMvt = row.Qte,
                     Cump = p.Cump,
                     DateMvt = row.DateAchat,
-                    DatePeremption = row.DatePeremption
+                    DatePeremption = row.DatePeremption,
+                    IdUniteStock = row.IdUniteStockage,
+                    UniteStock = row.UniteStockage
                 }, conn, trans);
             }
             else
@@ -736,12 +741,13 @@ namespace VelvaTor.Code
             {
                 // A stocked purchase cannot be deleted once part of it has left stock, since
                 // reversing it would push stock below zero. Example: 10 bought, 4 in stock, so the
-                // delete is refused.
-                if (row.Qte > p.StockActuel)
+                // delete is refused. A line bought in a storage unit is counted in base units.
+                decimal mult = row.IdUniteStockage.HasValue ? UnitesStockages.GetById(row.IdUniteStockage.Value, conn, trans).Multiplicateur : 1;
+                if (row.Qte * mult > p.StockActuel)
                     throw new InvalidOperationException("Impossible de supprimer l'achat N°" + id.ToString() + ".\r\nLa quantité supprimée ne peut dépasser le stock actuel.");
                 // Takes the purchase back out of the average at its own unit price, the same
                 // reversal used when a line is edited.
-                decimal cump = VelvaTor.Code.Produit.CalculerCUMP(p.Cump, row.PuHT, p.StockActuel, -row.Qte);
+                decimal cump = VelvaTor.Code.Produit.CalculerCUMP(p.Cump, row.PuHT / mult, p.StockActuel, -row.Qte * mult);
                 VelvaTor.Code.Produit.MajCUMP(p.PrixAchatHt, cump, row.IdProduit, conn, trans);
                 MvtStock.Post(new MvtStock()
                 {
@@ -758,7 +764,8 @@ namespace VelvaTor.Code
                     QteMvt = -row.Qte,
                     Cump = cump,
                     DateMvt = row.DateAchat,
-                    DatePeremption = row.DatePeremption
+                    DatePeremption = row.DatePeremption,
+                    IdUniteStock = row.IdUniteStockage
                 }, conn, trans);
             }
             
