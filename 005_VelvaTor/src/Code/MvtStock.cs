@@ -863,7 +863,7 @@ namespace VelvaTor.Code
                             libelle, id_utilisateur, no_lot, lot_initial, date_peremption, proche_peremption, id_taille, id_couleur, 
                             perte, id_caisse, id_unite_stock, retour, motif)
                             VALUES (@id_produit, @date_mvt, @stock_av_mvt, @qte_mvt, @id_depot, @pa_ht, @cump, @pv_ht, @libelle, @id_utilisateur, @no_lot, @lot_initial,
-                            @date_peremption, @proche_peremption, @id_taille, @id_couleur, @perte, @id_caisse, @id_unite_stock, @retour, @motif)";
+                            @date_peremption, @proche_peremption, @id_taille, @id_couleur, @perte, @id_caisse, @id_unite_stock, @retour, @motif); SELECT CAST(SCOPE_IDENTITY() AS int)";
 
                 comm.Parameters.Clear();
 
@@ -890,10 +890,7 @@ namespace VelvaTor.Code
                 comm.Parameters.AddWithValue("@motif", row.Motif == null ? DBNull.Value : (object)row.Motif);
 
 
-                comm.ExecuteNonQuery();
-                // The new id is taken as the highest id in mvt_stock, read on the same connection
-                // and transaction right after the INSERT.
-                comm.CommandText = "SELECT MAX(id) FROM mvt_stock";
+                // The new id is returned by the INSERT itself, in the same scope.
                 row.Id = (int)comm.ExecuteScalar();
             }
             catch (Exception ex)
