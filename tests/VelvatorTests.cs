@@ -232,6 +232,30 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void EditedThenDeletedPurchaseLineLeavesStockCostAndSupplierRight()
+        {
+            var fournisseur = new Fournisseur { RaisonSociale = Unique("Fournisseur") };
+            Fournisseur.Post(fournisseur);
+            Produit produit = NouveauProduit(8m, 0m);
+            MvtStock.Post(new MvtStock { IdProduit = produit.Id, IdDepot = IdDepot, QteMvt = 10m, PrixAchatHT = 2m, DateMvt = DateTime.Now });
+            var ligne = new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = fournisseur.Id, IdProduit = produit.Id, IdDepot = IdDepot, PuHT = 4m, Qte = 10m };
+            LigneAchat.Post(ligne);
+
+            ligne.PuHT = 5m;
+            LigneAchat.Put(ligne);
+
+            Assert.Equal(20m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(3.5m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+            Assert.Equal(50m, Fournisseur.GetById(fournisseur.Id).Solde);
+
+            LigneAchat.Delete(ligne.Id);
+
+            Assert.Equal(10m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(2m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+            Assert.Equal(0m, Fournisseur.GetById(fournisseur.Id).Solde);
+        }
+
+        [Fact]
         public void LoginByPasswordAndByBadge()
         {
             Utilisateur caissier = NouvelUtilisateur();
