@@ -256,6 +256,27 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void APurchaseInBoxesIsCostedAndTakenBackInBaseUnits()
+        {
+            var fournisseur = new Fournisseur { RaisonSociale = Unique("Fournisseur") };
+            Fournisseur.Post(fournisseur);
+            var carton = new UnitesStockages { Designation = Unique("Carton"), Multiplicateur = 12m };
+            UnitesStockages.Post(carton);
+            Produit produit = NouveauProduit(8m, 0m);
+            MvtStock.Post(new MvtStock { IdProduit = produit.Id, IdDepot = IdDepot, QteMvt = 12m, PrixAchatHT = 1m, DateMvt = DateTime.Now });
+            var ligne = new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = fournisseur.Id, IdProduit = produit.Id, IdDepot = IdDepot, IdUniteStockage = carton.Id, PuHT = 24m, Qte = 1m };
+            LigneAchat.Post(ligne);
+
+            Assert.Equal(24m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(1.5m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+
+            LigneAchat.Delete(ligne.Id);
+
+            Assert.Equal(12m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(1m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+        }
+
+        [Fact]
         public void LoginByPasswordAndByBadge()
         {
             Utilisateur caissier = NouvelUtilisateur();
