@@ -212,8 +212,11 @@ namespace BraroLor.Forms
             try
             {
                 // The argument true is passed as shown; the management form decides what it means.
-                FrmPlanSalleManagement frm = new FrmPlanSalleManagement(true);
-                frm.ShowDialog(this);
+                // Disposed on close, so the plan's refresh timer stops with it.
+                using (FrmPlanSalleManagement frm = new FrmPlanSalleManagement(true))
+                {
+                    frm.ShowDialog(this);
+                }
             }
             catch (Exception er)
             {
