@@ -126,8 +126,7 @@ namespace BraroLor.Forms
         private void SetupPrivileges()
         {
             // Each button takes the result of GetPrivilege for its right code. If one call throws,
-            // the buttons already assigned keep their new state and the later ones keep their
-            // designer state. SetupPack then still runs.
+            // every button is disabled. SetupPack then still runs.
             try
             {
                 // btnUnitesModifcateurs has no right code here: SetupPack makes it follow
@@ -147,6 +146,8 @@ namespace BraroLor.Forms
             }
             catch (Exception ee)
             {
+                btnProduits.Enabled = btnGestionPrix.Enabled = btnDepots.Enabled = btnUnitesStockages.Enabled = btnMvtStock.Enabled = btnStocks.Enabled = false;
+                btnGestStocks.Enabled = btnDeclinaisonsCouleurs.Enabled = btnProdsReappro.Enabled = btnDeclinaisonsTailles.Enabled = btnModificateurs.Enabled = btnBarcodesGen.Enabled = false;
                 // The error is reported through the main window, and the form still opens.
                 MainForm.Instance.HandleException("Erreur de contrôle", ee);
             }
