@@ -36,6 +36,7 @@ namespace BraroLor.Forms
             }
             catch (Exception ex)
             {
+                btnAchats.Enabled = btnProsACommand.Enabled = false;
                 MainForm.Instance.HandleException("Erreur de contrôle", ex);
             }
         }
