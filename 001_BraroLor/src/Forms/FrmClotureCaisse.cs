@@ -43,8 +43,8 @@ namespace BraroLor.Forms
         /// <summary>
         /// Runs on Load. The interim reading needs CONS_X, the closure needs CREA_Z and the till
         /// history needs CONS_HIST_CAISSES. Group readings and closure history are for
-        /// administrators only. If reading the rights throws, the error is shown and any buttons
-        /// not yet set keep their designer state, which is enabled.
+        /// administrators only. If reading the rights throws, the error is shown and every button
+        /// is disabled.
         /// </summary>
         private void HandlePrivileges()
         {
@@ -59,6 +59,7 @@ namespace BraroLor.Forms
             }
             catch (Exception ex)
             {
+                this.btnClotureX.Enabled = this.btnXGroupe.Enabled = this.btnClotureZ.Enabled = this.btnHistorique.Enabled = this.btnHistoriqueZ.Enabled = false;
                 MainForm.Instance.HandleException("Erreur de contrôle", ex);
             }
         }
