@@ -103,6 +103,7 @@ namespace BraroLor.Forms
             }
             catch (Exception ex)
             {
+                btnAjoutEtage.Enabled = btnEditEtage.Enabled = btnSuppEtage.Enabled = btnAjoutSection.Enabled = btnEditSection.Enabled = btnSuppSection.Enabled = false;
                 MainForm.Instance.HandleException("Erreur de contrôle", ex);
             }
 
