@@ -114,6 +114,7 @@ namespace BraroLor.Views
             }
             catch (Exception ex)
             {
+                colPrixAchatUHT.Visible = colPrixUApplique.Visible = colPrixUHT.Visible = false;
                 MainForm.Instance.HandleException("Erreur de contrôle", ex);
             }
         }
