@@ -173,9 +173,9 @@ namespace BraroLor.Forms
                 }
 
                 // The percentage becomes a multiplier, e.g. 10 % up gives 1.10 and 10 % down gives
-                // 0.90, so a price of 12.50 becomes 13.75 or 11.25 before rounding. It is
-                // recomputed for every product but only depends on the form.
-                decimal nouveauCoef = 1.0M + (augmenter ? 1.0M : -1.0M) * this.txtPcntTarifPrincipal.DecimalValue / 100;
+                // 0.90, so a price of 12.50 becomes 13.75 or 11.25 before rounding; a fall of more
+                // than 100 % stops at 0. It is recomputed for every product but only depends on the form.
+                decimal nouveauCoef = Math.Max(0M, 1.0M + (augmenter ? 1.0M : -1.0M) * this.txtPcntTarifPrincipal.DecimalValue / 100);
                 SetProduitNouveauTarif(prod, nouveauCoef, lstMessages);
                 // Separator line between the price lines of one product and the next.
                 lstMessages.Add(new OutputMessage("-------------------------------------"));
