@@ -77,6 +77,29 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void PricesOfAFamilyLoweredByMoreThanTheirAmountFallToZero()
+        {
+            Produit produit = NouveauProduit();
+            produit.AutoriserVenteAPerte = true;
+            Produit.Put(produit);
+            using (var menu = new FrmGestionPrix())
+            {
+                menu.Show();
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is FrmSaisieTarifsParMontant)) return false;
+                    Trouver<TextBoxExt>(f, "txtFamille").Tag = FamilleProduit.GetByid(produit.IdFamille);
+                    Trouver<CurrencyTextBox>(f, "txtMontTarifPrincipal").DecimalValue = 150m;
+                    Trouver<CheckBoxAdv>(f, "checkSimuler").Checked = false;
+                    return Clic(f, "btnReduirePrix") && Clic(f, "btnRetour");
+                });
+                Appuyer(menu, "btnTarifsParMontant");
+            }
+
+            Assert.Equal(0m, Produit.GetById(produit.Id).PrixVenteTtc);
+        }
+
+        [Fact]
         public void ANewDepotIsListedAndIsNotThePrincipalOne()
         {
             string nom = Nom();
