@@ -289,6 +289,31 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void ATableTurnedOnTheFloorPlanIsSavedTurned()
+        {
+            Etage etage;
+            Section section = NouvelleSection(out etage);
+            var table = new Table { IdEtage = etage.Id, IdSection = section.Id, NoTable = 1, Longueur = 4, Largeur = 2 };
+            Table.Post(table);
+            using (var plan = new FrmPlanSalle())
+            {
+                plan.Show();
+                Application.DoEvents();
+                Trouver<ComboBox>(plan, "comboEtage").SelectedValue = etage.Id;
+                Trouver<ComboBox>(plan, "comboSection").SelectedValue = section.Id;
+                Control bouton = Trouver<Control>(plan, "panelSalle").Controls.Cast<Control>().Single(c => (c.Tag as Table)?.Id == table.Id);
+                // The table is pressed, as with the mouse, turned, then the plan is saved.
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bouton, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Appuyer(plan, "btnRotate");
+                Appuyer(plan, "btnEnregistrer");
+            }
+
+            Table enregistree = Table.GetById(table.Id);
+            Assert.Equal(new[] { 2, 4 }, new[] { enregistree.Longueur, enregistree.Largeur });
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
         public void AnEmptySectionIsDeletedAndOneWithTablesIsRefused()
         {
             Etage etage;
