@@ -78,6 +78,33 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void UtilisateurChoisiPuisAnnuleNEstNiAfficheNiAssocie()
+        {
+            var user = new Utilisateur { Identifiant = "a" + Id, NomPrenom = "Vendeuse " + Id, MotDePasse = "x", Actif = true };
+            Utilisateur.Post(user);
+            var caisse = new Caisse { Intitule = "Caisse annulée " + Id };
+            Caisse.Post(caisse);
+            using (var vue = new ViewCaisses())
+            {
+                Ouvrir(vue);
+                var grille = (DataGridView)Controle(vue, "dgvDepots");
+                grille.CurrentCell = grille.Rows.Cast<DataGridViewRow>().Single(r => ((Caisse)r.DataBoundItem).Id == caisse.Id).Cells[0];
+                Cliquer(vue, "btnModifier");
+                Controle(vue, "txtIntitule").Text = "Renommée " + Id;
+                Choisir<SelecteurUtilisateur>(() => Cliquer(vue, "btnParcourirUser"), o => ((Utilisateur)o).Id == user.Id);
+                using (new Dialogues(repondreOui: true))
+                    Cliquer(vue, "btnRetour");
+                Assert.Equal(caisse.Intitule, Texte(vue, "txtIntitule"));
+                Assert.Equal("", Texte(vue, "txtUtilisateur"));
+                Cliquer(vue, "btnModifier");
+                Cliquer(vue, "btnEnregistrer");
+            }
+            Caisse enregistree = Caisse.GetById(caisse.Id);
+            Assert.Equal(caisse.Intitule, enregistree.Intitule);
+            Assert.Null(enregistree.IdUtilisateurAssocie);
+        }
+
+        [Fact]
         public void FamilleChoisieFiltreLEtatDuStock()
         {
             Produit produit = NouveauProduit();
