@@ -106,6 +106,10 @@ namespace BraroLor.Views
                 // removing the current item drops exactly that unsaved modifier.
                 if (m_createMode)
                     modificateurBindingSource.RemoveCurrent();
+                // In edit mode the bound fields and lines wrote into the modifier, so the list is
+                // reloaded to drop the unsaved values.
+                else
+                    RefreshModificateurs();
 
                 m_editMode = m_createMode = false;
                 SetEdittingState(false);
