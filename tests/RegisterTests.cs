@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -34,7 +33,7 @@ namespace Fennorio.Tests
             // and selector services.
             InfoSociete.GetById(1);
             new MainForm();
-            // No printer on this workstation: receipts are not printed, kitchen tickets are previewed.
+            // No printer on this workstation: neither receipts nor kitchen tickets are printed.
             m_imprimante = Parametres.Instance.ImprimantePrincipale;
             m_imprimanteCuisine = Parametres.Instance.ImprimanteCuisine;
             Parametres.Instance.ImprimantePrincipale = null;
@@ -230,7 +229,8 @@ namespace Fennorio.Tests
             Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;
             int modeVente = Parametres.Instance.ModeVente;
             Parametres.Instance.ModeVente = (int)Parametres.ModesVentes.Restaurant;
-            Parametres.Instance.ImprimanteCuisine = "Cuisine";
+            // The kitchen printer is the workstation's cups-pdf queue; no main printer.
+            Parametres.Instance.ImprimanteCuisine = "PDF";
             var etage = new Etage { Designation = "Rez" };
             Etage.Post(etage);
             var section = new Section { Designation = "Salle", IdEtage = etage.Id };
@@ -238,7 +238,7 @@ namespace Fennorio.Tests
             var table = new Table { NoTable = 7, IdEtage = etage.Id, IdSection = section.Id, Longueur = 2, Largeur = 2, PosX = 64, PosY = 64 };
             Table.Post(table);
             Produit eau = NouveauProduit(null);
-            IEnumerable cuisine = null;
+            bool apercu = false;
             try
             {
                 using (FrmCaisse caisse = Registre())
@@ -248,9 +248,9 @@ namespace Fennorio.Tests
                     Ajouter(caisse, eau);
                     m_dialogues.Puis(f =>
                     {
-                        if (!(f is ViewEtats etats))
+                        if (!(f is ViewEtats))
                             return false;
-                        cuisine = (IEnumerable)etats.GetReport().DataSources.Single(d => d.Name == "LignesTicket").Value;
+                        apercu = true;
                         f.Close();
                         return true;
                     });
@@ -266,7 +266,10 @@ namespace Fennorio.Tests
             Assert.Equal(table.Id, ticket.IdTable);
             Assert.True(ticket.ImprimeEnCuisine);
             Assert.Equal(ticket.Id, Table.GetById(table.Id).IdTicket);
-            Assert.Equal(eau.Id, cuisine.Cast<TicketLigne>().Single().IdProduit);
+            Assert.Equal(eau.Id, TicketLigne.GetByTicket(ticket.Id).Single().IdProduit);
+            // Printed on the kitchen printer: no preview, no error.
+            Assert.False(apercu);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         /// <summary>
