@@ -223,15 +223,11 @@ namespace BraroLor.Controls
                 btnCredit.Text = "";
                 btnCredit.Enabled = false;
             }
-            // Runs after the blanket loop, so the rights decide Enabled for the discount, credit,
-            // price, admin and return buttons, except that credit stays disabled when the settings
-            // disallow credit sales. For these buttons this replaces the value set from
-            // the active flag.
+            // Runs after the blanket loop and the settings, so the rights can only turn the
+            // discount, credit, price and return buttons off. The admin button follows its right
+            // alone outside preview mode: a closed register still reaches the administration,
+            // where its float is declared.
             SetupPrivileges();
-            if (parametres.AutoriserVenteCredit == false)
-            {
-                btnCredit.Enabled = false;
-            }
         }
 
         /// <summary>
@@ -246,12 +242,12 @@ namespace BraroLor.Controls
             bool accesPrix = Utilisateur.ConnectedUser.GetPrivilege("ACC_GEST_PRIX");
             bool accesAdmin = Utilisateur.ConnectedUser.GetPrivilege("ACC_ADMIN");
             bool accesRetour = Utilisateur.ConnectedUser.GetPrivilege("CREA_RETOUR_VENTE");
-            btnDiscount.Enabled = accesRemise;
-            btnCredit.Enabled = accesCredit;
-            btnEditPrice.Enabled = accesPrix;
-            btnAdmin.Enabled = accesAdmin;
-            btnReturn.Enabled = accesRetour;
-            btnReturnReason.Enabled = accesRetour;
+            btnDiscount.Enabled = btnDiscount.Enabled && accesRemise;
+            btnCredit.Enabled = btnCredit.Enabled && accesCredit;
+            btnEditPrice.Enabled = btnEditPrice.Enabled && accesPrix;
+            btnAdmin.Enabled = !m_previewMode && accesAdmin;
+            btnReturn.Enabled = btnReturn.Enabled && accesRetour;
+            btnReturnReason.Enabled = btnReturnReason.Enabled && accesRetour;
         }
 
         public delegate void OnEnAttenteClickedDelegate();
