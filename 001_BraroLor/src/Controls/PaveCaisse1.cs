@@ -55,8 +55,8 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.S:
-                    // Only discount, offer, credit and drawer check the button state before
-                    // raising their event. Offer, credit and drawer also check Visible. The other
+                    // Only discount, offer, payment, credit and drawer check the button state
+                    // before raising their event. The last four also check Visible. The other
                     // shortcuts raise their event whatever the button state, so subscribers must
                     // check whether the action applies.
                     if (btnRemise.Enabled)
@@ -75,7 +75,8 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.W:
-                    OnReglerClicked?.Invoke();
+                    if (btnRegler.Enabled && btnRegler.Visible)
+                        OnReglerClicked?.Invoke();
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.X:
