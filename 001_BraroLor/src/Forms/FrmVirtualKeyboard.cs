@@ -103,7 +103,9 @@ namespace BraroLor.Forms
                     // tail.
                     if (textBoxExt1.SelectionStart > 0)
                     {
-                        textBoxExt1.Text = textBoxExt1.Text.Remove(textBoxExt1.SelectionStart - 1, 1);
+                        // A "\r\n" line break goes as one, so the two lines are joined.
+                        int l_nbCars = (l_posCurseur > 1 && textBoxExt1.Text[l_posCurseur - 1] == '\n' && textBoxExt1.Text[l_posCurseur - 2] == '\r') ? 2 : 1;
+                        textBoxExt1.Text = textBoxExt1.Text.Remove(textBoxExt1.SelectionStart - l_nbCars, l_nbCars);
                         if (m_textBox != null)
                         {
                             m_textBox.Text = textBoxExt1.Text;
@@ -111,7 +113,7 @@ namespace BraroLor.Forms
                         textBoxExt1.Focus();
                         // Assigning Text resets the caret, so it is restored from the position
                         // saved before the edit.
-                        textBoxExt1.SelectionStart = l_posCurseur - 1;
+                        textBoxExt1.SelectionStart = l_posCurseur - l_nbCars;
                         textBoxExt1.SelectionLength = 0;
                         textBoxExt1.ScrollToCaret();
                         return;
@@ -132,12 +134,14 @@ namespace BraroLor.Forms
                     // caret after "ab", the lines become "ab" and "cd", and the caret moves to the
                     // start of "cd".
                     List<string> l_lignesSeparees = textBoxExt1.Lines.ToList<string>();
-                    int l_indexDebutLigne = textBoxExt1.GetFirstCharIndexOfCurrentLine();
+                    if (l_lignesSeparees.Count == 0) l_lignesSeparees.Add("");
+                    // The start of the caret's line in the text, not of its wrapped display line.
+                    int l_indexDebutLigne = l_posCurseur > 0 ? textBoxExt1.Text.LastIndexOf('\n', l_posCurseur - 1) + 1 : 0;
                     // Pour Mono : GetLineFromCharIndex y compte les lignes à partir de 1, et non de 0 comme .NET ;
                     // l'index de la ligne est le nombre de sauts de ligne qui la précèdent.
                     int l_indexLigne = textBoxExt1.Text.Substring(0, l_indexDebutLigne).Count(c => c == '\n');
                     int l_offsetDansLigne = textBoxExt1.SelectionStart - l_indexDebutLigne;
-                    string l_reliquat = textBoxExt1.Lines[l_indexLigne].Substring(l_offsetDansLigne, textBoxExt1.Lines[l_indexLigne].Length - l_offsetDansLigne);
+                    string l_reliquat = l_lignesSeparees[l_indexLigne].Substring(l_offsetDansLigne, l_lignesSeparees[l_indexLigne].Length - l_offsetDansLigne);
 
                     // The caret is at 0 and the first line is empty, so a blank line is added in
                     // front.
@@ -156,14 +160,17 @@ namespace BraroLor.Forms
                         l_lignesSeparees.Insert(l_indexLigne + 1, "");
                     }
 
-                    textBoxExt1.Lines = l_lignesSeparees.ToArray();
+                    // Pour Mono : Lines joins the lines with "\n" and drops a last empty line, so
+                    // Enter at the end of the text added nothing; the text takes the platform's
+                    // line break, as Lines does on Windows.
+                    textBoxExt1.Text = string.Join(Environment.NewLine, l_lignesSeparees);
                     
                     if (m_textBox != null)
                     {
                         m_textBox.Text = textBoxExt1.Text;
                     }
                     textBoxExt1.Focus();
-                    textBoxExt1.SelectionStart = textBoxExt1.GetFirstCharIndexFromLine(l_indexLigne + 1);
+                    textBoxExt1.SelectionStart = l_lignesSeparees.Take(l_indexLigne + 1).Sum(l => l.Length + Environment.NewLine.Length);
                     textBoxExt1.SelectionLength = 0;
                     textBoxExt1.ScrollToCaret();
                     return;
