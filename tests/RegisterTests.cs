@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BraroLor.Forms;
 using BraroLor.Views;
@@ -97,6 +99,29 @@ namespace Fennorio.Tests
                 Appuyer(caisse, "btnDiscount");
 
                 Assert.Equal(0m, Lignes(caisse).Single().PcntRemise);
+            }
+        }
+
+        [Fact]
+        public void ADiscountWithDecimalsIsKeptWhereTheDecimalSignIsAComma()
+        {
+            Produit eau = NouveauProduit(null);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (FrmCaisse caisse = Registre())
+                {
+                    Ajouter(caisse, eau);
+                    m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn2") && Clic(f, "btnDecimal") && Clic(f, "btn5") && Clic(f, "btnConf"));
+                    Appuyer(caisse, "btnDiscount");
+
+                    Assert.Equal(12.5m, Lignes(caisse).Single().PcntRemise);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
             }
         }
 
