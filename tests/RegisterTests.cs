@@ -156,6 +156,28 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void EnterOnTheKeyboardInAnEmptyDescriptionStartsASecondLine()
+        {
+            string[] lignes = null;
+            using (var menu = new FrmGestProduits())
+            {
+                menu.Show();
+                m_dialogues.Puis(f => f is ViewFamillesProduits && Clic(f, "btnNouv") && Clic(f, "btnInputDescription"));
+                m_dialogues.Puis(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", "") && Clic(f, "sfButton50") && Clic(f, "btnOk"));
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is ViewFamillesProduits) || Ouvert<FrmVirtualKeyboard>()) return false;
+                    lignes = Trouver<TextBoxExt>(f, "txtDescription").Lines;
+                    f.Close();
+                    return true;
+                });
+                Appuyer(menu, "btnFamilles");
+            }
+
+            Assert.Equal(new[] { "", "" }, lignes);
+        }
+
+        [Fact]
         public void ACashSaleGivesTheChangeSavesTheTicketAndMovesTheStock()
         {
             Produit eau = NouveauProduit(null);
