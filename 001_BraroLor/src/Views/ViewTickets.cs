@@ -309,7 +309,7 @@ namespace BraroLor.Views
                 FrmInputDateTime frm = new FrmInputDateTime("Saisir la date de fin", FrmInputDateTime.InputDateTimeMode.DateMode);
                 if (frm.ShowDialog(this) == DialogResult.OK)
                 {
-                    dtpFin.Value = frm.SelectedDateTime;
+                    dtpFin.Value = frm.SelectedDateTime.Date.AddDays(1).AddSeconds(-1);
                 }
             }
             catch (Exception ex)
