@@ -114,7 +114,7 @@ namespace BraroLor.Views
             try {
                 using (FrmInputDateTime f = new FrmInputDateTime("Saisir la date de fin", FrmInputDateTime.InputDateTimeMode.DateMode)) {
                     if (f.ShowDialog(this) == DialogResult.OK) {
-                        dtpFin.Value = f.SelectedDateTime;
+                        dtpFin.Value = f.SelectedDateTime.Date.AddDays(1).AddSeconds(-1);
                     }
                 }
             }
