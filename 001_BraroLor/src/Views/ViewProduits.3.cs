@@ -214,6 +214,9 @@ namespace BraroLor.Views
 
 		private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			// A click on the header row comes with RowIndex -1 and has no row to write to.
+			if (e.RowIndex < 0)
+				return;
 			try
 			{
 				DeclinaisonsTarifs row = (DeclinaisonsTarifs) declinaisonsTarifsBindingSource.Current;
