@@ -116,6 +116,30 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AModifierUnitEditCancelledShowsAndKeepsItsStoredName()
+        {
+            var unite = new UniteModificateur { Designation = Nom() };
+            UniteModificateur.Post(unite);
+            string affiche = null;
+            m_dialogues.Dispose();
+            using (var utilisateur = new Dialogues(repondreOui: true))
+            using (var vue = new ViewUnitesModificateurs())
+            {
+                // Renamed, cancelled (Yes to the question), then edited again and saved untouched.
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Selectionner(f, "dgvDepots", Lignes(f, "dgvDepots").Cast<UniteModificateur>().ToList().FindIndex(u => u.Id == unite.Id)) && Clic(f, "btnModifier"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Trouver<Control>(f, "btnEnregistrer").Visible && Saisir(f, "txtIntitule", "Annulé") && Clic(f, "btnRetour"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && (affiche = Trouver<Control>(f, "txtIntitule").Text) != null && Clic(f, "btnModifier"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnEnregistrer"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+                Assert.Equal(1, utilisateur.Messages);
+            }
+
+            Assert.Equal(unite.Designation, affiche);
+            Assert.Equal(unite.Designation, UniteModificateur.GetById(unite.Id).Designation);
+        }
+
+        [Fact]
         public void ASupplierIsCreatedAndPaidAndItsBalanceFalls()
         {
             string nom = Nom();
