@@ -184,6 +184,25 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void APurchaseOfTodayIsListedUpToTheEndDatePickedAsToday()
+        {
+            Produit produit = NouveauProduit();
+            LigneAchat.Post(new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = NouveauFournisseur().Id, IdProduit = produit.Id, IdDepot = Depot.GetPrincipal().Id, PuHT = 4m, PcntTVA = 19m, Qte = 1m });
+            bool liste = false;
+            using (var vue = new ViewHistoriqueAchats())
+            {
+                // The date dialog opens on today.
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && Clic(f, "btnFiltre") && Clic(f, "btnSaisiDateFin"));
+                m_dialogues.Puis(f => f is FrmInputDateTime && Clic(f, "btnOk"));
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && !Ouvert<FrmInputDateTime>() && ((liste = Lignes(f, "dgvDepots").OfType<LigneAchat>().Any(l => l.IdProduit == produit.Id)) || true) && Clic(f, "btnFermer"));
+                vue.ShowDialog();
+            }
+
+            Assert.True(liste);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
         public void AVariantProductIsBoughtInTheSizeAndColourPicked()
         {
             Produit produit = SelecteurTests.NouveauProduit(declinaisons: true);
