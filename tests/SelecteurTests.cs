@@ -219,6 +219,34 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void ModificateurChoisiPourLaPremiereLigneGardeSonOrdre()
+        {
+            // The restaurant pack's trial: the modifiers tab shown.
+            Common.Licence = new LicenceManager.LicenceInfo { CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro, FirstLaunchDate = DateTime.Today };
+            var sauce = new Modificateur { Designation = "Sauce " + Id };
+            Modificateur.Post(sauce);
+            Produit produit = NouveauProduit();
+            produit.Modificateurs.Add(new ProduitModificateur { IdModificateur = sauce.Id, Ordre = 0 });
+            produit.Modificateurs.Add(new ProduitModificateur { IdModificateur = sauce.Id, Ordre = 1 });
+            Produit.Put(produit);
+            using (var vue = new ViewProduits())
+            {
+                Ouvrir(vue);
+                Controle(vue, "txtRechDesignation").Text = produit.Designation;
+                Cliquer(vue, "btnModifier");
+                var onglet = (TabPage)Controle(vue, "tabModificateurs");
+                ((TabControl)onglet.Parent).SelectedTab = onglet;
+                var grille = (DataGridView)Controle(vue, "dgvModificateurs");
+                grille.CurrentCell = grille.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Cliquer(vue, "btnEditModificateur");
+                Choisir<SelecteurModificateur>(() => Cliquer(vue, "btnBrowseModifcateur"), o => ((Modificateur)o).Id == sauce.Id);
+                Cliquer(vue, "btnEditModificateur");
+                Cliquer(vue, "btnEnregistrer");
+            }
+            Assert.Equal(new[] { 0, 1 }, Produit.GetById(produit.Id).Modificateurs.Select(m => m.Ordre));
+        }
+
+        [Fact]
         public void PromotionEtChoixDeModificateurRendusParLeService()
         {
             var promotions = new List<Promotion> { new Promotion { Designation = "Soldes" }, new Promotion { Designation = "Happy hour" } };
