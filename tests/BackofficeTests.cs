@@ -77,6 +77,29 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void PricesOfAFamilyLoweredByMoreThanTheirAmountFallToZero()
+        {
+            Produit produit = NouveauProduit();
+            produit.AutoriserVenteAPerte = true;
+            Produit.Put(produit);
+            using (var menu = new FrmGestionPrix())
+            {
+                menu.Show();
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is FrmSaisieTarifsParMontant)) return false;
+                    Trouver<TextBoxExt>(f, "txtFamille").Tag = FamilleProduit.GetByid(produit.IdFamille);
+                    Trouver<CurrencyTextBox>(f, "txtMontTarifPrincipal").DecimalValue = 150m;
+                    Trouver<CheckBoxAdv>(f, "checkSimuler").Checked = false;
+                    return Clic(f, "btnReduirePrix") && Clic(f, "btnRetour");
+                });
+                Appuyer(menu, "btnTarifsParMontant");
+            }
+
+            Assert.Equal(0m, Produit.GetById(produit.Id).PrixVenteTtc);
+        }
+
+        [Fact]
         public void ANewDepotIsListedAndIsNotThePrincipalOne()
         {
             string nom = Nom();
@@ -90,6 +113,30 @@ namespace Fennorio.Tests
 
             Assert.False(Depot.GetAll().Single(d => d.Designation == nom).Principal);
             Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
+        public void AModifierUnitEditCancelledShowsAndKeepsItsStoredName()
+        {
+            var unite = new UniteModificateur { Designation = Nom() };
+            UniteModificateur.Post(unite);
+            string affiche = null;
+            m_dialogues.Dispose();
+            using (var utilisateur = new Dialogues(repondreOui: true))
+            using (var vue = new ViewUnitesModificateurs())
+            {
+                // Renamed, cancelled (Yes to the question), then edited again and saved untouched.
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Selectionner(f, "dgvDepots", Lignes(f, "dgvDepots").Cast<UniteModificateur>().ToList().FindIndex(u => u.Id == unite.Id)) && Clic(f, "btnModifier"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Trouver<Control>(f, "btnEnregistrer").Visible && Saisir(f, "txtIntitule", "Annulé") && Clic(f, "btnRetour"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && (affiche = Trouver<Control>(f, "txtIntitule").Text) != null && Clic(f, "btnModifier"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnEnregistrer"));
+                utilisateur.Puis(f => f is ViewUnitesModificateurs && !Trouver<Control>(f, "btnEnregistrer").Visible && Clic(f, "btnRetour"));
+                vue.ShowDialog();
+                Assert.Equal(1, utilisateur.Messages);
+            }
+
+            Assert.Equal(unite.Designation, affiche);
+            Assert.Equal(unite.Designation, UniteModificateur.GetById(unite.Id).Designation);
         }
 
         [Fact]
@@ -133,6 +180,25 @@ namespace Fennorio.Tests
             Assert.True(liste);
             Assert.Equal(1m, LigneAchat.GetFiltered((DateTime?)null, null, fournisseur.Id, produit.Id).Single().Qte);
             Assert.Equal(11m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
+        public void APurchaseOfTodayIsListedUpToTheEndDatePickedAsToday()
+        {
+            Produit produit = NouveauProduit();
+            LigneAchat.Post(new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = NouveauFournisseur().Id, IdProduit = produit.Id, IdDepot = Depot.GetPrincipal().Id, PuHT = 4m, PcntTVA = 19m, Qte = 1m });
+            bool liste = false;
+            using (var vue = new ViewHistoriqueAchats())
+            {
+                // The date dialog opens on today.
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && Clic(f, "btnFiltre") && Clic(f, "btnSaisiDateFin"));
+                m_dialogues.Puis(f => f is FrmInputDateTime && Clic(f, "btnOk"));
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && !Ouvert<FrmInputDateTime>() && ((liste = Lignes(f, "dgvDepots").OfType<LigneAchat>().Any(l => l.IdProduit == produit.Id)) || true) && Clic(f, "btnFermer"));
+                vue.ShowDialog();
+            }
+
+            Assert.True(liste);
             Assert.Equal(0, m_dialogues.Messages);
         }
 
@@ -262,6 +328,31 @@ namespace Fennorio.Tests
             List<Table> tables = Table.GetByEtageBySection(etage.Id, section.Id);
             Assert.Contains(tables, t => t.NoTable == 7 && t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Ronde && t.Longueur == 2);
             Assert.Contains(tables, t => t.TypeStructure == (int)BraroLor.CustomControls.Table.TableType.Mur && t.Longueur == 200);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
+        public void ATableTurnedOnTheFloorPlanIsSavedTurned()
+        {
+            Etage etage;
+            Section section = NouvelleSection(out etage);
+            var table = new Table { IdEtage = etage.Id, IdSection = section.Id, NoTable = 1, Longueur = 4, Largeur = 2 };
+            Table.Post(table);
+            using (var plan = new FrmPlanSalle())
+            {
+                plan.Show();
+                Application.DoEvents();
+                Trouver<ComboBox>(plan, "comboEtage").SelectedValue = etage.Id;
+                Trouver<ComboBox>(plan, "comboSection").SelectedValue = section.Id;
+                Control bouton = Trouver<Control>(plan, "panelSalle").Controls.Cast<Control>().Single(c => (c.Tag as Table)?.Id == table.Id);
+                // The table is pressed, as with the mouse, turned, then the plan is saved.
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bouton, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Appuyer(plan, "btnRotate");
+                Appuyer(plan, "btnEnregistrer");
+            }
+
+            Table enregistree = Table.GetById(table.Id);
+            Assert.Equal(new[] { 2, 4 }, new[] { enregistree.Longueur, enregistree.Largeur });
             Assert.Equal(0, m_dialogues.Messages);
         }
 

@@ -1,8 +1,9 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using BraroLor.Forms;
 using BraroLor.Views;
@@ -34,7 +35,7 @@ namespace Fennorio.Tests
             // and selector services.
             InfoSociete.GetById(1);
             new MainForm();
-            // No printer on this workstation: receipts are not printed, kitchen tickets are previewed.
+            // No printer on this workstation: neither receipts nor kitchen tickets are printed.
             m_imprimante = Parametres.Instance.ImprimantePrincipale;
             m_imprimanteCuisine = Parametres.Instance.ImprimanteCuisine;
             Parametres.Instance.ImprimantePrincipale = null;
@@ -102,6 +103,29 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void ADiscountWithDecimalsIsKeptWhereTheDecimalSignIsAComma()
+        {
+            Produit eau = NouveauProduit(null);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                using (FrmCaisse caisse = Registre())
+                {
+                    Ajouter(caisse, eau);
+                    m_dialogues.Puis(f => f is FrmInputNumber && Clic(f, "btn1") && Clic(f, "btn2") && Clic(f, "btnDecimal") && Clic(f, "btn5") && Clic(f, "btnConf"));
+                    Appuyer(caisse, "btnDiscount");
+
+                    Assert.Equal(12.5m, Lignes(caisse).Single().PcntRemise);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void EnterOnTheKeyboardSplitsAFamilyDescriptionAtTheCaret()
         {
             string[] lignes = null;
@@ -129,6 +153,28 @@ namespace Fennorio.Tests
             }
 
             Assert.Equal(new[] { "ab", "cd" }, lignes);
+        }
+
+        [Fact]
+        public void EnterOnTheKeyboardInAnEmptyDescriptionStartsASecondLine()
+        {
+            string[] lignes = null;
+            using (var menu = new FrmGestProduits())
+            {
+                menu.Show();
+                m_dialogues.Puis(f => f is ViewFamillesProduits && Clic(f, "btnNouv") && Clic(f, "btnInputDescription"));
+                m_dialogues.Puis(f => f is FrmVirtualKeyboard && Saisir(f, "textBoxExt1", "") && Clic(f, "sfButton50") && Clic(f, "btnOk"));
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is ViewFamillesProduits) || Ouvert<FrmVirtualKeyboard>()) return false;
+                    lignes = Trouver<TextBoxExt>(f, "txtDescription").Lines;
+                    f.Close();
+                    return true;
+                });
+                Appuyer(menu, "btnFamilles");
+            }
+
+            Assert.Equal(new[] { "", "" }, lignes);
         }
 
         [Fact]
@@ -230,7 +276,8 @@ namespace Fennorio.Tests
             Common.Licence.CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro;
             int modeVente = Parametres.Instance.ModeVente;
             Parametres.Instance.ModeVente = (int)Parametres.ModesVentes.Restaurant;
-            Parametres.Instance.ImprimanteCuisine = "Cuisine";
+            // The kitchen printer is the workstation's cups-pdf queue; no main printer.
+            Parametres.Instance.ImprimanteCuisine = "PDF";
             var etage = new Etage { Designation = "Rez" };
             Etage.Post(etage);
             var section = new Section { Designation = "Salle", IdEtage = etage.Id };
@@ -238,7 +285,7 @@ namespace Fennorio.Tests
             var table = new Table { NoTable = 7, IdEtage = etage.Id, IdSection = section.Id, Longueur = 2, Largeur = 2, PosX = 64, PosY = 64 };
             Table.Post(table);
             Produit eau = NouveauProduit(null);
-            IEnumerable cuisine = null;
+            bool apercu = false;
             try
             {
                 using (FrmCaisse caisse = Registre())
@@ -248,9 +295,9 @@ namespace Fennorio.Tests
                     Ajouter(caisse, eau);
                     m_dialogues.Puis(f =>
                     {
-                        if (!(f is ViewEtats etats))
+                        if (!(f is ViewEtats))
                             return false;
-                        cuisine = (IEnumerable)etats.GetReport().DataSources.Single(d => d.Name == "LignesTicket").Value;
+                        apercu = true;
                         f.Close();
                         return true;
                     });
@@ -266,7 +313,10 @@ namespace Fennorio.Tests
             Assert.Equal(table.Id, ticket.IdTable);
             Assert.True(ticket.ImprimeEnCuisine);
             Assert.Equal(ticket.Id, Table.GetById(table.Id).IdTicket);
-            Assert.Equal(eau.Id, cuisine.Cast<TicketLigne>().Single().IdProduit);
+            Assert.Equal(eau.Id, TicketLigne.GetByTicket(ticket.Id).Single().IdProduit);
+            // Printed on the kitchen printer: no preview, no error.
+            Assert.False(apercu);
+            Assert.Equal(0, m_dialogues.Messages);
         }
 
         /// <summary>

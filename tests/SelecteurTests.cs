@@ -78,6 +78,33 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void UtilisateurChoisiPuisAnnuleNEstNiAfficheNiAssocie()
+        {
+            var user = new Utilisateur { Identifiant = "a" + Id, NomPrenom = "Vendeuse " + Id, MotDePasse = "x", Actif = true };
+            Utilisateur.Post(user);
+            var caisse = new Caisse { Intitule = "Caisse annulée " + Id };
+            Caisse.Post(caisse);
+            using (var vue = new ViewCaisses())
+            {
+                Ouvrir(vue);
+                var grille = (DataGridView)Controle(vue, "dgvDepots");
+                grille.CurrentCell = grille.Rows.Cast<DataGridViewRow>().Single(r => ((Caisse)r.DataBoundItem).Id == caisse.Id).Cells[0];
+                Cliquer(vue, "btnModifier");
+                Controle(vue, "txtIntitule").Text = "Renommée " + Id;
+                Choisir<SelecteurUtilisateur>(() => Cliquer(vue, "btnParcourirUser"), o => ((Utilisateur)o).Id == user.Id);
+                using (new Dialogues(repondreOui: true))
+                    Cliquer(vue, "btnRetour");
+                Assert.Equal(caisse.Intitule, Texte(vue, "txtIntitule"));
+                Assert.Equal("", Texte(vue, "txtUtilisateur"));
+                Cliquer(vue, "btnModifier");
+                Cliquer(vue, "btnEnregistrer");
+            }
+            Caisse enregistree = Caisse.GetById(caisse.Id);
+            Assert.Equal(caisse.Intitule, enregistree.Intitule);
+            Assert.Null(enregistree.IdUtilisateurAssocie);
+        }
+
+        [Fact]
         public void FamilleChoisieFiltreLEtatDuStock()
         {
             Produit produit = NouveauProduit();
@@ -189,6 +216,34 @@ namespace Fennorio.Tests
                 Choisir<SelecteurDeclinaisons>(() => Cliquer(vue, "btnBrowseTaille"), o => ((Declinaison)o).Id == pointures.Id);
                 Assert.Equal(pointures.Intitule, Texte(vue, "txtTailles"));
             }
+        }
+
+        [Fact]
+        public void ModificateurChoisiPourLaPremiereLigneGardeSonOrdre()
+        {
+            // The restaurant pack's trial: the modifiers tab shown.
+            Common.Licence = new LicenceManager.LicenceInfo { CommercialVersion = (int)Common.CommercialPackVersion.PackRestaurationPro, FirstLaunchDate = DateTime.Today };
+            var sauce = new Modificateur { Designation = "Sauce " + Id };
+            Modificateur.Post(sauce);
+            Produit produit = NouveauProduit();
+            produit.Modificateurs.Add(new ProduitModificateur { IdModificateur = sauce.Id, Ordre = 0 });
+            produit.Modificateurs.Add(new ProduitModificateur { IdModificateur = sauce.Id, Ordre = 1 });
+            Produit.Put(produit);
+            using (var vue = new ViewProduits())
+            {
+                Ouvrir(vue);
+                Controle(vue, "txtRechDesignation").Text = produit.Designation;
+                Cliquer(vue, "btnModifier");
+                var onglet = (TabPage)Controle(vue, "tabModificateurs");
+                ((TabControl)onglet.Parent).SelectedTab = onglet;
+                var grille = (DataGridView)Controle(vue, "dgvModificateurs");
+                grille.CurrentCell = grille.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Cliquer(vue, "btnEditModificateur");
+                Choisir<SelecteurModificateur>(() => Cliquer(vue, "btnBrowseModifcateur"), o => ((Modificateur)o).Id == sauce.Id);
+                Cliquer(vue, "btnEditModificateur");
+                Cliquer(vue, "btnEnregistrer");
+            }
+            Assert.Equal(new[] { 0, 1 }, Produit.GetById(produit.Id).Modificateurs.Select(m => m.Ordre));
         }
 
         [Fact]

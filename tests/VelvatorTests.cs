@@ -232,6 +232,51 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void EditedThenDeletedPurchaseLineLeavesStockCostAndSupplierRight()
+        {
+            var fournisseur = new Fournisseur { RaisonSociale = Unique("Fournisseur") };
+            Fournisseur.Post(fournisseur);
+            Produit produit = NouveauProduit(8m, 0m);
+            MvtStock.Post(new MvtStock { IdProduit = produit.Id, IdDepot = IdDepot, QteMvt = 10m, PrixAchatHT = 2m, DateMvt = DateTime.Now });
+            var ligne = new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = fournisseur.Id, IdProduit = produit.Id, IdDepot = IdDepot, PuHT = 4m, Qte = 10m };
+            LigneAchat.Post(ligne);
+
+            ligne.PuHT = 5m;
+            LigneAchat.Put(ligne);
+
+            Assert.Equal(20m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(3.5m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+            Assert.Equal(50m, Fournisseur.GetById(fournisseur.Id).Solde);
+
+            LigneAchat.Delete(ligne.Id);
+
+            Assert.Equal(10m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(2m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+            Assert.Equal(0m, Fournisseur.GetById(fournisseur.Id).Solde);
+        }
+
+        [Fact]
+        public void APurchaseInBoxesIsCostedAndTakenBackInBaseUnits()
+        {
+            var fournisseur = new Fournisseur { RaisonSociale = Unique("Fournisseur") };
+            Fournisseur.Post(fournisseur);
+            var carton = new UnitesStockages { Designation = Unique("Carton"), Multiplicateur = 12m };
+            UnitesStockages.Post(carton);
+            Produit produit = NouveauProduit(8m, 0m);
+            MvtStock.Post(new MvtStock { IdProduit = produit.Id, IdDepot = IdDepot, QteMvt = 12m, PrixAchatHT = 1m, DateMvt = DateTime.Now });
+            var ligne = new LigneAchat { DateAchat = DateTime.Now, IdFournisseur = fournisseur.Id, IdProduit = produit.Id, IdDepot = IdDepot, IdUniteStockage = carton.Id, PuHT = 24m, Qte = 1m };
+            LigneAchat.Post(ligne);
+
+            Assert.Equal(24m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(1.5m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+
+            LigneAchat.Delete(ligne.Id);
+
+            Assert.Equal(12m, Produit.GetById(produit.Id).StockActuel);
+            Assert.Equal(1m, Math.Round(Produit.GetById(produit.Id).Cump, 4));
+        }
+
+        [Fact]
         public void LoginByPasswordAndByBadge()
         {
             Utilisateur caissier = NouvelUtilisateur();

@@ -55,8 +55,8 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.S:
-                    // Only discount, offer, credit and drawer check the button state before
-                    // raising their event. Offer, credit and drawer also check Visible. The other
+                    // Only discount, offer, payment, credit and drawer check the button state
+                    // before raising their event. The last four also check Visible. The other
                     // shortcuts raise their event whatever the button state, so subscribers must
                     // check whether the action applies.
                     if (btnRemise.Enabled)
@@ -75,7 +75,8 @@ namespace BraroLor.Controls
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.W:
-                    OnReglerClicked?.Invoke();
+                    if (btnRegler.Enabled && btnRegler.Visible)
+                        OnReglerClicked?.Invoke();
                     ActionDoneCallback?.Invoke();
                     break;
                 case Keys.X:
@@ -117,6 +118,7 @@ namespace BraroLor.Controls
                 btnOuvrTiroir.Click -= btnOuvrTiroir_Click;
                 btnOuvrTiroir.Image = null;
                 btnOuvrTiroir.Text = "";
+                btnOuvrTiroir.Enabled = false;
             }
 
             if (!parametres.AutoriserVenteCredit)
@@ -131,7 +133,7 @@ namespace BraroLor.Controls
             btnMettreEnAttente.Enabled = active;
             btnTicket.Enabled = active;
             btnRegler.Enabled = active;
-            btnCredit.Enabled = active;
+            btnCredit.Enabled = active && parametres.AutoriserVenteCredit;
 
             btnAnnulerTicket.Enabled = active;
             btnEditer.Enabled = active;

@@ -18,10 +18,9 @@ namespace VelvaTor.Code
                 // ResetInstance, Post or Put replaces it.
                 if (m_instance == null)
                 {
-                    // Only the row with id 1 is read here, so settings saved under any other id
-                    // are never picked up at startup.
-                    m_instance = GetById(1);
-                    // No row with id 1 exists yet. The defaults come from the property initial
+                    // The row with the highest id is read here, whatever id the database gave it.
+                    m_instance = GetLatest();
+                    // No settings row exists yet. The defaults come from the property initial
                     // values: false, 0, null, ModeVente 0, and no loyalty reset date or frequency.
                     if (m_instance == null)
                     {
@@ -193,7 +192,8 @@ namespace VelvaTor.Code
                                                 @fidelite_activee, @fidelite_min_montant_vente, @fidelite_un_point_pour_chaque, @fidelite_max_points,
                                                 @fidelite_activer_raz_auto,
                                                 @fidelite_auto_reset_source, @fidelite_auto_reset_freq_in_months, 
-                                                @impr_ticket_cuisine_chgt_table, @nb_prods_hor, @nb_prods_ver, @forcer_motif_retour, @demander_sequence_chaque_ticket)";
+                                                @impr_ticket_cuisine_chgt_table, @nb_prods_hor, @nb_prods_ver, @forcer_motif_retour, @demander_sequence_chaque_ticket);
+                                                SELECT CAST(SCOPE_IDENTITY() AS int)";
                             cmd.Parameters.AddWithValue("@mode_vente", row.ModeVente);
                             // Null strings are sent as DBNull, because AddWithValue with a plain
                             // null would leave the parameter without a value and the command would
@@ -233,12 +233,7 @@ namespace VelvaTor.Code
                             cmd.Parameters.AddWithValue("@forcer_motif_retour", row.ForcerSaisieMotifRetour);
                             cmd.Parameters.AddWithValue("@demander_sequence_chaque_ticket", row.DemanderSequenceChaqueTicket);        
 
-                            cmd.ExecuteNonQuery();
-
                             // Après l'insertion on veut quand même récupérer l'id
-                            cmd.CommandText = "SELECT MAX(id) FROM parametres";
-                            // The cast throws if the table is empty, because MAX then returns
-                            // DBNull.
                             row.Id = (int)cmd.ExecuteScalar();
 
                             // m_instance is replaced only after a successful commit, so a failed
@@ -536,6 +531,27 @@ namespace VelvaTor.Code
                         reader.Read();
                         return GetReader(reader);                        
                     }
+                }
+
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Returns the settings row with the highest id, or null when the table is empty.
+        /// </summary>
+        private static Parametres GetLatest()
+        {
+            using (SqlConnection connection = new SqlConnection(Common.ConnectionString))
+            {
+                connection.Open();
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = connection;
+                cmd.CommandText = "SELECT TOP 1 * FROM parametres ORDER BY id DESC";
+                using (SqlDataReader reader = cmd.ExecuteReader())
+                {
+                    if (reader.Read())
+                        return GetReader(reader);
                 }
 
                 return null;
