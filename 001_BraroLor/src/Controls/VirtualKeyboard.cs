@@ -65,7 +65,7 @@ namespace BraroLor.Controls
             {
                 if (c.GetType() == typeof (Syncfusion.WinForms.Controls.SfButton))
                 {
-                    c.Click += new EventHandler(this.virtualJKeyDpwn);
+                    c.Click += new EventHandler(this.virtualKey_Click);
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace BraroLor.Controls
         #region EVENEMENTS
 
         // BTN KEYBOARD
-        private void virtualJKeyDpwn(object sender, EventArgs e)
+        private void virtualKey_Click(object sender, EventArgs e)
         {
             this.TraiterBoutonVirtuel(sender);
         }

@@ -98,7 +98,7 @@ namespace BraroLor.Forms
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        private void frmParametres_Click(object sender, EventArgs e)
+        private void btnParametres_Click(object sender, EventArgs e)
         {
             // Each handler opens its form modally with this menu as owner. Any exception goes to
             // the main form's handler so that a failing screen does not take the menu down.
@@ -248,11 +248,10 @@ namespace BraroLor.Forms
         /// </summary>
         /// <param name="sender">The sender.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        private void btnCloture_Click(object sender, EventArgs e)
+        private void btnCaisse_Click(object sender, EventArgs e)
         {
             try
             {
-                // This handler is wired to btnCaisse, despite its name.
                 FrmCaisses frm = new FrmCaisses();
                 frm.ShowDialog(this);
             }

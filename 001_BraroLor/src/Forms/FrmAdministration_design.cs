@@ -20,9 +20,6 @@ namespace BraroLor.Forms
         private Syncfusion.Windows.Forms.ButtonAdv btnFournisseurs;
         private Syncfusion.Windows.Forms.ButtonAdv btnPlanSalle;
         private Syncfusion.Windows.Forms.ButtonAdv btnQuitter;
-        /// <summary>
-        /// Its click is wired to btnCloture_Click.
-        /// </summary>
         private Syncfusion.Windows.Forms.ButtonAdv btnCaisse;
         private Syncfusion.Windows.Forms.ButtonAdv btnStats;
         private Syncfusion.Windows.Forms.ButtonAdv btnUtilisateurs;
@@ -112,7 +109,7 @@ namespace BraroLor.Forms
             this.btnParametres.Text = "PARAMETRES";
             this.btnParametres.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnParametres.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnParametres.Click += new System.EventHandler(this.frmParametres_Click);
+            this.btnParametres.Click += new System.EventHandler(this.btnParametres_Click);
             // 
             // btnStock
             // 
@@ -166,7 +163,7 @@ namespace BraroLor.Forms
             this.btnCaisse.Text = "CAISSE";
             this.btnCaisse.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCaisse.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnCaisse.Click += new System.EventHandler(this.btnCloture_Click);
+            this.btnCaisse.Click += new System.EventHandler(this.btnCaisse_Click);
             // 
             // btnStats
             // 

@@ -52,7 +52,7 @@ namespace BraroLor.Forms
 			}
 		}
 
-		private void buttonAdv8_Click(object sender, EventArgs arguments)
+		private void btnRetour_Click(object sender, EventArgs arguments)
 		{
 			this.Close();
 		}
@@ -309,7 +309,7 @@ namespace BraroLor.Forms
 			this.btnRetour.Text = "RETOUR";
 			this.btnRetour.TextAlign = ContentAlignment.MiddleRight;
 			this.btnRetour.TextImageRelation = TextImageRelation.ImageBeforeText;
-			this.btnRetour.Click += this.buttonAdv8_Click;
+			this.btnRetour.Click += this.btnRetour_Click;
 			this.buttonAdv9.BackColor = Color.Gray;
 			this.buttonAdv9.BeforeTouchSize = new Size(417, 72);
 			this.buttonAdv9.Enabled = false;

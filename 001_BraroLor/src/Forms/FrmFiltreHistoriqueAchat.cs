@@ -60,7 +60,7 @@ namespace BraroLor.Forms
             handler(dtpDebut.Value, dtpFin.Value, idFournisseur, idProduit);
         }
 
-        void dateTimePicker1_ValueChanged(object sender, System.EventArgs e)
+        void dtpDebut_ValueChanged(object sender, System.EventArgs e)
         {
             InvokeEvent();
         }
@@ -362,7 +362,7 @@ namespace BraroLor.Forms
             this.dtpDebut.Name = "dtpDebut";
             this.dtpDebut.Size = new System.Drawing.Size(232, 29);
             this.dtpDebut.TabIndex = 99;
-            this.dtpDebut.ValueChanged += new System.EventHandler(this.dateTimePicker1_ValueChanged);
+            this.dtpDebut.ValueChanged += new System.EventHandler(this.dtpDebut_ValueChanged);
             // 
             // FrmFiltreHistoriqueAchat
             // 

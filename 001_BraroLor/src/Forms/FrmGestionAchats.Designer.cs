@@ -112,7 +112,7 @@ namespace BraroLor.Forms
             this.btnProsACommand.Text = "PRODUITS A COMMANDER";
             this.btnProsACommand.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnProsACommand.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnProsACommand.Click += new System.EventHandler(this.btnFamillesProduits_Click);
+            this.btnProsACommand.Click += new System.EventHandler(this.btnProsACommand_Click);
             // 
             // btnAchats
             // 
@@ -136,7 +136,7 @@ namespace BraroLor.Forms
             this.btnAchats.Text = "ACHATS";
             this.btnAchats.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnAchats.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-            this.btnAchats.Click += new System.EventHandler(this.btnMvtStock_Click);
+            this.btnAchats.Click += new System.EventHandler(this.btnAchats_Click);
             // 
             // btn01
             // 

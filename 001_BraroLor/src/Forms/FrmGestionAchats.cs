@@ -68,10 +68,7 @@ namespace BraroLor.Forms
 
         }
 
-        /// <summary>
-        /// The designer wires this handler to btnAchats.
-        /// </summary>
-        private void btnMvtStock_Click(object sender, EventArgs e)
+        private void btnAchats_Click(object sender, EventArgs e)
         {
             try
             {
@@ -84,10 +81,7 @@ namespace BraroLor.Forms
             }
         }
 
-        /// <summary>
-        /// The designer wires this handler to btnProsACommand.
-        /// </summary>
-        private void btnFamillesProduits_Click(object sender, EventArgs e)
+        private void btnProsACommand_Click(object sender, EventArgs e)
         {
             try
             {

@@ -98,7 +98,7 @@ namespace BraroLor.Forms
             this.btnFull.Tag = "1/1";
             this.btnFull.Text = "1/1";
             this.btnFull.UseVisualStyleBackColor = false;
-            this.btnFull.Click += new System.EventHandler(this.sfButton16_Click);
+            this.btnFull.Click += new System.EventHandler(this.btnFraction_Click);
             // 
             // btnHalf
             // 
@@ -115,7 +115,7 @@ namespace BraroLor.Forms
             this.btnHalf.Tag = "1/2";
             this.btnHalf.Text = "1/2";
             this.btnHalf.UseVisualStyleBackColor = false;
-            this.btnHalf.Click += new System.EventHandler(this.sfButton16_Click);
+            this.btnHalf.Click += new System.EventHandler(this.btnFraction_Click);
             // 
             // btnOneThird
             // 
@@ -132,7 +132,7 @@ namespace BraroLor.Forms
             this.btnOneThird.Tag = "1/3";
             this.btnOneThird.Text = "1/3";
             this.btnOneThird.UseVisualStyleBackColor = false;
-            this.btnOneThird.Click += new System.EventHandler(this.sfButton16_Click);
+            this.btnOneThird.Click += new System.EventHandler(this.btnFraction_Click);
             // 
             // btnQuarter
             // 
@@ -149,7 +149,7 @@ namespace BraroLor.Forms
             this.btnQuarter.Tag = "1/4";
             this.btnQuarter.Text = "1/4";
             this.btnQuarter.UseVisualStyleBackColor = false;
-            this.btnQuarter.Click += new System.EventHandler(this.sfButton16_Click);
+            this.btnQuarter.Click += new System.EventHandler(this.btnFraction_Click);
             // 
             // btnTwoThirds
             // 
@@ -166,7 +166,7 @@ namespace BraroLor.Forms
             this.btnTwoThirds.Tag = "2/3";
             this.btnTwoThirds.Text = "2/3";
             this.btnTwoThirds.UseVisualStyleBackColor = false;
-            this.btnTwoThirds.Click += new System.EventHandler(this.sfButton16_Click);
+            this.btnTwoThirds.Click += new System.EventHandler(this.btnFraction_Click);
             // 
             // btnAnnuler
             // 

@@ -70,7 +70,7 @@ namespace BraroLor.Forms
             }
         }
 
-        private void sfButton16_Click(object sender, EventArgs e)
+        private void btnFraction_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.OK;
             // The button Tag must match a case in SelectedPortion, or OK comes back with a null

@@ -127,9 +127,9 @@ namespace BraroLor.Forms
             this.panelSalle.Name = "panelSalle";
             this.panelSalle.Size = new System.Drawing.Size(1002, 580);
             this.panelSalle.TabIndex = 1;
-            this.panelSalle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gradientPanel2_MouseDown);
-            this.panelSalle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.gradientPanel2_MouseMove);
-            this.panelSalle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gradientPanel2_MouseUp);
+            this.panelSalle.MouseDown += new System.Windows.Forms.MouseEventHandler(this.panelSalle_MouseDown);
+            this.panelSalle.MouseMove += new System.Windows.Forms.MouseEventHandler(this.panelSalle_MouseMove);
+            this.panelSalle.MouseUp += new System.Windows.Forms.MouseEventHandler(this.panelSalle_MouseUp);
             // 
             // panelControls
             // 

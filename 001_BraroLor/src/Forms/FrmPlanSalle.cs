@@ -411,7 +411,7 @@ namespace BraroLor.Forms
         /// <summary>
         /// Appelée lorsque le plan de salle subit un clic souris
         /// </summary>
-        void gradientPanel2_MouseDown(object sender, MouseEventArgs e)
+        void panelSalle_MouseDown(object sender, MouseEventArgs e)
         {
             try
             {
@@ -676,7 +676,7 @@ namespace BraroLor.Forms
         /// <summary>
         /// Appelée lorsqu'on fait glisser la souris
         /// </summary>
-        void gradientPanel2_MouseMove(object sender, MouseEventArgs e)
+        void panelSalle_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -712,7 +712,7 @@ namespace BraroLor.Forms
         /// <summary>
         /// Appelée lorsqu'on relâche le clic souris
         /// </summary>
-        void gradientPanel2_MouseUp(object sender, MouseEventArgs e)
+        void panelSalle_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {

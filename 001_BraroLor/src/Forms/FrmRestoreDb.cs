@@ -15,7 +15,7 @@ namespace BraroLor.Forms
             this.InitializeComponent();
 		}
 
-        private void buttonEdit1_ButtonClicked(object sender, ButtonClickedEventArgs args)
+        private void btnDbPath_ButtonClicked(object sender, ButtonClickedEventArgs args)
 		{
             // The event also fires for other child buttons, so only the browse button opens the
             // picker.
@@ -34,7 +34,7 @@ namespace BraroLor.Forms
             }
         }
 
-        private void buttonEdit2_ButtonClicked(object sender, ButtonClickedEventArgs args)
+        private void btnMediaPath_ButtonClicked(object sender, ButtonClickedEventArgs args)
         {
             if (args.ClickedButton == this.btnBrowseMedia)
             {
@@ -118,7 +118,7 @@ namespace BraroLor.Forms
             this.btnDbPath.Size = new System.Drawing.Size(374, 32);
             this.btnDbPath.TabIndex = 1;
             this.btnDbPath.UseVisualStyle = true;
-            this.btnDbPath.ButtonClicked += new Syncfusion.Windows.Forms.Tools.ButtonClickedEventHandler(buttonEdit1_ButtonClicked);
+            this.btnDbPath.ButtonClicked += new Syncfusion.Windows.Forms.Tools.ButtonClickedEventHandler(btnDbPath_ButtonClicked);
             this.textBoxExt2.BeforeTouchSize = new System.Drawing.Size(100, 20);
             this.textBoxExt2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.textBoxExt2.EnableTouchMode = true;
@@ -156,7 +156,7 @@ namespace BraroLor.Forms
             this.btnMediaPath.TabIndex = 2;
             this.btnMediaPath.TextBox = this.textBoxExt2;
             this.btnMediaPath.UseVisualStyle = true;
-            this.btnMediaPath.ButtonClicked += new Syncfusion.Windows.Forms.Tools.ButtonClickedEventHandler(buttonEdit2_ButtonClicked);
+            this.btnMediaPath.ButtonClicked += new Syncfusion.Windows.Forms.Tools.ButtonClickedEventHandler(btnMediaPath_ButtonClicked);
             this.btnBrowseMedia.BackColor = System.Drawing.SystemColors.Window;
             this.btnBrowseMedia.BeforeTouchSize = new System.Drawing.Size(18, 23);
             this.btnBrowseMedia.BorderStyleAdv = Syncfusion.Windows.Forms.ButtonAdvBorderStyle.Flat;

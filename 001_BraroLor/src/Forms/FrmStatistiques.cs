@@ -151,12 +151,12 @@ namespace BraroLor.Forms
 		/// Bound to the back button, which is also the form's CancelButton, so Escape and the
 		/// button both close the menu.
 		/// </summary>
-		private void btnParametres_Click(object sender, System.EventArgs e)
+		private void btnRetour_Click(object sender, System.EventArgs e)
 		{
 			Close();
 		}
 
-		private void btnCaParUtilisateurs_Click(object sender, System.EventArgs e)
+		private void btnChiffreAffaires_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -174,7 +174,7 @@ namespace BraroLor.Forms
 			}
 		}
 
-		private void btnTopNVentesParProduits_Click(object sender, System.EventArgs e)
+		private void btnTopNVentes_Click(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -436,7 +436,7 @@ namespace BraroLor.Forms
 			this.btnChiffreAffaires.Text = "CHIFFRE D'AFFAIRES";
 			this.btnChiffreAffaires.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.btnChiffreAffaires.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.btnChiffreAffaires.Click += new System.EventHandler(btnCaParUtilisateurs_Click);
+			this.btnChiffreAffaires.Click += new System.EventHandler(btnChiffreAffaires_Click);
 			this.btnTopNVentes.Appearance = Syncfusion.Windows.Forms.ButtonAppearance.Metro;
 			this.btnTopNVentes.BackColor = System.Drawing.Color.Gray;
 			this.btnTopNVentes.BeforeTouchSize = new System.Drawing.Size(421, 79);
@@ -460,7 +460,7 @@ namespace BraroLor.Forms
 			this.btnTopNVentes.Text = "TOP N DES VENTES";
 			this.btnTopNVentes.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.btnTopNVentes.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.btnTopNVentes.Click += new System.EventHandler(btnTopNVentesParProduits_Click);
+			this.btnTopNVentes.Click += new System.EventHandler(btnTopNVentes_Click);
 			this.btnRotationsProduits.Appearance = Syncfusion.Windows.Forms.ButtonAppearance.Metro;
 			this.btnRotationsProduits.BackColor = System.Drawing.Color.Gray;
 			this.btnRotationsProduits.BeforeTouchSize = new System.Drawing.Size(421, 79);
@@ -677,7 +677,7 @@ namespace BraroLor.Forms
 			this.btnRetour.Text = "RETOUR";
 			this.btnRetour.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.btnRetour.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-			this.btnRetour.Click += new System.EventHandler(btnParametres_Click);
+			this.btnRetour.Click += new System.EventHandler(btnRetour_Click);
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);

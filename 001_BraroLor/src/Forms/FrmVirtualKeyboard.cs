@@ -51,7 +51,7 @@ namespace BraroLor.Forms
                         Syncfusion.WinForms.Controls.SfButton l_virtualKey = (Syncfusion.WinForms.Controls.SfButton)l_control;
                         if (l_virtualKey != btnClose && l_virtualKey != btnOk)
                         {
-                            l_virtualKey.Click += virtualJKeyDpwn;
+                            l_virtualKey.Click += virtualKey_Click;
                         }
                     }
                 }
@@ -398,7 +398,7 @@ namespace BraroLor.Forms
             textBoxExt1.ScrollToCaret();
         }
 
-        private void virtualJKeyDpwn(object sender, EventArgs e)
+        private void virtualKey_Click(object sender, EventArgs e)
         {
             TraiterBoutonVirtuel(sender);
         }

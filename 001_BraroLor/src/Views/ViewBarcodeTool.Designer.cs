@@ -151,7 +151,7 @@ namespace BraroLor.Views {
             this.btnImprimer.Style.Image = ((System.Drawing.Image)(resources.GetObject("btnImprimer.Style.Image")));
             this.btnImprimer.TabIndex = 1;
             this.btnImprimer.UseVisualStyleBackColor = false;
-            this.btnImprimer.Click += new System.EventHandler(this.btnEnregistrer_Click);
+            this.btnImprimer.Click += new System.EventHandler(this.btnImprimer_Click);
             // 
             // gradientPanel1
             // 

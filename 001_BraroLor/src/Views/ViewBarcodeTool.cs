@@ -109,7 +109,7 @@ namespace BraroLor.Views {
             Close();
         }
 
-        private void btnEnregistrer_Click(object sender, EventArgs e) {
+        private void btnImprimer_Click(object sender, EventArgs e) {
             try {
 
                 // The shop name on every label comes from company record 1.

@@ -120,7 +120,7 @@ namespace BraroLor.Views
             // declinaisonBindingSource
             // 
             this.declinaisonBindingSource.DataSource = typeof(VelvaTor.Code.Declinaison);
-            this.declinaisonBindingSource.PositionChanged += new System.EventHandler(this.declinaisonCouleurBindingSource_PositionChanged);
+            this.declinaisonBindingSource.PositionChanged += new System.EventHandler(this.declinaisonBindingSource_PositionChanged);
             // 
             // gradientPanel1
             // 

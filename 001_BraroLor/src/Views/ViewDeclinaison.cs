@@ -280,7 +280,7 @@ namespace BraroLor.Views
             }
         }
 
-        private void declinaisonCouleurBindingSource_PositionChanged(object sender, EventArgs e)
+        private void declinaisonBindingSource_PositionChanged(object sender, EventArgs e)
         {
             RefreshSelection();
         }
