@@ -449,7 +449,6 @@ namespace BraroLor.Views
         {
             try
             {
-                // DatagridViewToXlsx writes CSV only: the grid goes out as the headers export does.
                 menuExportHeaders_Click(sender, e);
             }
             catch (Exception ex)
@@ -468,7 +467,7 @@ namespace BraroLor.Views
 
                     if (fileDialog.ShowDialog(this) == DialogResult.OK)
                     {
-                        DatagridViewToXlsx.ExportToCSV(dataGridView1, fileDialog.FileName);
+                        DataGridViewToCsv.ExportToCSV(dataGridView1, fileDialog.FileName);
                     }
                 }
             }
@@ -499,7 +498,7 @@ namespace BraroLor.Views
                         // list before it is written out.
                         journalVentesBindingSource.ResetBindings(false);
 
-                        DatagridViewToXlsx.ExportToCSV(dgvExport, fileDialog.FileName);
+                        DataGridViewToCsv.ExportToCSV(dgvExport, fileDialog.FileName);
                     }
                 }
             }

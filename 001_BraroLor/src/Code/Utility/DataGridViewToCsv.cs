@@ -4,10 +4,7 @@ using System.Windows.Forms;
 
 namespace BraroLor.Code.Utility
 {
-    /// <summary>
-    /// Despite the class name, this only writes semicolon-separated CSV.
-    /// </summary>
-    public class DatagridViewToXlsx
+    public class DataGridViewToCsv
     {
         public static void ExportToCSV(DataGridView grid, string outputFile)
         {
