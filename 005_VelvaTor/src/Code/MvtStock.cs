@@ -1023,7 +1023,7 @@ namespace VelvaTor.Code
         /// <summary>
         /// Updates every row in one transaction. A failure rolls back all of them.
         /// </summary>
-        public static void PassPut(List<MvtStock> rows)
+        public static void MassPut(List<MvtStock> rows)
         {
             using (SqlConnection conn = new SqlConnection(Common.ConnectionString))
             {
