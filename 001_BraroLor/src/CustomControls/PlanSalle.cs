@@ -741,7 +741,7 @@ namespace BraroLor.CustomControls
                                 e.Graphics.DrawRectangle(m_selectedTablePen, tableRect);
                             }
                             else
-                                switch (table.EtateTable)
+                                switch (table.EtatTable)
                                 {
                                     case Table.Etat.PropreLibre:
                                         e.Graphics.FillRectangle(m_tablePropreLibreBrush, tableRect);
@@ -781,7 +781,7 @@ namespace BraroLor.CustomControls
                                     e.Graphics.DrawEllipse(m_selectedTablePen, tableRect);
                                 }
                                 else
-                                    switch (table.EtateTable)
+                                    switch (table.EtatTable)
                                     {
                                         case Table.Etat.PropreLibre:
                                             e.Graphics.FillEllipse(m_tablePropreLibreBrush, tableRect);

@@ -47,10 +47,10 @@ namespace BraroLor.CustomControls
         public TableType TypeTable { get; set; }
 
         /// <summary>
-        /// Gets or sets the etate table.
+        /// Gets or sets the etat table.
         /// </summary>
-        /// <value>The etate table.</value>
-        public Etat EtateTable { get; set; }
+        /// <value>The etat table.</value>
+        public Etat EtatTable { get; set; }
 
         /// <summary>
         /// Gets or sets the width.

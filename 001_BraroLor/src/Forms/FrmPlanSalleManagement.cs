@@ -612,7 +612,7 @@ namespace BraroLor.Forms
                         BraroLor.CustomControls.Table table = new BraroLor.CustomControls.Table();
                         // A row with a ticket is shown as occupied, and one without a ticket as
                         // free.
-                        table.EtateTable = tble.IdTicket.HasValue ? BraroLor.CustomControls.Table.Etat.Occupee : BraroLor.CustomControls.Table.Etat.PropreLibre;
+                        table.EtatTable = tble.IdTicket.HasValue ? BraroLor.CustomControls.Table.Etat.Occupee : BraroLor.CustomControls.Table.Etat.PropreLibre;
                         // Structure type 2 keeps its stored pixel size. Other types are scaled
                         // from cells to pixels, for example 3 cells become 192 pixels.
                         if (tble.TypeStructure != 2)
