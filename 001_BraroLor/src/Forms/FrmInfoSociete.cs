@@ -16,7 +16,7 @@ namespace BraroLor.Forms
             InitializeComponent();
             // Only the record with Id 1 is loaded, so the details are treated as a single row
             // rather than a list.
-            m_row = VelvaTor.Code.InfoSociete.GetById(1);
+            m_row = VelvaTor.Code.InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
             // When no row exists yet, a blank instance is bound instead, and its Id of zero or
             // below later routes Save to Post.
             if (m_row == null)

@@ -98,7 +98,7 @@ namespace BraroLor.Forms
 
         private void FrmPerte_Load(object sender, EventArgs e)
         {
-            this.m_infoSci = VelvaTor.Code.InfoSociete.GetById(1);
+            this.m_infoSci = VelvaTor.Code.InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
         }
 
         private void btnBrowseProduit_Click(object sender, EventArgs e)

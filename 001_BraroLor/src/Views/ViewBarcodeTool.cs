@@ -113,7 +113,7 @@ namespace BraroLor.Views {
             try {
 
                 // The shop name on every label comes from company record 1.
-                var infosoc = InfoSociete.GetById(1);
+                var infosoc = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
 
                 var datatoprint = new List<CodeBarreGen>();
 

@@ -70,7 +70,7 @@ namespace BraroLor.Views
                     ClotureZ.GetEtatX(cloture);
                 }
 
-                InfoSociete infoSci = InfoSociete.GetById(1);
+                InfoSociete infoSci = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
                 ClotureZPivotGridGenerator.GeneratePivot(dataGridView1, clotures, clotures.Count > 1, infoSci.SymboleMonetaire, infoSci.NbDecimalesMonetaire);
             }
             catch (Exception ex)

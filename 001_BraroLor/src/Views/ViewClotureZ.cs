@@ -104,7 +104,7 @@ namespace BraroLor.Views
         {
             dataGridView1.Rows.Clear();
             dataGridView1.Columns.Clear();
-            InfoSociete infoSci = InfoSociete.GetById(1);
+            InfoSociete infoSci = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
             ClotureZPivotGridGenerator.GeneratePivot(dataGridView1, new List<ClotureZ> { m_cloture }, false, infoSci.SymboleMonetaire, infoSci.NbDecimalesMonetaire);
         }
 

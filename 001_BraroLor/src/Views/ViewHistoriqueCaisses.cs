@@ -42,7 +42,7 @@ namespace BraroLor.Views
                     ? HistoriqueCaisse.GetGlobalParCaisses(debut, fin)
                     : HistoriqueCaisse.GetGlobalConsolide(debut, fin);
 
-                InfoSociete infoSci = InfoSociete.GetById(1);
+                InfoSociete infoSci = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
                 ClotureZPivotGridGenerator.GeneratePivot(dataGridView1, historique, radioParCaisses.Checked, infoSci.SymboleMonetaire, infoSci.NbDecimalesMonetaire);
             }
             catch (Exception ex)

@@ -51,7 +51,7 @@ namespace BraroLor.Views
                     m_modeResto = (m_param.ModeVente != 2);
                 }
 
-                m_infoSci = InfoSociete.GetById(1);
+                m_infoSci = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
 
                 colImpCuisine.Visible = m_modeResto;
                 colNbCouverts.Visible = m_modeResto;

@@ -60,7 +60,7 @@ namespace VelvaTor.Code
             {
                 if (m_instance == null)
                 {
-                    m_instance = GetById(1);
+                    m_instance = GetById((int)Common.InfoSocieteEnum.LeRestaurant);
                 }
                 return "n" + m_instance.NbDecimalesQte.ToString();
             }
@@ -75,7 +75,7 @@ namespace VelvaTor.Code
             {
                 if (m_instance == null)
                 {
-                    m_instance = GetById(1);
+                    m_instance = GetById((int)Common.InfoSocieteEnum.LeRestaurant);
                 }
                 return m_instance.NbDecimalesQte;
             } 

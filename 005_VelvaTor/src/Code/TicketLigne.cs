@@ -432,7 +432,7 @@ namespace VelvaTor.Code
             if(m_params == null)
                 m_params = Parametres.Instance;
 
-            InfoSociete info = InfoSociete.GetById(1);
+            InfoSociete info = InfoSociete.GetById((int)Common.InfoSocieteEnum.LeRestaurant);
 
             decimal qte = ligne.Qte.HasValue ? ligne.Qte.Value : 0.0M;
 
