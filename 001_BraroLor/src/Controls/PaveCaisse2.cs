@@ -230,9 +230,9 @@ namespace BraroLor.Controls
         /// </summary>
         public void SetupUi(bool active, VelvaTor.Code.Parametres parametres)
         {
-            // Mode 2 is counter sale, which has no tables or rooms. The hotel and table buttons
+            // CommerceDetail is counter sale, which has no tables or rooms. The hotel and table buttons
             // are blanked whatever active is.
-            if (parametres.ModeVente == 2)
+            if (parametres.ModeVente == (int)VelvaTor.Code.Parametres.ModesVentes.CommerceDetail)
             {
                 //Mode Comptoir
                 btnHotel.Click -= btnHotel_Click;

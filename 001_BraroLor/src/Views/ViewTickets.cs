@@ -46,9 +46,9 @@ namespace BraroLor.Views
                 m_param = Parametres.Instance;
                 if (m_param != null)
                 {
-                    // Any sale mode other than 2 counts as restaurant mode and shows the kitchen,
+                    // Any sale mode other than CommerceDetail counts as restaurant mode and shows the kitchen,
                     // table and covers columns.
-                    m_modeResto = (m_param.ModeVente != 2);
+                    m_modeResto = (m_param.ModeVente != (int)Parametres.ModesVentes.CommerceDetail);
                 }
 
                 m_infoSci = InfoSociete.GetById((int)VelvaTor.Code.Common.InfoSocieteEnum.LeRestaurant);
