@@ -613,9 +613,9 @@ namespace BraroLor.Forms
                         // A row with a ticket is shown as occupied, and one without a ticket as
                         // free.
                         table.EtatTable = tble.IdTicket.HasValue ? BraroLor.CustomControls.Table.Etat.Occupee : BraroLor.CustomControls.Table.Etat.PropreLibre;
-                        // Structure type 2 keeps its stored pixel size. Other types are scaled
+                        // A wall keeps its stored pixel size. Other types are scaled
                         // from cells to pixels, for example 3 cells become 192 pixels.
-                        if (tble.TypeStructure != 2)
+                        if (tble.TypeStructure != (int)BraroLor.CustomControls.Table.TableType.Mur)
                         {
                             table.height = tble.Largeur * 64;
                             table.Width = tble.Longueur * 64;
