@@ -128,9 +128,9 @@ namespace BraroLor.Controls
                         var line = textBoxExt1.Text.Substring(0, firstChar).Count(ch => ch == '\n');
                         // Offset of the caret within its line. For "abcd" with the caret at 2,
                         // this is 2 and the line splits into "ab" and "cd".
-                        double column = textBoxExt1.SelectionStart - firstChar;
-                        String restLine = lignes[line].Substring((int) column,
-                            lignes[line].Length - (int) column);
+                        int column = textBoxExt1.SelectionStart - firstChar;
+                        String restLine = lignes[line].Substring(column,
+                            lignes[line].Length - column);
                         if (firstChar == 0 && line == 0 && column == 0 && restLine == "")
                         {
                             lignes.Insert(0, "");
@@ -138,7 +138,7 @@ namespace BraroLor.Controls
                         else if (restLine != "")
                         {
                             // SPLIT LIGNE IN 2
-                            lignes[line] = lignes[line].Substring(0, (int) column);
+                            lignes[line] = lignes[line].Substring(0, column);
                             lignes.Insert(line + 1, restLine);
                         }
                         else

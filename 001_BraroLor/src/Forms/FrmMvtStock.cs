@@ -191,7 +191,7 @@ namespace BraroLor.Forms
                     // A regulation sets the stock to the entered quantity, so the movement is the
                     // difference from the current stock. Example: stock 12, entered 8, movement
                     // -4; entered 15, movement +3.
-                    m_row.QteMvt = txtQte.DecimalValue - (decimal)m_produit.StockActuel;
+                    m_row.QteMvt = txtQte.DecimalValue - m_produit.StockActuel;
                 }
                 else if (m_typeMvt == TypeMvtStock.Perte)
                 {

@@ -190,7 +190,7 @@ namespace VelvaTor.Code
             cmd.Parameters.AddWithValue("@email", (object)row.Email ?? DBNull.Value);
             cmd.Parameters.AddWithValue("@solde_autorise", row.SoldeAutorise);
             cmd.Parameters.AddWithValue("@solde_actuel", row.SoldeActuel);
-            cmd.Parameters.AddWithValue("@points_fidelite", (object)row.PointsFidelite);
+            cmd.Parameters.AddWithValue("@points_fidelite", row.PointsFidelite);
             cmd.Parameters.AddWithValue("@remise", row.Remise);                     
             cmd.Parameters.AddWithValue("@nif", (object)row.Nif ?? DBNull.Value);
             cmd.Parameters.AddWithValue("@nis", (object)row.Nis ?? DBNull.Value);

@@ -50,7 +50,7 @@ namespace VelvaTor.Code
                             }
                             cmd.CommandText = "INSERT INTO depot (designation, principal) VALUES (@designation, @principal); SELECT CAST(SCOPE_IDENTITY() AS int)";
                             cmd.Parameters.AddWithValue("@designation", (object)row.Designation ?? DBNull.Value);
-                            cmd.Parameters.AddWithValue("@principal", (object)row.Principal);
+                            cmd.Parameters.AddWithValue("@principal", row.Principal);
                             row.Id = (int)cmd.ExecuteScalar();
 
                             trans.Commit();

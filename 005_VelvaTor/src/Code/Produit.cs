@@ -360,8 +360,8 @@ namespace VelvaTor.Code
 
                 // Applique l'arrondi du prix de vente
                 PrixVenteTtcArrondi = Arrondi(m_prixVenteTTC, 
-                    (MethodeArrondi)(int)Parametres.Instance.ArrondiCalcul,
-                    (ArrondiMontant)(int)Parametres.Instance.ArrondiDecimale
+                    (MethodeArrondi)Parametres.Instance.ArrondiCalcul,
+                    (ArrondiMontant)Parametres.Instance.ArrondiDecimale
                     );
 
                 NotifyPropertyChanged("Marge");
@@ -415,8 +415,8 @@ namespace VelvaTor.Code
 
                 // Applique l'arrondi du prix de vente
                 PrixVenteTtcArrondi = Arrondi(m_prixVenteTTC,
-                    (MethodeArrondi)(int)Parametres.Instance.ArrondiCalcul,
-                    (ArrondiMontant)(int)Parametres.Instance.ArrondiDecimale
+                    (MethodeArrondi)Parametres.Instance.ArrondiCalcul,
+                    (ArrondiMontant)Parametres.Instance.ArrondiDecimale
                     );
 
                 NotifyPropertyChanged("PrixVenteHt");
@@ -462,8 +462,8 @@ namespace VelvaTor.Code
 
                 // Applique l'arrondi du prix de vente
                 PrixVenteTtcArrondi = Arrondi(m_prixVenteTTC,
-                    (MethodeArrondi)(int)Parametres.Instance.ArrondiCalcul,
-                    (ArrondiMontant)(int)Parametres.Instance.ArrondiDecimale
+                    (MethodeArrondi)Parametres.Instance.ArrondiCalcul,
+                    (ArrondiMontant)Parametres.Instance.ArrondiDecimale
                     );
 
                 NotifyPropertyChanged("PrixVenteTtc");
@@ -512,8 +512,8 @@ namespace VelvaTor.Code
 
                 // Applique l'arrondi du prix de vente
                 PrixVenteTtcArrondi = Arrondi(m_prixVenteTTC,
-                    (MethodeArrondi)(int)Parametres.Instance.ArrondiCalcul,
-                    (ArrondiMontant)(int)Parametres.Instance.ArrondiDecimale
+                    (MethodeArrondi)Parametres.Instance.ArrondiCalcul,
+                    (ArrondiMontant)Parametres.Instance.ArrondiDecimale
                     );
 
                 // Recalcule la marge
@@ -570,8 +570,8 @@ namespace VelvaTor.Code
 
                 // Applique l'arrondi du prix de vente
                 PrixVenteTtcArrondi = Arrondi(m_prixVenteTTC,
-                    (MethodeArrondi)(int)Parametres.Instance.ArrondiCalcul,
-                    (ArrondiMontant)(int)Parametres.Instance.ArrondiDecimale
+                    (MethodeArrondi)Parametres.Instance.ArrondiCalcul,
+                    (ArrondiMontant)Parametres.Instance.ArrondiDecimale
                     );
 
                 NotifyPropertyChanged("PrixVenteHt");
