@@ -456,7 +456,7 @@ namespace BraroLor.CustomControls
                 {
                     if (m_selectedTable != null)
                     {
-                        if (m_selectedTable.TypeTable == Table.TableType.Mur && m_selectedTable.TypeTable == Table.TableType.Mur)
+                        if (m_selectedTable.TypeTable == Table.TableType.Mur)
                         {
 
                             rect.X = m_selectedTable.Position.X;
