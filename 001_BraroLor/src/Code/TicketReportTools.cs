@@ -49,8 +49,7 @@ namespace BraroLor.Code
         public static LocalReport ResolveTableSwitchReceipt()
         {
             string reportPath = "../../Etats/RepTicketChangementTable.rdlc";
-            LocalReport rep = new LocalReport() { ReportPath = reportPath };
-            return rep;
+            return new LocalReport() { ReportPath = reportPath };
         }
 
         /// <summary>

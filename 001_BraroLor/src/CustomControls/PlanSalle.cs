@@ -586,8 +586,7 @@ namespace BraroLor.CustomControls
         {
             // SingleOrDefault throws if two items share the same id. New items carry whatever id
             // the creation handler gave them.
-            Table table = m_tables.Where(o => { return o.Id == id; }).SingleOrDefault();
-            return table;
+            return m_tables.SingleOrDefault(o => o.Id == id);
         }
 
         /// <summary>

@@ -289,10 +289,7 @@ namespace BraroLor.Forms
                 StringFormat fmt = new StringFormat();
                 fmt.Alignment = StringAlignment.Center;
                 fmt.LineAlignment = StringAlignment.Far;
-                {
-                    Rectangle rectNo = new Rectangle(rect.Left, rect.Top, rect.Width, rect.Height);
-                    e.Graphics.DrawString(table.NoTable.ToString(), fontFam, Brushes.Black, rectNo, fmt);
-                }
+                e.Graphics.DrawString(table.NoTable.ToString(), fontFam, Brushes.Black, rect, fmt);
             }
 
             if (table != null)

@@ -316,8 +316,7 @@ namespace VelvaTor.Code
                 if (reader.HasRows)
                 {
                     reader.Read();
-                    Table row = ReadTable(reader);
-                    return row;
+                    return ReadTable(reader);
                 }
                 else
                     return null;
