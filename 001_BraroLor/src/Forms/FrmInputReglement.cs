@@ -37,12 +37,12 @@ namespace BraroLor.Forms
 		public FrmInputReglement(decimal montant)
 		{
 			this.InitializeComponent();
-			var Notes10 = this.Notes0.Skip(1).Take(Notes0.Count - 1).ToList();
-			var Notes20 = this.Notes0.Skip(2).Take(Notes0.Count - 2).ToList();
-			var Notes30 = this.Notes0.Skip(3).Take(Notes0.Count - 3).ToList();
-			var Notes40 = this.Notes0.Skip(4).Take(Notes0.Count - 4).ToList();
-			var Notes50 = this.Notes0.Skip(5).Take(Notes0.Count - 5).ToList();
-			var Notes60 = this.Notes0.Skip(6).Take(Notes0.Count - 6).ToList();
+			var Notes10 = this.Notes0.Skip(1).ToList();
+			var Notes20 = this.Notes0.Skip(2).ToList();
+			var Notes30 = this.Notes0.Skip(3).ToList();
+			var Notes40 = this.Notes0.Skip(4).ToList();
+			var Notes50 = this.Notes0.Skip(5).ToList();
+			var Notes60 = this.Notes0.Skip(6).ToList();
 			// Rounding works on the absolute value, and the sign is put back afterwards, so a
 			// negative total gives mirrored negative proposals.
 			int sign = Math.Sign(montant);
@@ -70,8 +70,8 @@ namespace BraroLor.Forms
 				}
 				else
 				{
-					Note6 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(7).Take(Notes0.Count - 7).ToList());
-					Note7 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(8).Take(Notes0.Count - 8).ToList());
+					Note6 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(7).ToList());
+					Note7 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(8).ToList());
 				}
 			}
 			else
@@ -79,7 +79,7 @@ namespace BraroLor.Forms
 				// Here Montant is at least 2000, so the list must keep two notes: a one-element
 				// list would make the index-0 branch read past its end.
 				Note6 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), Notes60);
-				Note7 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(7).Take(Notes0.Count - 7).ToList());
+				Note7 = GetNexLogicalAmount(this.Montant, this.Notes0.Last(), this.Notes0.Skip(7).ToList());
 			}
 	
 				
