@@ -161,25 +161,18 @@ namespace BraroLor.Views
                 // null Tag means the stored image name is kept as is.
                 if (pictureBox1.Tag != null)
                 {
-                    try
-                    {
-                        // Image sélectionnée
-                        string extension = curFam.CheminImage.Split('.').Last();
-                        // The new name strips separators from the current date-time text and
-                        // appends the tick count, so two saves give distinct file names.
-                        curFam.CheminImage = DateTime.Now.ToString()
-                            .Replace(@"/", "")
-                            .Replace(@"-", "")
-                            .Replace(@":", "")
-                            .Replace(@" ", "") + @"_" + DateTime.Now.Ticks + @"." + extension;
+                    // Image sélectionnée
+                    string extension = curFam.CheminImage.Split('.').Last();
+                    // The new name strips separators from the current date-time text and
+                    // appends the tick count, so two saves give distinct file names.
+                    curFam.CheminImage = DateTime.Now.ToString()
+                        .Replace(@"/", "")
+                        .Replace(@"-", "")
+                        .Replace(@":", "")
+                        .Replace(@" ", "") + @"_" + DateTime.Now.Ticks + @"." + extension;
 
-                        var destination = m_paras.EmplMedias + (@"Media\" + curFam.CheminImage);
-                        System.IO.File.Copy((string)pictureBox1.Tag, destination, true);
-                    }
-                    catch
-                    {
-                        throw;
-                    }
+                    var destination = m_paras.EmplMedias + (@"Media\" + curFam.CheminImage);
+                    System.IO.File.Copy((string)pictureBox1.Tag, destination, true);
 
                 }
 
