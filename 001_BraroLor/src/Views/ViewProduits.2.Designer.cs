@@ -531,7 +531,7 @@ btnParcourir.Location = new System.Drawing.Point(10, 208);
 			this.btnSaisiePrixVenteHT.Style.Image = ((System.Drawing.Image)(resources.GetObject("btnSaisiePrixVenteHT.Style.Image")));
 			this.btnSaisiePrixVenteHT.TabIndex = 40;
 			this.btnSaisiePrixVenteHT.TabStop = false;
-			this.btnSaisiePrixVenteHT.Click += new System.EventHandler(this.txtSaisiePrixVente_Click);
+			this.btnSaisiePrixVenteHT.Click += new System.EventHandler(this.btnSaisiePrixVenteHT_Click);
 			// 
 			// btnSaisieMarge
 			// 
@@ -547,7 +547,7 @@ btnParcourir.Location = new System.Drawing.Point(10, 208);
 			this.btnSaisieMarge.Style.Image = ((System.Drawing.Image)(resources.GetObject("btnSaisieMarge.Style.Image")));
 			this.btnSaisieMarge.TabIndex = 35;
 			this.btnSaisieMarge.TabStop = false;
-			this.btnSaisieMarge.Click += new System.EventHandler(this.btnSaisieMargeFixe_Click);
+			this.btnSaisieMarge.Click += new System.EventHandler(this.btnSaisieMarge_Click);
 			// 
 			// tabPageAdv6
 			// 

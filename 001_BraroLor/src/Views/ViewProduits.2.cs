@@ -285,7 +285,7 @@ namespace BraroLor.Views
         #endregion
         #region Panneau Prods
 
-        private void txtSaisiePrixVente_Click(object sender, EventArgs e)
+        private void btnSaisiePrixVenteHT_Click(object sender, EventArgs e)
         {
             try
             {
@@ -300,7 +300,7 @@ namespace BraroLor.Views
             }
         }
 
-        private void sfButton1_Click(object sender, EventArgs e)
+        private void btnInputDesc_Click(object sender, EventArgs e)
         {
             try
             {
@@ -326,7 +326,7 @@ namespace BraroLor.Views
             }
         }
 
-        private void sfButton2_Click(object sender, EventArgs e)
+        private void btnInputLibClavier_Click(object sender, EventArgs e)
         {
             try
             {
@@ -719,7 +719,7 @@ namespace BraroLor.Views
             }
         }
 
-        private void btnSaisieMargeFixe_Click(object sender, EventArgs e)
+        private void btnSaisieMarge_Click(object sender, EventArgs e)
         {
             try
             {
@@ -845,7 +845,7 @@ namespace BraroLor.Views
             }
         }
 
-        private void checkProcheRupture_CheckedChanged(object sender, EventArgs e)
+        private void checkFiltre_CheckedChanged(object sender, EventArgs e)
         {
             RefreshProduits();
         }

@@ -212,7 +212,7 @@ namespace BraroLor.Views
 			SetupDeclinaisons(row);
 		}
 
-		private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+		private void dgvDeclinaisons_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
 			// A click on the header row comes with RowIndex -1 and has no row to write to.
 			if (e.RowIndex < 0)

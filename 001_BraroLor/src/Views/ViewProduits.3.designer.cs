@@ -329,7 +329,7 @@ namespace BraroLor.Views
             this.checkRupture.Style = Syncfusion.Windows.Forms.Tools.CheckBoxAdvStyle.Metro;
             this.checkRupture.TabIndex = 4;
             this.checkRupture.ThemesEnabled = false;
-            this.checkRupture.CheckedChanged += new System.EventHandler(this.checkProcheRupture_CheckedChanged);
+            this.checkRupture.CheckedChanged += new System.EventHandler(this.checkFiltre_CheckedChanged);
             
             // btnClearFamille
             this.btnClearFamille.AccessibleName = "Button";
@@ -403,7 +403,7 @@ namespace BraroLor.Views
             this.checkStockables.Style = Syncfusion.Windows.Forms.Tools.CheckBoxAdvStyle.Metro;
             this.checkStockables.TabIndex = 2;
             this.checkStockables.ThemesEnabled = false;
-            this.checkStockables.CheckedChanged += new System.EventHandler(this.checkProcheRupture_CheckedChanged);
+            this.checkStockables.CheckedChanged += new System.EventHandler(this.checkFiltre_CheckedChanged);
             
             // autoLabel22
             this.autoLabel22.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -425,7 +425,7 @@ namespace BraroLor.Views
             this.checkSurplus.Style = Syncfusion.Windows.Forms.Tools.CheckBoxAdvStyle.Metro;
             this.checkSurplus.TabIndex = 5;
             this.checkSurplus.ThemesEnabled = false;
-            this.checkSurplus.CheckedChanged += new System.EventHandler(this.checkProcheRupture_CheckedChanged);
+            this.checkSurplus.CheckedChanged += new System.EventHandler(this.checkFiltre_CheckedChanged);
             
             // autoLabel21
             this.autoLabel21.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -447,7 +447,7 @@ namespace BraroLor.Views
             this.checkProcheRupture.Style = Syncfusion.Windows.Forms.Tools.CheckBoxAdvStyle.Metro;
             this.checkProcheRupture.TabIndex = 3;
             this.checkProcheRupture.ThemesEnabled = false;
-            this.checkProcheRupture.CheckedChanged += new System.EventHandler(this.checkProcheRupture_CheckedChanged);
+            this.checkProcheRupture.CheckedChanged += new System.EventHandler(this.checkFiltre_CheckedChanged);
             
             // autoLabel20
             this.autoLabel20.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -552,7 +552,7 @@ namespace BraroLor.Views
             this.dgvDeclinaisons.TabStop = false;
             // Pour Mono : le contenu d'une cellule de texte y est toujours à gauche, quel que soit l'alignement, et un clic
             // sur un prix, aligné à droite, ne levait pas CellContentClick ; le clic est pris sur toute la cellule.
-            this.dgvDeclinaisons.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellContentClick);
+            this.dgvDeclinaisons.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvDeclinaisons_CellClick);
 
             // declinaisonTailleDataGridViewTextBoxColumn
             this.declinaisonTailleDataGridViewTextBoxColumn.DataPropertyName = "DeclinaisonTaille";

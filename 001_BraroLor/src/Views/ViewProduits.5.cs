@@ -700,7 +700,7 @@ namespace BraroLor.Views
             this.btnInputDesc.Style.Image = ((System.Drawing.Image)(resources.GetObject("btnInputDesc.Style.Image")));
             this.btnInputDesc.TabIndex = 32;
             this.btnInputDesc.TabStop = false;
-            this.btnInputDesc.Click += new System.EventHandler(this.sfButton1_Click);
+            this.btnInputDesc.Click += new System.EventHandler(this.btnInputDesc_Click);
             // 
             // autoLabel1
             // 
@@ -739,7 +739,7 @@ namespace BraroLor.Views
             this.btnInputLibClavier.Style.Image = ((System.Drawing.Image)(resources.GetObject("btnInputLibClavier.Style.Image")));
             this.btnInputLibClavier.TabIndex = 36;
             this.btnInputLibClavier.TabStop = false;
-            this.btnInputLibClavier.Click += new System.EventHandler(this.sfButton2_Click);
+            this.btnInputLibClavier.Click += new System.EventHandler(this.btnInputLibClavier_Click);
             // 
             // panelPhoto
             // 

@@ -604,7 +604,7 @@ namespace BraroLor.Views
             this.dgvStock.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvStock.Size = new System.Drawing.Size(900, 514);
             this.dgvStock.TabIndex = 9;
-            this.dgvStock.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellClick);
+            this.dgvStock.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvStock_CellClick);
             // 
             // designationArticleDataGridViewTextBoxColumn
             // 

@@ -302,7 +302,7 @@ namespace BraroLor.Views
             panelSearch.Visible = !panelSearch.Visible;
         }
 
-        private void dataGridView2_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        private void dgvStock_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             try
             {
