@@ -161,11 +161,11 @@ namespace BraroLor.Views
                         // The Id is stored as a boxed int so that the (int?) unboxing of this Tag
                         // in btnBrowseFamilleRemise_Click succeeds. A boxed value of any other
                         // type would throw there.
-                        this.txtDepartementRemise.Tag = (int)selector.SelectedDepartement.Id;
+                        this.txtDepartementRemise.Tag = selector.SelectedDepartement.Id;
                         // Tag is data-bound to IdDepartement, but the property is also set
                         // directly so the object holds the value even if the binding has not
                         // pushed it yet.
-                        p.IdDepartement = (int)selector.SelectedDepartement.Id;
+                        p.IdDepartement = selector.SelectedDepartement.Id;
                     }
                 }
             }
