@@ -27,8 +27,7 @@ namespace BraroLor.Views
             try
             {
                 // Replaces the whole list; any unsaved row is lost.
-                System.Collections.Generic.List<UnitesStockages> unitesStockages = UnitesStockages.GetAll();
-                unitesStockagesBindingSource.DataSource = unitesStockages;
+                unitesStockagesBindingSource.DataSource = UnitesStockages.GetAll();
             }
             catch (Exception ex)
             {
