@@ -851,11 +851,11 @@ namespace BraroLor.Views
 			this.btnFiltreI.Size = new System.Drawing.Size(33, 35);
 			this.btnFiltreI.TabIndex = 37;
 			this.btnFiltreI.Tag = "I";
-			InitializeComponentPart2();
-			InitializeComponentPart3();
-			InitializeComponentPart4();
-			InitializeComponentPart5();
-			InitializeComponentPart6();
+			InitializeComponentProduit();
+			InitializeComponentTarifs();
+			InitializeComponentStock();
+			InitializeComponentCompositions();
+			InitializeComponentRecherche();
 		}
     }
 }

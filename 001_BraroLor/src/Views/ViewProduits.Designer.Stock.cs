@@ -2,9 +2,8 @@ namespace BraroLor.Views
 {
     partial class ViewProduits
     {
-        private void InitializeComponentPart4()
+        private void InitializeComponentStock()
         {
-            // Part 4 of InitializeComponent
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewProduits));
 
             // txtTarifPrixVteTTC (suite)

@@ -13,7 +13,7 @@ namespace BraroLor.Views
     public partial class ViewProduits
     {
         
-        void InitializeComponentPart3()
+        void InitializeComponentTarifs()
         {
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewProduits));
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

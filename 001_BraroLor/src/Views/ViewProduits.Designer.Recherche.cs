@@ -5,9 +5,8 @@ namespace BraroLor.Views
     partial class ViewProduits
     {
 
-        private void InitializeComponentPart6()
+        private void InitializeComponentRecherche()
         {
-            // Part 6 of InitializeComponent
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewProduits));
             
             // autoLabel47 "Max autorisé:"

@@ -9,12 +9,12 @@ namespace BraroLor.Views
 {
     public partial class ViewProduits : FormBase
     {
-        #region Designer Part 2
+        #region Designer Produit
 
         /// <summary>
         /// All letter buttons share btnFilterA_Click; Tag holds each button's own letter.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeComponentProduit()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewProduits));
             this.btnFiltreI.Text = "I";

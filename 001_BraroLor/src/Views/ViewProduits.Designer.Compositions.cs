@@ -2,9 +2,8 @@ namespace BraroLor.Views
 {
     partial class ViewProduits
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentCompositions()
         {
-            // Part 5 of InitializeComponent
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ViewProduits));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
