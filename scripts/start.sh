@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts the program (001) under Mono in network mode against this machine's PostgreSQL, on $DISPLAY,
+# Starts the program (BraroLor) under Mono in network mode against this machine's PostgreSQL, on $DISPLAY,
 # or on a fresh Xvfb (with a window manager) when there is none.
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
@@ -13,14 +13,14 @@ if [ ! -f "$settings" ]; then
 fi
 "$root/scripts/pg-login.sh" "$(sed -n 's/^User=//p' "$settings" | tail -1)" "$(sed -n 's/^Password=//p' "$settings" | tail -1)"
 # One build at a time in this tree (two starts at once would share obj/).
-flock /tmp/fennorio-build.lock dotnet build "$root/001_BraroLor/BraroLor.csproj" -nologo -v q -clp:ErrorsOnly
-flock /tmp/fennorio-build.lock dotnet build "$root/004_FennorioPosInstallInit/FennorioPosInstallInit.csproj" -nologo -v q -clp:ErrorsOnly
+flock /tmp/fennorio-build.lock dotnet build "$root/BraroLor/BraroLor.csproj" -nologo -v q -clp:ErrorsOnly
+flock /tmp/fennorio-build.lock dotnet build "$root/FennorioPosInstallInit/FennorioPosInstallInit.csproj" -nologo -v q -clp:ErrorsOnly
 # The set-up program, as an installer would run it once: it makes the data folders (the workstation settings
 # are saved there).
 if [ ! -d "$HOME/SyneDor/FennorioPDV" ]; then
-  (cd "$root/004_FennorioPosInstallInit/bin/Debug/net48" && mono FennorioPosInstallInit.exe)
+  (cd "$root/FennorioPosInstallInit/bin/Debug/net48" && mono FennorioPosInstallInit.exe)
 fi
-exe="$root/001_BraroLor/bin/Debug/net48/BraroLor.exe"
+exe="$root/BraroLor/bin/Debug/net48/BraroLor.exe"
 cd "$(dirname "$exe")"
 if [ -n "${DISPLAY:-}" ]; then
   exec mono "$exe"

@@ -22,7 +22,7 @@ namespace System.Data.SqlClient
         public SqlParameterCollection Parameters { get; } = new SqlParameterCollection();
 
         /// <summary>
-        /// Takes over a command built with System.Data's own SqlClient (002_SqlQueryGenerator
+        /// Takes over a command built with System.Data's own SqlClient (SqlQueryGenerator
         /// returns one): its text and parameters.
         /// </summary>
         public static implicit operator SqlCommand(DbCommand command)

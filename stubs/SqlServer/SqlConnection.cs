@@ -1,4 +1,4 @@
-// Stand-in for SQL Server: System.Data.SqlClient.SqlConnection, compiled into 005 in place of System.Data's.
+// Stand-in for SQL Server: System.Data.SqlClient.SqlConnection, compiled into VelvaTor in place of System.Data's.
 // It opens a connection to this machine's PostgreSQL (through Npgsql) instead of SQL Server.
 // Only the members that the project calls are here.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's ButtonAdv: a standard Button with the look settings that 001's designers assign.
+// Stand-in for Syncfusion's ButtonAdv: a standard Button with the look settings that BraroLor's designers assign.
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion: the enums and marker types that 001's designers assign, with the values they use.
+// Stand-in for Syncfusion: the enums and marker types that BraroLor's designers assign, with the values they use.
 // They only choose a look, which the stand-in controls leave to the standard WinForms painting.
 namespace Syncfusion.Windows.Forms
 {

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's MetroForm: a standard Form; the caption settings that 001 assigns are kept, the title
+// Stand-in for Syncfusion's MetroForm: a standard Form; the caption settings that BraroLor assigns are kept, the title
 // bar itself is the window manager's.
 using System.Drawing;
 using System.Windows.Forms;

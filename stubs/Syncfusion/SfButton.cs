@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion's SfButton: a standard Button whose Style colours and image are mapped onto the base
 // button; the image is drawn at ImageSize, and the hover/pressed/focused/disabled colours are painted.
-// 001 compares GetType() with typeof(SfButton), so 001 only ever creates this exact class.
+// BraroLor compares GetType() with typeof(SfButton), so BraroLor only ever creates this exact class.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's AutoLabel: a standard Label (001 uses nothing beyond it).
+// Stand-in for Syncfusion's AutoLabel: a standard Label (BraroLor uses nothing beyond it).
 using System.Windows.Forms;
 
 namespace Syncfusion.Windows.Forms.Tools

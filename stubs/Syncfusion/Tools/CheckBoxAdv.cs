@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's CheckBoxAdv: a standard CheckBox whose BoolValue (the property 001's bindings name)
+// Stand-in for Syncfusion's CheckBoxAdv: a standard CheckBox whose BoolValue (the property BraroLor's bindings name)
 // is Checked, with BoolValueChanged raised whenever Checked changes.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's ComboBoxAdv: a standard ComboBox with the look settings that 001's designers assign;
+// Stand-in for Syncfusion's ComboBoxAdv: a standard ComboBox with the look settings that BraroLor's designers assign;
 // its FlatStyle takes a ComboFlatStyle, Flat giving the standard flat combo.
 using System.ComponentModel;
 using System.Drawing;

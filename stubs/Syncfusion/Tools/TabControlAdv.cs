@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's TabControlAdv: a standard TabControl that keeps the look settings 001's designers
+// Stand-in for Syncfusion's TabControlAdv: a standard TabControl that keeps the look settings BraroLor's designers
 // assign, remembers the order its pages were added in (so a hidden TabPageAdv comes back in its place) and does
 // not let a page with TabEnabled = false be chosen. A strip on the left or right holds one column of tabs, each as
 // wide as the longest caption and written across (Mono's TabControl wraps such a strip by the control's width and

@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's TextBoxExt: a standard TextBox that keeps the look settings 001's designers assign.
+// Stand-in for Syncfusion's TextBoxExt: a standard TextBox that keeps the look settings BraroLor's designers assign.
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
