@@ -117,6 +117,17 @@ namespace BraroLor.Forms
         }
 
         /// <summary>
+        /// Remplace l'élément courant de la source (la fiche relue après un enregistrement ou une annulation).
+        /// Pour Mono : l'indexeur de BindingSource ne lève pas ListChanged, les champs liés gardaient l'ancienne
+        /// fiche ; ResetCurrentItem les fait relire (SuivreCourant).
+        /// </summary>
+        protected static void RemplacerCourant(BindingSource source, object element)
+        {
+            source[source.Position] = element;
+            source.ResetCurrentItem();
+        }
+
+        /// <summary>
         /// Relit les liaisons à la source (celles du champ nommé, ou toutes), sauf celle du contrôle en saisie, sans
         /// réécrire la source. Mono met DBNull, et non null comme .NET, dans un Tag lié à une valeur nulle : les
         /// écrans qui lisent ce Tag en int? levaient (choix du produit d'une promotion). Il y est remis à null.

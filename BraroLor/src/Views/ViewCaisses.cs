@@ -94,10 +94,7 @@ namespace BraroLor.Views
                         try
                         {
                             var original = Caisse.GetById(caisse.Id);
-                            caisseBindingSource[caisseBindingSource.Position] = original;
-                            // Pour Mono : l'indexeur de BindingSource ne lève pas ListChanged, les champs liés
-                            // gardaient les valeurs annulées ; ResetCurrentItem les fait relire (FormBase).
-                            caisseBindingSource.ResetCurrentItem();
+                            RemplacerCourant(caisseBindingSource, original);
                             txtUtilisateur.Text = original.UtilisateurAssocie;
                         }
                         catch (Exception ex)

@@ -222,10 +222,7 @@ namespace BraroLor.Views
                     try
                     {
                         Client item = (Client)clientBindingSource.Current;
-                        clientBindingSource[clientBindingSource.Position] = Client.GetById(item.Id);
-                        // Pour Mono : l'indexeur de BindingSource ne lève pas ListChanged, les champs liés
-                        // gardaient les valeurs annulées ; ResetCurrentItem les fait relire (FormBase).
-                        clientBindingSource.ResetCurrentItem();
+                        RemplacerCourant(clientBindingSource, Client.GetById(item.Id));
                     }
                     catch (Exception ex)
                     {

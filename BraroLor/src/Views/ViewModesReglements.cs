@@ -94,9 +94,7 @@ namespace BraroLor.Views
                             ModeReglement mode = (ModeReglement)modeReglementBindingSource.Current;
                             if (mode != null)
                             {
-                                modeReglementBindingSource[modeReglementBindingSource.Position] = ModeReglement.GetById(mode.Id);
-                                // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                                modeReglementBindingSource.ResetCurrentItem();
+                                RemplacerCourant(modeReglementBindingSource, ModeReglement.GetById(mode.Id));
                             }
                         }
                         catch (Exception ex)

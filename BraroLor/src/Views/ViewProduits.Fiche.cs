@@ -223,9 +223,7 @@ namespace BraroLor.Views
                 {
                     try
                     {
-                        produitBindingSource[produitBindingSource.Position] = Code.Produit.GetById(((Code.Produit)produitBindingSource.Current).Id);
-                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                        produitBindingSource.ResetCurrentItem();
+                        RemplacerCourant(produitBindingSource, Code.Produit.GetById(((Code.Produit)produitBindingSource.Current).Id));
                         // The copy read back is a new object: its rates, modifiers and compositions
                         // are bound as when the row changes.
                         produitBindingSource_CurrentChanged(this, EventArgs.Empty);
@@ -459,9 +457,7 @@ namespace BraroLor.Views
                     Code.Produit.Put(prod);
 
                 // Mise à jour des données
-                produitBindingSource[produitBindingSource.Position] = Code.Produit.GetById(prod.Id);
-                // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                produitBindingSource.ResetCurrentItem();
+                RemplacerCourant(produitBindingSource, Code.Produit.GetById(prod.Id));
 
                 SetEdittingState(false);
                 m_editMode = m_createMode = false;

@@ -126,9 +126,7 @@ namespace BraroLor.Views
                         // The bindings have already written the edits to the current object, so
                         // the stored copy is read back to restore the row.
                         VelvaTor.Code.Promotion current = (VelvaTor.Code.Promotion)this.promotionBindingSource.Current;
-                        this.promotionBindingSource[this.promotionBindingSource.Position] = VelvaTor.Code.Promotion.GetById(current.Id);
-                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                        this.promotionBindingSource.ResetCurrentItem();
+                        RemplacerCourant(this.promotionBindingSource, VelvaTor.Code.Promotion.GetById(current.Id));
                         this.promotionBindingSource_PositionChanged(this, EventArgs.Empty);
                     }
                     catch (Exception ex)

@@ -87,9 +87,7 @@ namespace BraroLor.Views
                     // The edited row is replaced by a fresh copy read back by Id, restoring the
                     // stored values in the fields and the grid.
                     Sequence c = (Sequence)sequenceBindingSource.Current;
-                    sequenceBindingSource[sequenceBindingSource.Position] = Sequence.GetById(c.Id);
-                    // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                    sequenceBindingSource.ResetCurrentItem();
+                    RemplacerCourant(sequenceBindingSource, Sequence.GetById(c.Id));
                 }
 
                 m_editMode = m_createMode = false;

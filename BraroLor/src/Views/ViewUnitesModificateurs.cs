@@ -85,9 +85,7 @@ namespace BraroLor.Views
                     try
                     {
                         UniteModificateur unite = (UniteModificateur)uniteModificateurBindingSource.Current;
-                        uniteModificateurBindingSource[uniteModificateurBindingSource.Position] = UniteModificateur.GetById(unite.Id);
-                        // Pour Mono, qui ne signale pas ce remplacement : les champs liés relisent la fiche relue (FormBase).
-                        uniteModificateurBindingSource.ResetCurrentItem();
+                        RemplacerCourant(uniteModificateurBindingSource, UniteModificateur.GetById(unite.Id));
                     }
                     catch (Exception ex)
                     {
