@@ -125,11 +125,6 @@ namespace VelvaTor.Code
             comm.Parameters.AddWithValue("@id_caisse", idCaisse);
             return (int)comm.ExecuteScalar();
         }
-        static int GetClotureZMaxId(SqlCommand comm)
-        {
-            comm.CommandText = @"SELECT MAX(id) FROM cloture_z";
-            return (int)comm.ExecuteScalar();
-        }
         static void SetCommandPutQuery(SqlCommand comm)
         {
             comm.CommandText = @"UPDATE cloture_z SET                                     
