@@ -94,8 +94,8 @@ namespace VelvaTor.Code
 
         static public void Update(string dataBaseName, Dossier.ProgressMadeDelegate progressDelegate)
         {
-            DbVersionInfo versionInfo = DbVersionInfo.Get();
             Common.Database = dataBaseName;
+            DbVersionInfo versionInfo = DbVersionInfo.Get();
             using (SqlConnection conn = new SqlConnection(Common.ConnectionString))
             {
                 conn.Open();
