@@ -3201,7 +3201,7 @@ namespace VelvaTor.Code
                             {
                                 montant = montant + (0.10M - partieDecimale);
                             }
-                            else if (partieDecimale > 0.06M)
+                            else if (partieDecimale > 0.05M)
                             {
                                 montant = montant - (partieDecimale - 0.05M);
                             }
