@@ -226,6 +226,34 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void TheDateDialogMovesFromAClickedYearFieldOnToTheDay()
+        {
+            string jour = null, mois = null;
+            int surlignes = 0;
+            using (var vue = new ViewHistoriqueAchats())
+            {
+                // The year field clicked, 2030 typed, then 15: in a date the day follows the year.
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && Clic(f, "btnFiltre") && Clic(f, "btnSaisiDateFin"));
+                m_dialogues.Puis(f => f is FrmInputDateTime && Trouver<Control>(f, "txtAnnee").Focus() && "203015".All(c => Clic(f, c.ToString(), true)));
+                m_dialogues.Puis(f =>
+                {
+                    if (!(f is FrmInputDateTime)) return false;
+                    jour = Trouver<Control>(f, "txtJour").Text;
+                    mois = Trouver<Control>(f, "txtMois").Text;
+                    surlignes = new[] { "txtJour", "txtMois", "txtAnnee" }.Count(n => Trouver<Control>(f, n).ForeColor == System.Drawing.Color.LightSkyBlue);
+                    return Clic(f, "btnClose");
+                });
+                m_dialogues.Puis(f => f is ViewHistoriqueAchats && !Ouvert<FrmInputDateTime>() && Clic(f, "btnFermer"));
+                vue.ShowDialog();
+            }
+
+            Assert.Equal("15", jour);
+            Assert.Equal(DateTime.Today.ToString("MM"), mois);
+            Assert.Equal(1, surlignes);
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
         public void AVariantProductIsBoughtInTheSizeAndColourPicked()
         {
             Produit produit = SelecteurTests.NouveauProduit(declinaisons: true);

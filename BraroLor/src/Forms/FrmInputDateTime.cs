@@ -230,12 +230,15 @@ namespace BraroLor.Forms
         }
 
         /// <summary>
-        /// Shared Enter handler for all six text boxes. It updates the active box but leaves
-        /// m_currentCtrlIndex unchanged.
+        /// Shared Enter handler for all six text boxes. It makes the clicked box the active one,
+        /// highlighted and at its index, so the movement methods go on from there.
         /// </summary>
         private void txtJour_Enter(object sender, EventArgs e)
         {
+            m_activeTextBox.ForeColor = Color.Black;
             m_activeTextBox = (Syncfusion.Windows.Forms.Tools.TextBoxExt)(sender);
+            m_currentCtrlIndex = Array.IndexOf(m_controls, m_activeTextBox);
+            m_activeTextBox.ForeColor = Color.LightSkyBlue;
         }
 
         /// <summary>
