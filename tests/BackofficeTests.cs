@@ -465,6 +465,43 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void StockUnitBarcodesOfTwoProductsDifferAndEachScansBackToItsOwnTariff()
+        {
+            // Product 7654 sold in unit 989 and product 97654 in unit 98: "0" + "989" + "7654" and
+            // "098" + "97654" must not make the same code.
+            string nom = Nom();
+            var departement = new Departement { Designation = nom };
+            Departement.Post(departement);
+            var famille = new FamilleProduit { Designation = nom, IdDepartement = departement.Id };
+            FamilleProduit.Post(famille);
+            Func<int, int, Produit> vendreEnUnite = (idProduit, idUnite) =>
+            {
+                Numeroter("unite_stockage", idUnite - 1);
+                var unite = new UnitesStockages { Designation = nom + " " + idUnite, Multiplicateur = 6m };
+                UnitesStockages.Post(unite);
+                Numeroter("produit", idProduit - 1);
+                var produit = new Produit { Designation = nom + " " + idProduit, IdFamille = famille.Id, PrixVenteHt = 10m };
+                produit.TarifsUnitesStocks.Add(new ProduitTarifsUnitesStock { IdUniteStock = unite.Id, PrixVenteUTTC = 60m });
+                Produit.Post(produit);
+                return produit;
+            };
+            Produit[] produits = { vendreEnUnite(97654, 98), vendreEnUnite(7654, 989) };
+            using (var outil = new ViewBarcodeTool())
+            {
+                outil.Show();
+                Application.DoEvents();
+                Saisir(outil, "txtRechercheDesignationProduit", nom);
+                Appuyer(outil, "btnGenCodesBarres");
+                Appuyer(outil, "btnAppCodeBarres");
+            }
+
+            var tarifs = produits.Select(p => ProduitTarifsUnitesStock.GetByProduit(p.Id).Single()).ToList();
+            Assert.NotEqual(tarifs[0].CodeBarre, tarifs[1].CodeBarre);
+            Assert.All(tarifs, t => Assert.Equal(t.IdProduit, ProduitTarifsUnitesStock.GetByCodeBarre(t.CodeBarre).IdProduit));
+            Assert.Equal(0, m_dialogues.Messages);
+        }
+
+        [Fact]
         public void TwoUsersCreatedOneAfterTheOtherLogInWithTheirOwnPasswords()
         {
             string alice = Nom(), bob = Nom();
@@ -574,6 +611,23 @@ namespace Fennorio.Tests
             var produit = new Produit { Designation = nom, DesignationClavier = nom, IdFamille = famille.Id, CodeBarre = nom, PrixAchatHt = 40m, Cump = 40m, PrixVenteHt = 100m, GererStock = true, StockActuel = 10m, StockMin = stockMin, QteACommander = stockMin };
             Produit.Post(produit);
             return produit;
+        }
+
+        /// <summary>
+        /// Sets a table's last id given, as in a shop that has made that many rows, so that the
+        /// next one made takes the id after it.
+        /// </summary>
+        private static void Numeroter(string table, int dernierId)
+        {
+            var chaine = new Npgsql.NpgsqlConnectionStringBuilder { Host = Common.DbServer, Port = int.Parse(Common.DbPort), Username = Common.DbUser, Password = Common.DbPassword, Database = Common.Database.ToLowerInvariant() };
+            using (var connexion = new Npgsql.NpgsqlConnection(chaine.ConnectionString))
+            using (var commande = new Npgsql.NpgsqlCommand("SELECT setval(pg_get_serial_sequence(@table, 'id'), @id)", connexion))
+            {
+                connexion.Open();
+                commande.Parameters.AddWithValue("table", table);
+                commande.Parameters.AddWithValue("id", (long)dernierId);
+                commande.ExecuteScalar();
+            }
         }
 
         private static Fournisseur NouveauFournisseur()

@@ -49,10 +49,11 @@ namespace BraroLor.Views {
         private void btnGenCodesBarres_Click(object sender, EventArgs e) {
             foreach (CodeBarreGen cb in codeBarreGenBindingSource) {
                 if (string.IsNullOrEmpty(cb.CodeBarre)) {
-                    // The code is built as zero prefix + stock-unit part + product number. The
-                    // prefix length is 5 minus the digit count of IdProduit, never below zero.
-                    // Example: IdProduit 42, IdUniteStock 7 gives "000" + "007" + "42" =
-                    // "00000742". Without a stock unit: "000" + "42" = "00042".
+                    // The code is built as stock-unit part + zero prefix + product number, so the
+                    // product number, padded to five digits, ends every code. The prefix length is
+                    // 5 minus the digit count of IdProduit, never below zero.
+                    // Example: IdProduit 42, IdUniteStock 7 gives "007" + "000" + "42" =
+                    // "00700042". Without a stock unit: "000" + "42" = "00042".
                     string str_idProduit = cb.IdProduit.ToString();
                     string idProduit = "";
                     // The stock-unit number is left-padded to at least three digits, so 7 becomes
@@ -72,7 +73,7 @@ namespace BraroLor.Views {
                     for (int i = 0; i < needed_prevzeros_count; i++) {
                         strPrevZeros += "0";
                     }
-                    strPrevZeros += idProduit + str_idProduit;
+                    strPrevZeros = idProduit + strPrevZeros + str_idProduit;
                     cb.CodeBarre = strPrevZeros;
                 }
             }
