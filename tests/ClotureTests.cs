@@ -108,6 +108,19 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void RegisterHistoryTotalAddsEachPaymentModeIntoItsOwnRow()
+        {
+            // A till's column whose modes come in another order than ModeReglement.GetAll(), one missing.
+            HistoriqueCaisse caisse = new HistoriqueCaisse { Caisse = "Caisse" };
+            foreach (var montant in new[] { Tuple.Create("Carte bancaire", 5m), Tuple.Create("Espèces", 10m) })
+                caisse.Lignes.Add(new ClotureZLignes { IdModePaiement = ModeReglement.GetAll().Single(m => m.Designation == montant.Item1).Id, ModePaiement = montant.Item1, Montant = montant.Item2 });
+
+            Dictionary<string, List<object>> pivot = HistoriqueCaisse.Pivot(new List<HistoriqueCaisse> { caisse });
+            Assert.Equal(new List<object> { 10m, 10m }, pivot["Espèces"]);
+            Assert.Equal(new List<object> { 5m, 5m }, pivot["Carte bancaire"]);
+        }
+
+        [Fact]
         public void SalesHistoryShowsTheLinesOfTheTicketJustSelected()
         {
             Caisse caisse = CaisseOuverte();

@@ -353,12 +353,11 @@ namespace VelvaTor.Code
                     totalRow.MontantEnCaisse += row.MontantEnCaisse;
                     totalRow.TotalVersements += row.TotalVersements;
                     totalRow.TotalVersementsConsommes += row.TotalVersementsConsommes;
-                    // Adds by position, not by mode id, so each column's Lignes must follow the
-                    // same order as ModeReglement.GetAll(); a column with more lines than there
-                    // are modes would throw ArgumentOutOfRangeException.
+                    // Adds by mode id, so a column's Lignes may lack a mode or follow another
+                    // order than ModeReglement.GetAll(), whose query has no ORDER BY.
                     for (int i = 0; i < row.Lignes.Count; i++)
                     {
-                        totalRow.Lignes[i].Montant += row.Lignes[i].Montant;
+                        totalRow.Lignes.First(o => o.IdModePaiement == row.Lignes[i].IdModePaiement).Montant += row.Lignes[i].Montant;
                     }
                 }
                 // The total percentage is recomputed from the summed margin and sales rather than
