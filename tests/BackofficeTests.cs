@@ -308,6 +308,23 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AStockFileSizeOrColourOnAProductWithoutVariantsIsARowError()
+        {
+            Produit produit = NouveauProduit();
+            string fichier = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllText(fichier, "produit\ttaille\tcouleur\tstock\n" + produit.Designation + "\tM\t\t5\n" + produit.Designation + "\t\tRouge\t5\n");
+                var erreur = Assert.Throws<VelvaTor.Exceptions.ErrorsListException>(() => Produit.ImporterStock(fichier, null));
+                Assert.Equal(new[] { "La taille 'M' est introuvable à la ligne 2", "La couleur 'Rouge' est introuvable à la ligne 3" }, erreur.Errors);
+            }
+            finally
+            {
+                File.Delete(fichier);
+            }
+        }
+
+        [Fact]
         public void AnEditedProductToReorderIsOrderedWithItsReceivedQuantity()
         {
             Produit produit = NouveauProduit(stockMin: 20m);

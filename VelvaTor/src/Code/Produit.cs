@@ -1609,8 +1609,8 @@ namespace VelvaTor.Code
                         {
 
                             // taille is set only for products with variants enabled. A size value
-                            // on a product without variants dereferences null.
-                            tailleValue = taille.Valeurs.Where(o => o.Valeur == val).SingleOrDefault();
+                            // on a product without variants is not found and makes a row error.
+                            tailleValue = taille?.Valeurs.Where(o => o.Valeur == val).SingleOrDefault();
                             if (tailleValue == null)
                             {
                                 errors.Add("La taille '" + val + "' est introuvable à la ligne " + i.ToString());
@@ -1627,7 +1627,7 @@ namespace VelvaTor.Code
                         if (!string.IsNullOrEmpty(val) && !string.IsNullOrWhiteSpace(val))
                         {
                             // The same dependence on variants being enabled applies to couleur.
-                            couleurValue = couleur.Valeurs.Where(o => o.Valeur == val).SingleOrDefault();
+                            couleurValue = couleur?.Valeurs.Where(o => o.Valeur == val).SingleOrDefault();
                             if (couleurValue == null)
                             {
                                 errors.Add("La couleur '" + val + "' est introuvable à la ligne " + i.ToString());
