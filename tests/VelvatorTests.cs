@@ -396,5 +396,20 @@ namespace Fennorio.Tests
 
             Assert.Equal(0, Assert.Throws<DepotException>(() => Depot.Delete(IdDepot)).Number);
         }
+
+        [Fact]
+        public void UnitTariffsLeftUnchosenSellAtThePriceWithTax()
+        {
+            var tva = new Tva { Intitule = Unique("TVA"), Taux = 19m };
+            Tva.Post(tva);
+            var carton = new UnitesStockages { Designation = Unique("Carton"), Multiplicateur = 6m };
+            UnitesStockages.Post(carton);
+            Produit produit = NouveauProduit(10m, 10m, tva);
+            produit.TarifsUnitesStocks.Add(new ProduitTarifsUnitesStock { IdUniteStock = carton.Id, PrixVenteUTTC = 60m });
+            Produit.Put(produit);
+
+            // The cashier closes the tariff choice: one unit at 11.90 with tax.
+            Assert.Equal(11.9m, Vente(produit, 1m).NetAPayer);
+        }
     }
 }

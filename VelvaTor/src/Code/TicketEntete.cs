@@ -411,7 +411,7 @@ namespace VelvaTor.Code
                             }
                             if (tarif == null)
                             {
-                                row.PrixUApplique = prod.PrixVenteTtcArrondi;
+                                row.PrixUApplique = prod.TauxTvaVente.HasValue ? prod.PrixVenteTtcArrondi / (1 + prod.TauxTvaVente.Value / 100) : prod.PrixVenteTtcArrondi;
                                 row.PrixUAppliqueTTC = prod.PrixVenteTtcArrondi;
                             }
                             else
