@@ -411,5 +411,23 @@ namespace Fennorio.Tests
             // The cashier closes the tariff choice: one unit at 11.90 with tax.
             Assert.Equal(11.9m, Vente(produit, 1m).NetAPayer);
         }
+
+        [Fact]
+        public void AReturnForACustomerLeavesHisBalanceAsItWas()
+        {
+            var client = new Client { RaisonSociale = Unique("Client"), SoldeAutorise = 500m };
+            Client.Post(client);
+            Produit produit = NouveauProduit(10m, 10m);
+            produit.AutoriserRetours = true;
+            Produit.Put(produit);
+            TicketEntete ticket = Vente(produit, 1m);
+            ticket.SetClient(client.Id);
+            m_reponses.MontantRecu = 10m;
+
+            TicketEntete.EffectuerRetour(ticket);
+
+            Assert.Equal(0m, Client.GetById(client.Id).SoldeActuel);
+            Assert.Equal(11m, Produit.GetById(produit.Id).StockActuel);
+        }
     }
 }

@@ -1664,7 +1664,8 @@ namespace VelvaTor.Code
             sql.Parameters.AddWithValue("@id", ticket.Id);
             sql.ExecuteNonQuery();
 
-            if (ticket.IdClient != null)
+            // Only a sale moves the customer balance here: a return credits it in EffectuerRetour.
+            if (ticket.IdClient != null && !ticket.Retour)
             {
                 sql.Parameters.Clear();
                 sql.CommandText = "UPDATE client SET solde_actuel = solde_actuel + @solde WHERE id = @id";
@@ -1927,9 +1928,9 @@ namespace VelvaTor.Code
 
             if (ticket.IdClient != null)
             {
-                // A return with a customer raises the customer's balance by the full TTC and
-                // records a negative payment of the same amount with mode id 1.
-                Client.IncrementerSolde(ticket.IdClient.Value, ticket.TotalTTC, conn, trans);
+                // A return with a customer credits the full TTC to the customer's balance, and the
+                // refund, a negative payment of the same amount with mode id 1, takes it back out.
+                Client.IncrementerSolde(ticket.IdClient.Value, -ticket.TotalTTC, conn, trans);
             }
             ReglementsClients.Post(new ReglementsClients()
             {
