@@ -413,7 +413,7 @@ namespace Fennorio.Tests
         }
 
         [Fact]
-        public void AReturnForACustomerLeavesHisBalanceAsItWas()
+        public void AReturnOrACancelForACustomerLeavesHisBalanceAsItWas()
         {
             var client = new Client { RaisonSociale = Unique("Client"), SoldeAutorise = 500m };
             Client.Post(client);
@@ -428,6 +428,12 @@ namespace Fennorio.Tests
 
             Assert.Equal(0m, Client.GetById(client.Id).SoldeActuel);
             Assert.Equal(11m, Produit.GetById(produit.Id).StockActuel);
+
+            TicketEntete annule = Vente(produit, 1m);
+            annule.SetClient(client.Id);
+            TicketEntete.Post(annule, annule.GetLignes());
+            TicketEntete.Annuler(annule);
+            Assert.Equal(0m, Client.GetById(client.Id).SoldeActuel);
         }
     }
 }

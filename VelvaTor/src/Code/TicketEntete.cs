@@ -1664,8 +1664,9 @@ namespace VelvaTor.Code
             sql.Parameters.AddWithValue("@id", ticket.Id);
             sql.ExecuteNonQuery();
 
-            // Only a sale moves the customer balance here: a return credits it in EffectuerRetour.
-            if (ticket.IdClient != null && !ticket.Retour)
+            // Only a sale moves the customer balance here: a return credits it in EffectuerRetour,
+            // and a cancelled ticket owes nothing.
+            if (ticket.IdClient != null && !ticket.Retour && !ticket.Annule)
             {
                 sql.Parameters.Clear();
                 sql.CommandText = "UPDATE client SET solde_actuel = solde_actuel + @solde WHERE id = @id";
