@@ -413,6 +413,22 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void ChoosingTheCustomerKeepsTheOfferedProductOnce()
+        {
+            Produit achete = NouveauProduit(10m, 10m);
+            Produit offert = NouveauProduit(2m, 10m);
+            Promotion.Post(new Promotion { Designation = Unique("Offert"), TypePromotion = 2, QteAchetee = 1m, IdProduitOffert = offert.Id, QteOfferte = 1m, ReductionOfferte = 100m, IdDepartement = achete.IdDepartement, IdFamille = achete.IdFamille, IdProduit = achete.Id, Active = true });
+            var client = new Client { RaisonSociale = Unique("Client") };
+            Client.Post(client);
+            TicketEntete ticket = Vente(achete, 1m);
+
+            ticket.SetClient(client.Id);
+
+            Assert.Equal(new[] { achete.Id, offert.Id }, ticket.GetLignes().Select(l => l.IdProduit.Value));
+            Assert.Equal(10m, ticket.NetAPayer);
+        }
+
+        [Fact]
         public void AReturnOrACancelForACustomerLeavesHisBalanceAsItWas()
         {
             var client = new Client { RaisonSociale = Unique("Client"), SoldeAutorise = 500m };

@@ -478,7 +478,8 @@ namespace VelvaTor.Code
             NotifyPropertyChanged("SoldeClient");
 
             // Changing the customer can change discounts (customer discount applies only without a
-            // promotion), so every line is re-evaluated before the totals are recomputed.
+            // promotion), so every line is re-evaluated before the totals are recomputed. Offered
+            // products came with their line and are not added again.
             using (SqlConnection conn = new SqlConnection(Common.ConnectionString))
             {
                 conn.Open();
@@ -488,7 +489,7 @@ namespace VelvaTor.Code
                     {
                         foreach (TicketLigne li in m_lignes)
                         {
-                            TraiterPromotionEtRemises(li.ProduitRef, li, conn, trans);
+                            TraiterPromotionEtRemises(li.ProduitRef, li, conn, trans, false);
                         }
                         trans.Commit();
                         CalculerTotal();
@@ -671,7 +672,7 @@ namespace VelvaTor.Code
             }
         }
      
-        private void TraiterPromotionEtRemises(Produit prod, TicketLigne ligne, SqlConnection conn, SqlTransaction trans)
+        private void TraiterPromotionEtRemises(Produit prod, TicketLigne ligne, SqlConnection conn, SqlTransaction trans, bool ajouterOfferts = true)
         {
             // Menu elements, modifier lines and customised lines never receive promotions or
             // customer discounts.
@@ -713,7 +714,7 @@ namespace VelvaTor.Code
                             }
                             break;
                         case 2:
-                            if (ligne.Qte >= promo.QteAchetee)
+                            if (ajouterOfferts && ligne.Qte >= promo.QteAchetee)
                             {
                                 int? idUniteStockageOfferte = null;
                                 // The offered unit is mapped to this product's unit tariff. If no
