@@ -451,5 +451,40 @@ namespace Fennorio.Tests
             TicketEntete.Annuler(annule);
             Assert.Equal(0m, Client.GetById(client.Id).SoldeActuel);
         }
+
+        [Fact]
+        public void LoyaltyPointsSpentAreTakenOnce()
+        {
+            Parametres parametres = Parametres.Instance;
+            bool activee = parametres.FideliteActivee;
+            decimal pour = parametres.FideliteUnPointPourChaque, minimum = parametres.FideliteMinMontantVente;
+            int maximum = parametres.FideliteMaxPoints;
+            parametres.FideliteActivee = true;
+            parametres.FideliteUnPointPourChaque = 10m;
+            parametres.FideliteMinMontantVente = 0m;
+            parametres.FideliteMaxPoints = 1000;
+            try
+            {
+                var fidele = new Client { RaisonSociale = Unique("Client"), PointsFidelite = 50m };
+                Client.Post(fidele);
+                var points = new ModeReglement { Designation = Unique("Points"), Fidelite = true };
+                ModeReglement.Post(points);
+                TicketEntete vente = Vente(NouveauProduit(100m, 10m), 1m);
+                vente.SetClient(fidele.Id);
+                m_reponses.Reglements = t => new List<ReglementsClients> { new ReglementsClients { IdModeReglement = points.Id, Fidelite = true, Montant = 20m }, new ReglementsClients { IdModeReglement = IdMode("Chèque"), Montant = 80m } };
+
+                TicketEntete.ReglerMultiples(vente);
+
+                // 20 points spent; the 80 paid otherwise earn 8.
+                Assert.Equal(38m, Client.GetById(fidele.Id).PointsFidelite);
+            }
+            finally
+            {
+                parametres.FideliteActivee = activee;
+                parametres.FideliteUnPointPourChaque = pour;
+                parametres.FideliteMinMontantVente = minimum;
+                parametres.FideliteMaxPoints = maximum;
+            }
+        }
     }
 }

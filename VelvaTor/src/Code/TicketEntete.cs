@@ -1252,17 +1252,17 @@ namespace VelvaTor.Code
                 {
                     Client c = Client.GetById(row.IdClient.Value, conn, trans);
                     // Nothing is earned once the customer is at the cap, or when the ticket is
-                    // below the minimum amount. The result is capped at the maximum after
-                    // subtracting the excluded points.
+                    // below the minimum amount. The result is capped at the maximum.
                     if (c.PointsFidelite == Parametres.Instance.FideliteMaxPoints)
                         return;
                     if (row.TotalTTC < Parametres.Instance.FideliteMinMontantVente)
                         return;
-                    // Points are whole units per spending step, truncated. Example: TTC 57.80 with
-                    // one point per 10 gives 5.
-                    int pointsToAdd = (int)(row.TotalTTC / Parametres.Instance.FideliteUnPointPourChaque);
+                    // Points are whole units per spending step, truncated, on the TTC less the
+                    // excluded amount paid with points. Example: TTC 57.80 with one point per 10
+                    // gives 5; with 20 of it paid in points, 3.
+                    int pointsToAdd = (int)((row.TotalTTC - fideliteExclue) / Parametres.Instance.FideliteUnPointPourChaque);
 
-                    c.PointsFidelite += pointsToAdd - fideliteExclue;
+                    c.PointsFidelite += pointsToAdd;
                     if (c.PointsFidelite > Parametres.Instance.FideliteMaxPoints)
                         c.PointsFidelite = Parametres.Instance.FideliteMaxPoints;
 
@@ -2290,8 +2290,8 @@ namespace VelvaTor.Code
                             rg.IdTicket = ticket.Id;
                             ReglementsClients.Post(rg, conn, trans);
                         }
-                        // Points used as payment are passed as excluded, so the points earned on
-                        // this ticket are reduced by what was spent.
+                        // Points used as payment were deducted above; the amount they paid is passed
+                        // as excluded, so it earns no points.
                         decimal? dFidelite = reglements.Where(o => o.Fidelite).Sum(o => (decimal?)o.Montant);
                         if (dFidelite == null)
                             dFidelite = 0;
