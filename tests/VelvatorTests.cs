@@ -22,13 +22,15 @@ namespace Fennorio.Tests
         {
             public decimal? MontantRecu;
             public DateTime? DatePeremption;
+            public bool Oui;
+            public decimal? Nombre;
             public Func<TicketEntete, List<ReglementsClients>> Reglements;
             public readonly List<string> Messages = new List<string>();
 
             public void ShowMessage(string caption, string message) => Messages.Add(message);
             public void ShowWarning(string caption, string warning) => Messages.Add(warning);
             public void ShowError(string caption, string error) => Messages.Add(error);
-            public bool AskYesNoQuestion(string caption, string question, bool warning) => false;
+            public bool AskYesNoQuestion(string caption, string question, bool warning) => Oui;
 
             public decimal? InputReglement(string caption, string message, decimal montant, bool allowNull, decimal maximum) => MontantRecu;
             public List<ReglementsClients> SelectPlusieursReglementsClients(TicketEntete ticket, string caption, string message) => Reglements(ticket);
@@ -36,7 +38,7 @@ namespace Fennorio.Tests
 
             public string InputString(string caption, string message, bool allowNull) => null;
             public int? inputInt(string caption, string message, bool allowNull, int min, int max) => null;
-            public decimal? InputDecimal(string caption, string message, bool allowNull, decimal min, decimal max) => null;
+            public decimal? InputDecimal(string caption, string message, bool allowNull, decimal min, decimal max) => Nombre;
             public DateTime? InputDate(string caption, string message, bool allowNull, DateTime min, DateTime max) => DatePeremption;
             public Tuple<int, int> InputPortion(string caption, string message, bool allowNull, float maximum) => null;
             public Produit SelectSingleProduit(List<Produit> c, string caption, string message) => null;
@@ -450,6 +452,23 @@ namespace Fennorio.Tests
             TicketEntete.Post(annule, annule.GetLignes());
             TicketEntete.Annuler(annule);
             Assert.Equal(0m, Client.GetById(client.Id).SoldeActuel);
+        }
+
+        [Fact]
+        public void TheCreditAppliedIsAtMostTheCustomersCredit()
+        {
+            var client = new Client { RaisonSociale = Unique("Client"), SoldeAutorise = 500m };
+            Client.Post(client);
+            ReglementsClients.Post(new ReglementsClients { IdClient = client.Id, IdModeReglement = IdMode("Chèque"), Montant = 35m });
+            TicketEntete ticket = Vente(NouveauProduit(100m, 10m), 1m);
+            // 50 typed against a credit of 35: the whole credit, and no more, comes off.
+            m_reponses.Oui = true;
+            m_reponses.Nombre = 50m;
+
+            ticket.SetClient(client.Id);
+
+            Assert.Equal(35m, ticket.SoldeClient);
+            Assert.Equal(65m, ticket.NetAPayer);
         }
 
         [Fact]

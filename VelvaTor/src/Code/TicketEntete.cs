@@ -462,10 +462,10 @@ namespace VelvaTor.Code
                     if (Configuration.DialogService.AskYesNoQuestion("Appliquer le solde client", "Le client possède un crédit de " + string.Format("{0:n2}", Math.Abs(client.SoldeActuel)) + "\r\nSouhaitez-vous l'appliquer sur ce ticket ?", false))
                     {
                         decimal sc = Configuration.InputDialogService.InputDecimal("Saisie du montant",
-                            "Spécifiez le montant du solde à appliquer sur ce ticket\r\n0 pour affecter la totalité du solde.", false, 0, client.SoldeActuel).Value;
-                        // Entering 0 applies the whole credit. Example: balance -35.00 and input 0
-                        // give SoldeClient 35.00.
-                        SoldeClient = sc == 0 ? Math.Abs(client.SoldeActuel) : sc;
+                            "Spécifiez le montant du solde à appliquer sur ce ticket\r\n0 pour affecter la totalité du solde.", false, 0, Math.Abs(client.SoldeActuel)).Value;
+                        // Entering 0 applies the whole credit, and no more than the credit is
+                        // applied. Example: balance -35.00 and input 0 or 50 give SoldeClient 35.00.
+                        SoldeClient = sc == 0 ? Math.Abs(client.SoldeActuel) : Math.Min(sc, Math.Abs(client.SoldeActuel));
                     }
                 }
             }
