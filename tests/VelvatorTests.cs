@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using VelvaTor.Code;
 using VelvaTor.Exceptions;
 using VelvaTor.Framework;
@@ -504,6 +505,22 @@ namespace Fennorio.Tests
                 parametres.FideliteMinMontantVente = minimum;
                 parametres.FideliteMaxPoints = maximum;
             }
+        }
+
+        [Fact]
+        public void ACreditSaleOnATicketReadBackIsOwedByTheCustomer()
+        {
+            var client = new Client { RaisonSociale = Unique("Client"), SoldeAutorise = 500m };
+            Client.Post(client);
+            TicketEntete ticket = Vente(NouveauProduit(10m, 10m), 1m);
+            ticket.IdClient = client.Id;
+            TicketEntete.Post(ticket, ticket.GetLignes());
+            // As in a process where no ticket total has been computed yet.
+            typeof(TicketEntete).GetField("m_params", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+
+            TicketEntete.Credit(TicketEntete.GetById(ticket.Id));
+
+            Assert.Equal(10m, Client.GetById(client.Id).SoldeActuel);
         }
     }
 }

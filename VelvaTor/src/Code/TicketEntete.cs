@@ -876,9 +876,7 @@ namespace VelvaTor.Code
 
         public void CalculerTotal()
         {
-            // Parametres is cached in a static field the first time totals are computed. Credit
-            // reads m_params directly, so it depends on CalculerTotal having run at least once in
-            // the process.
+            // Parametres is cached in a static field the first time totals are computed.
             if (TicketEntete.m_params == null)
                 TicketEntete.m_params = Parametres.Instance;
             InfoSociete info = InfoSociete.Instance;
@@ -2383,7 +2381,7 @@ namespace VelvaTor.Code
                         }
 
                         // A setting can require a hotel reservation number for every credit sale.
-                        if (m_params.ForcerSaisieNoReservationHotelEnCasDeCredit && string.IsNullOrEmpty(ticket.NoReservationHotel))
+                        if (Parametres.Instance.ForcerSaisieNoReservationHotelEnCasDeCredit && string.IsNullOrEmpty(ticket.NoReservationHotel))
                             throw new TicketException(TicketException.TicketExceptionReason.ForcerNoReservationHotel);
 
                         Client client = null;
