@@ -100,29 +100,6 @@ namespace Fennorio.Tests
         }
 
         [Fact]
-        public void APriceRaisedFromThePricesMenuRoundsToTheNearestFiveCents()
-        {
-            Produit produit = NouveauProduit();
-            using (var menu = new FrmGestionPrix())
-            {
-                menu.Show();
-                m_dialogues.Puis(f =>
-                {
-                    if (!(f is FrmSaisieTarifsParPourcentage)) return false;
-                    Trouver<TextBoxExt>(f, "txtFamille").Tag = FamilleProduit.GetByid(produit.IdFamille);
-                    Trouver<CurrencyTextBox>(f, "txtPcntTarifPrincipal").DecimalValue = 12.46m;
-                    Trouver<RadioButtonAdv>(f, "radioArrondi0_05").Checked = true;
-                    Trouver<CheckBoxAdv>(f, "checkSimuler").Checked = false;
-                    return Clic(f, "btnAugmenterPrix") && Clic(f, "btnRetour");
-                });
-                Appuyer(menu, "btnTarifsParPourcentage");
-            }
-
-            // 100 raised by 12.46 % is 112.46, whose hundredths digit 6 is nearer 112.45 than 112.50.
-            Assert.Equal(112.45m, Produit.GetById(produit.Id).PrixVenteTtc);
-        }
-
-        [Fact]
         public void ANewDepotIsListedAndIsNotThePrincipalOne()
         {
             string nom = Nom();

@@ -416,6 +416,13 @@ namespace Fennorio.Tests
         }
 
         [Fact]
+        public void AccountingRoundingToFiveCentsTakesEachAmountToTheNearestFiveCents()
+        {
+            decimal[] arrondis = new[] { 112.42m, 112.43m, 112.46m, 112.48m }.Select(m => Produit.Arrondi(m, Produit.MethodeArrondi.ArrondiComptable, Produit.ArrondiMontant._0_05)).ToArray();
+            Assert.Equal(new[] { 112.40m, 112.45m, 112.45m, 112.50m }, arrondis);
+        }
+
+        [Fact]
         public void ChoosingTheCustomerKeepsTheOfferedProductOnce()
         {
             Produit achete = NouveauProduit(10m, 10m);
